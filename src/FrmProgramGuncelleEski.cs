@@ -1,0 +1,326 @@
+namespace Satis_Otomasyon_Sistemi
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Threading;
+    using System.Windows.Forms;
+    using DevExpress.XtraEditors;
+    using FtpLib;
+    using Kutuphanem;
+    using Laedit.Net;
+
+    public class FrmProgramGuncelleEski : Form
+    {
+        private IContainer components = null;
+        private IniFile dosya_in = new IniFile();
+        private PictureBox pictureBox1;
+        private ProgressBar progressBar1;
+        private ProgressBar progressBar2;
+        private Label label1;
+        private Button buttonIptal;
+        private Button buttonGuncelle;
+        private LabelControl labelControl1;
+        private TextEdit textEditserver;
+        private LabelControl labelControl2;
+        private TextEdit textEditusername;
+        private LabelControl labelControl3;
+        private TextEdit textEdituserpass;
+
+        public FrmProgramGuncelleEski()
+        {
+            this.InitializeComponent();
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr");
+        }
+
+        private void buttonIptal_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void buttonGuncelle_Click(object sender, EventArgs e)
+        {
+            this.buttonGuncelle.Enabled = false;
+            ThreadStart start = new ThreadStart(this.dosyaindir);
+            new Thread(start).Start();
+        }
+
+        private void dosyaindir()
+        {
+            string sInFileName = Application.StartupPath + @"\Log_" + FormMenu.firmaadi + "_" + DateTime.Today.Day.ToString() + "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Year.ToString() + "_Saat_" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".Log";
+            Kutuphanem.txt_file.text_yaz(sInFileName, " ");
+            Kutuphanem.txt_file.text_yaz(sInFileName, FormMenu.plasiyerkodu + " - " + FormMenu.plasiyeradi + "______________________________________________________________________________________________________");
+            Kutuphanem.txt_file.text_yaz(sInFileName, "G\x00fcncellemeye Başladı... Tarih Saat : " + DateTime.Now.ToString());
+            this.progressBar1.Value = 0;
+            string str2 = FormMenu.merkezip;
+            string[] strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos/", this.textEditusername.Text, this.textEdituserpass.Text);
+            this.progressBar1.Value = 3;
+            if (strArray != null)
+            {
+                Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
+            }
+            if (strArray == null)
+            {
+                Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden Dosya Listelenmeyince İç İp Adresini Deniyor...");
+                strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos", this.textEditusername.Text, this.textEdituserpass.Text);
+                if (strArray != null)
+                {
+                    Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
+                }
+            }
+            if (strArray == null)
+            {
+                this.label1.Text = "Dosya Yok Yada Ftp Server'a Bağlanılamıyor!";
+                this.label1.ForeColor = Color.Red;
+                this.progressBar1.Value = 0;
+                this.progressBar2.Value = 0;
+            }
+            else
+            {
+                this.progressBar1.Value = 7;
+                int num = 0x5c / strArray.Length;
+                for (int i = 0; i < strArray.Length; i++)
+                {
+                    this.label1.Text = "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...";
+                    Kutuphanem.txt_file.text_yaz(sInFileName, "  ");
+                    Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
+                    this.label1.ForeColor = Color.Black;
+                    this.progressBar2.Value = 0;
+                    if ((this.progressBar1.Value + num) <= 100)
+                    {
+                        this.progressBar1.Value = this.progressBar1.Value + num;
+                    }
+                    Thread.Sleep(200);
+                    this.progressBar2.Value = 20;
+                    Thread.Sleep(200);
+                    this.progressBar2.Value = 40;
+                    string str3 = "ftp://" + this.textEditserver.Text + "/Sos/" + strArray[i];
+                    if (Kutuphanem.ftpislemleri.ftpdosyaindirme_durumgetir(str3, Application.StartupPath + @"\Data\Download Bin\" + strArray[i], this.textEditusername.Text, this.textEdituserpass.Text))
+                    {
+                        Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarıldı...");
+                        this.label1.Text = strArray[i] + " İsimli Dosya Aktarıldı.";
+                        this.label1.ForeColor = Color.Black;
+                        Thread.Sleep(200);
+                        string fileName = new FileInfo(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]).Name;
+                        if (fileName == "Program Guncelleme.exe")
+                        {
+                            File.Copy(Application.StartupPath + @"\Data\Download Bin\" + strArray[i], Application.StartupPath + @"\" + fileName, true);
+                            Thread.Sleep(200);
+                            File.Delete(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]);
+                        }
+                    }
+                    else
+                    {
+                        this.label1.Text = strArray[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
+                        this.label1.ForeColor = Color.Red;
+                        return;
+                    }
+                    Thread.Sleep(200);
+                    this.progressBar2.Value = 100;
+                }
+                Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
+                this.label1.Text = "Dosyalar Aktarıldı.Program Yeniden Başlatılıyor. \nLütfen Bekleyiniz...";
+                this.label1.ForeColor = Color.Green;
+                Thread.Sleep(200);
+                Process.Start("Program Guncelleme.exe");
+                this.progressBar1.Value = 100;
+                this.progressBar2.Value = 100;
+                Application.Exit();
+            }
+        }
+
+        private void dosyaindirYeni()
+        {
+            using (FtpConnection connection = new FtpConnection("ftp.updates.example", @"FtpDomain\UpdateUser", "<ftp-password>"))
+            {
+                connection.Open();
+                connection.Login();
+                if (connection.DirectoryExists("/Sos"))
+                {
+                    connection.SetCurrentDirectory("/Sos");
+                }
+                foreach (FtpDirectoryInfo info in connection.GetDirectories("/Sos"))
+                {
+                    Console.WriteLine(info.Name);
+                    Console.WriteLine(info.CreationTime);
+                    foreach (FtpFileInfo info2 in info.GetFiles())
+                    {
+                        Console.WriteLine(info2.Name);
+                        Console.WriteLine(info2.LastAccessTime);
+                    }
+                }
+            }
+        }
+
+        private void dosyaindirYeniLeadit()
+        {
+            FTPClient client = new FTPClient(this.textEditserver.Text, @"FtpDomain\UpdateUser", "<ftp-password>");
+            client.DownloadAllFilesCompleted += new EventHandler<DownloadAllFilesCompletedEventArgs>(this.ftp_DownloadAllFilesCompleted);
+            client.DownloadCompleted += new EventHandler<DownloadCompletedEventArgs>(this.ftp_DownloadCompleted);
+            client.DownloadAllFiles("Sos", Application.StartupPath + @"\Data\Download Bin\");
+        }
+
+        private void degistirmeprograminicalistir()
+        {
+        }
+
+        private void FrmProgramGuncelle_Load(object sender, EventArgs e)
+        {
+            this.label1.Text = "  ";
+        }
+
+        private void ftp_DownloadAllFilesCompleted(object sender, DownloadAllFilesCompletedEventArgs e)
+        {
+            this.label1.Text = "Dosyalar Aktarıldı.Program Yeniden Başlatılıyor. \nLütfen Bekleyiniz...";
+            this.label1.ForeColor = Color.Green;
+            Thread.Sleep(200);
+            Process.Start("Program Guncelleme.exe");
+            this.progressBar1.Value = 100;
+            this.progressBar2.Value = 100;
+            Application.Exit();
+        }
+
+        private void ftp_DownloadCompleted(object sender, DownloadCompletedEventArgs e)
+        {
+            this.label1.Text = e.FileName + " Dosyası İndirildi.";
+            this.label1.ForeColor = Color.Green;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(FrmProgramGuncelleEski));
+            this.progressBar1 = new ProgressBar();
+            this.progressBar2 = new ProgressBar();
+            this.label1 = new Label();
+            this.buttonIptal = new Button();
+            this.buttonGuncelle = new Button();
+            this.pictureBox1 = new PictureBox();
+            this.labelControl1 = new LabelControl();
+            this.textEditserver = new TextEdit();
+            this.labelControl2 = new LabelControl();
+            this.textEditusername = new TextEdit();
+            this.labelControl3 = new LabelControl();
+            this.textEdituserpass = new TextEdit();
+            ((ISupportInitialize) this.pictureBox1).BeginInit();
+            ((ISupportInitialize) this.textEditserver.Properties).BeginInit();
+            ((ISupportInitialize) this.textEditusername.Properties).BeginInit();
+            ((ISupportInitialize) this.textEdituserpass.Properties).BeginInit();
+            base.SuspendLayout();
+            this.progressBar1.Location = new Point(0xa2, 0x7a);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new Size(320, 0x1a);
+            this.progressBar1.TabIndex = 1;
+            this.progressBar2.Location = new Point(0xa2, 0x9a);
+            this.progressBar2.Name = "progressBar2";
+            this.progressBar2.Size = new Size(320, 0x1a);
+            this.progressBar2.TabIndex = 1;
+            this.label1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
+            this.label1.AutoSize = true;
+            this.label1.BorderStyle = BorderStyle.Fixed3D;
+            this.label1.Location = new Point(0xa2, 0xbc);
+            this.label1.Name = "label1";
+            this.label1.RightToLeft = RightToLeft.No;
+            this.label1.Size = new Size(0x55, 20);
+            this.label1.TabIndex = 2;
+            this.label1.Text = "G\x00fcncelleniyor...";
+            this.label1.UseCompatibleTextRendering = true;
+            this.buttonIptal.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.buttonIptal.Location = new Point(0x197, 0xbb);
+            this.buttonIptal.Name = "buttonIptal";
+            this.buttonIptal.Size = new Size(0x4b, 0x2d);
+            this.buttonIptal.TabIndex = 3;
+            this.buttonIptal.Text = "İptal";
+            this.buttonIptal.UseVisualStyleBackColor = true;
+            this.buttonIptal.Click += new EventHandler(this.buttonIptal_Click);
+            this.buttonGuncelle.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.buttonGuncelle.Location = new Point(0x146, 0xbb);
+            this.buttonGuncelle.Name = "buttonGuncelle";
+            this.buttonGuncelle.Size = new Size(0x4b, 0x2d);
+            this.buttonGuncelle.TabIndex = 3;
+            this.buttonGuncelle.Text = "G\x00fcncelle";
+            this.buttonGuncelle.UseVisualStyleBackColor = true;
+            this.buttonGuncelle.Click += new EventHandler(this.buttonGuncelle_Click);
+            this.pictureBox1.BorderStyle = BorderStyle.Fixed3D;
+            this.pictureBox1.Image = Satis_Otomasyon_Sistemi.Properties.Resources._1331294479288_b8cf6;
+            this.pictureBox1.Location = new Point(-1, 2);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new Size(0x9d, 0xd6);
+            this.pictureBox1.TabIndex = 0;
+            this.pictureBox1.TabStop = false;
+            this.labelControl1.Location = new Point(0xa2, 12);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new Size(0x33, 13);
+            this.labelControl1.TabIndex = 4;
+            this.labelControl1.Text = "Ftp Server";
+            this.textEditserver.EditValue = "ftp.updates.example";
+            this.textEditserver.Location = new Point(240, 9);
+            this.textEditserver.Name = "textEditserver";
+            this.textEditserver.Size = new Size(0xf2, 20);
+            this.textEditserver.TabIndex = 5;
+            this.labelControl2.Location = new Point(0xa2, 0x26);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new Size(0x44, 13);
+            this.labelControl2.TabIndex = 4;
+            this.labelControl2.Text = "Ftp UserName";
+            this.textEditusername.EditValue = @"FtpDomain\UpdateUser";
+            this.textEditusername.Location = new Point(240, 0x23);
+            this.textEditusername.Name = "textEditusername";
+            this.textEditusername.Properties.PasswordChar = '•';
+            this.textEditusername.Size = new Size(0xf2, 20);
+            this.textEditusername.TabIndex = 5;
+            this.labelControl3.Location = new Point(0xa2, 0x40);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new Size(0x4e, 13);
+            this.labelControl3.TabIndex = 4;
+            this.labelControl3.Text = "Ftp User Passw.";
+            this.textEdituserpass.EditValue = "<ftp-password>";
+            this.textEdituserpass.Location = new Point(240, 0x3d);
+            this.textEdituserpass.Name = "textEdituserpass";
+            this.textEdituserpass.Properties.PasswordChar = '•';
+            this.textEdituserpass.Size = new Size(0xf2, 20);
+            this.textEdituserpass.TabIndex = 5;
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x1e5, 240);
+            base.Controls.Add(this.textEdituserpass);
+            base.Controls.Add(this.labelControl3);
+            base.Controls.Add(this.textEditusername);
+            base.Controls.Add(this.labelControl2);
+            base.Controls.Add(this.textEditserver);
+            base.Controls.Add(this.labelControl1);
+            base.Controls.Add(this.buttonGuncelle);
+            base.Controls.Add(this.buttonIptal);
+            base.Controls.Add(this.label1);
+            base.Controls.Add(this.progressBar2);
+            base.Controls.Add(this.progressBar1);
+            base.Controls.Add(this.pictureBox1);
+            base.Icon = (Icon) manager.GetObject("$this.Icon");
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.MinimumSize = new Size(0x1bd, 0xbd);
+            base.Name = "FrmProgramGuncelle";
+            base.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = " Program G\x00fcncelleniyor";
+            base.Load += new EventHandler(this.FrmProgramGuncelle_Load);
+            ((ISupportInitialize) this.pictureBox1).EndInit();
+            ((ISupportInitialize) this.textEditserver.Properties).EndInit();
+            ((ISupportInitialize) this.textEditusername.Properties).EndInit();
+            ((ISupportInitialize) this.textEdituserpass.Properties).EndInit();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+namespace Satis_Otomasyon_Sistemi
+{
+    static class Program
+    {
+
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            // Set before any form is created, so every framework setting read later sees this
+            // mode.
+            DevExpress.ExpressApp.FrameworkSettings.DefaultSettingsCompatibilityMode = DevExpress.ExpressApp.FrameworkSettingsCompatibilityMode.v20_1;
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+
+
+            if (args.Length == 0)
+            {
+                Application.Run(new FormLogin());
+
+
+            }
+
+            else if (args.Length != 0)
+            {
+
+
+                // Only the first argument is used. Extension keeps its leading dot and is empty
+                // when the name has none.
+                FileInfo file = new FileInfo(@args[0]); string s1 = file.Extension;
+
+
+                // Matching is exact, so only all-lowercase or all-uppercase extensions are
+                // accepted; a mixed-case name such as ".Xlsx" goes to the message below.
+                if (s1 == ".xls" || s1 == ".xlsx" || s1 == ".XLS" || s1 == ".XLSX")
+
+                {
+                    Application.Run(new FormExcel(args[0])); }
+                else if (s1 == ".pdf" || s1 == ".PDF")
+                {
+                    Application.Run(new FormPdf(args[0]));
+                }
+                else
+                {
+                    MessageBox.Show("Yalnızca Excel ve Pdf  Dosyaları Desteklenir! Sizin Uzantınız : " + s1);
+                    Application.Exit();
+                }
+
+
+            }
+
+        }
+    }
+
+}
