@@ -7,7 +7,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using Microsoft.VisualBasic.ApplicationServices;
 using System.Globalization;
-using Satis_Otomasyon_Sistemi.WebdaldaDor;
+using Satis_Otomasyon_Sistemi.DaldaDor;
 using Kutuphanem;
 using System.Net.Configuration;
 using System.Net.NetworkInformation;
