@@ -1,0 +1,158 @@
+extern alias program;
+
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraPivotGrid;
+using Kutuphanem;
+using Satis_Otomasyon_Sistemi;
+using Satis_Otomasyon_Sistemi.DaldaDor;
+using Xunit;
+using program::System.Data.OleDb;
+
+namespace Tests
+{
+    /// <summary>
+    /// The customer statement, the other reports and the visit report as the program opens them, on a database made
+    /// from the shipped Veritabani.sql and the head-office stand-in that the test run starts.
+    /// </summary>
+    public class RaporTests : IDisposable
+    {
+        private readonly string klasor = Path.Combine(Path.GetTempPath(), "rapor-" + Guid.NewGuid().ToString("N"));
+        private readonly List<Form> formlar = new List<Form>();
+
+        public RaporTests()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            mytype.olebaglanti = mytype.veritabaniac(Path.Combine(klasor, "Satis.mdb"));
+            FormMenu.Yenifont = new Font("Tahoma", 9f);
+            FormMenu.plasiyerkodu = "P01";
+            FormMenu.plasiyeradi = "Ahmet Yilmaz";
+            FormMenu.logo = true;
+            FormMenu.authear = new authHeader { name = "plasiyer1", pass = "1234" };
+            FormMenu.WebdaldaDor = new DaldaDorSoapClient("DaldaDorSoap");
+            ekle("INSERT INTO TBLCARI (KODU,ADI) VALUES (?,?)", "C1", "Örnek Market");
+        }
+
+        public void Dispose()
+        {
+            formlar.ForEach(f => f.Close());
+            Directory.Delete(klasor, true);
+        }
+
+        private static void ekle(string sql, params object[] degerler)
+        {
+            OleDbCommand komut = new OleDbCommand(sql);
+            foreach (object deger in degerler)
+            {
+                komut.Parameters.AddWithValue("?", deger);
+            }
+            Assert.True(oledbsorgularım.olekomutcalistir_komutnesne_durum(komut, false));
+        }
+
+        private T ac<T>(T form) where T : Form
+        {
+            formlar.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private static T alan<T>(object nesne, string ad)
+        {
+            return (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
+        }
+
+        private static void raporla(FrmDigerRaporlar form, int gun, int tur)
+        {
+            alan<DateTimePicker>(form, "TarihBitis").Value = DateTime.Today;
+            alan<DateTimePicker>(form, "TarihBaslangic").Value = DateTime.Today.AddDays(-gun);
+            typeof(FrmDigerRaporlar).GetMethod("raporla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { tur });
+        }
+
+        [Fact]
+        public void CariExtreBakiyesiTarihSirasiylaYurur()
+        {
+            FormMenu.Cevrimici = false;
+            ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today.AddDays(-1), "T1", 0.0, 30.0);
+            ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today.AddDays(-5), "F1", 100.0, 0.0);
+            ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today, "T2", 0.0, 50.0);
+            FrmCariExtre.gelencarikod = "C1";
+            FrmCariExtre.gelencariad = "Örnek Market";
+
+            DataTable extre = (DataTable)alan<GridControl>(ac(new FrmCariExtre()), "gridControl1").DataSource;
+
+            Assert.Equal(new object[] { "F1", "T1", "T2" }, extre.Rows.Cast<DataRow>().Skip(3).Take(3).Select(s => s["Fis No"]));
+            Assert.Equal(new object[] { 100.0, 70.0, 20.0 }, extre.Rows.Cast<DataRow>().Skip(3).Take(3).Select(s => s["Bakiye"]));
+            Assert.Equal(20.0.ToString("C2") + " Borç Göstermektedir.", extre.Rows[6][2]);
+        }
+
+        [Fact]
+        public void MaxRaporAraligindanUzunAralikReddedilir()
+        {
+            FormMenu.MaxRaporAraligi = 31;
+            FrmDigerRaporlar form = ac(new FrmDigerRaporlar());
+            string baslik = null;
+            using (Timer zamanlayici = new Timer { Interval = 50 })
+            {
+                zamanlayici.Tick += (s, e) =>
+                {
+                    foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        baslik = kutu.Text;
+                        kutu.Close();
+                    }
+                };
+                zamanlayici.Start();
+                raporla(form, 40, 1);
+            }
+
+            Assert.Equal("Max Rapor Paraametresi ", baslik);
+            Assert.Null(alan<PivotGridControl>(form, "pivotGridControl1").DataSource);
+        }
+
+        [Fact]
+        public void PivotCesitVeNoktaFarkliDegerleriSayar()
+        {
+            FormMenu.MaxRaporAraligi = 400;
+            int gun = DateTime.Today.DayOfYear - 1;
+            FrmDigerRaporlar form = ac(new FrmDigerRaporlar());
+            raporla(form, gun, 3);
+            string dosya = Path.Combine(klasor, "rapor.txt");
+            alan<PivotGridControl>(form, "pivotGridControl1").ExportToText(dosya);
+
+            string[][] satirlar = File.ReadAllLines(dosya).Select(s => s.Split('\t')).ToArray();
+            string[] toplam = satirlar.Last();
+            DataRow[] satislar = FormMenu.WebdaldaDor.RaporSatislariGetir(FormMenu.authear, "P01", DateTime.Today.AddDays(-gun), DateTime.Today, true, false, "")
+                .Rows.Cast<DataRow>().ToArray();
+            int cesit = satislar.Select(s => s["Ürün"]).Distinct().Count();
+            Assert.True(cesit < satislar.Length);
+            Assert.Equal("Genel Toplam", toplam[0]);
+            Assert.Equal(cesit.ToString(), toplam[Array.IndexOf(satirlar[0], "Ürün Çeş.")]);
+            Assert.Equal(satislar.Select(s => s["CariAna"]).Distinct().Count().ToString(), toplam[Array.IndexOf(satirlar[0], "Nokta")]);
+        }
+
+        [Fact]
+        public void ZiyaretRaporuBugunkuZiyaretSiparisVeTahsilatiListeler()
+        {
+            ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISALMAMANEDEN,ACIKLAMA) VALUES (?,?,?,?)", "C1", DateTime.Now, "Yetkili yok", "");
+            ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISNO) VALUES (?,?,?)", "C1", DateTime.Now, "S0001");
+            ekle("INSERT INTO TBLSIPARISFIS (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "S0001", DateTime.Today, "C1", 120.0, DateTime.Now);
+            ekle("INSERT INTO TBLSIPARISFIS (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "S0000", DateTime.Today.AddDays(-1), "C1", 80.0, DateTime.Now.AddDays(-1));
+            ekle("INSERT INTO TBLTAHSILAT (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "T0001", DateTime.Today, "C1", 50.0, DateTime.Now);
+
+            DataTable tablo = alan<DataTable>(ac(new FrmZiyaretReport()), "tablo");
+
+            Assert.Equal(new object[] { "Siparişsiz Ziyaret", "Sipariş Alındı", "Tahsilat Yapıldı" }, tablo.Rows.Cast<DataRow>().Select(s => s[3]));
+            Assert.Equal(new object[] { "Yetkili yok", "Sipariş No:S0001", "Tahsilat No:T0001" }, tablo.Rows.Cast<DataRow>().Select(s => s[4]));
+            Assert.Equal(new object[] { 0.0, 120.0, 50.0 }, tablo.Rows.Cast<DataRow>().Select(s => s[6]));
+            Assert.All(tablo.Rows.Cast<DataRow>(), s => Assert.Equal("Örnek Market", s[2]));
+        }
+    }
+}
