@@ -66,9 +66,9 @@ namespace Satis_Otomasyon_Sistemi
                 }
             }
 
-            // A clash with an existing FISNO saves nothing. The series is advanced and the number
+            // A new document clashing with an existing FISNO saves nothing. The series is advanced and the number
             // reloaded, and the user must press save again.
-            if (bul.Rows.Count > 0)
+            if (bul.Rows.Count > 0 && gelensiparisid == -1)
             {
                 Kutuphanem.messageboxlarım.hata_mesaj("Fiş Numarası Yenileniyor Lütfen Tekrar Kaydediniz!.", "Fiş Numarası Çakışmış!.");
 
