@@ -20,7 +20,7 @@ namespace Satis_Otomasyon_Sistemi
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmBilgiGonder));
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.button1 = new System.Windows.Forms.Button();
-            this.textBox1 = new KilitliTextBox();
+            this.textBox1 = new IsParcacigiTextBox();
             this.SuspendLayout();
             // 
             // progressBar1
@@ -73,6 +73,6 @@ namespace Satis_Otomasyon_Sistemi
 
         private System.Windows.Forms.ProgressBar progressBar1;
         private System.Windows.Forms.Button button1;
-        private KilitliTextBox textBox1;
+        private IsParcacigiTextBox textBox1;
     }
 }
