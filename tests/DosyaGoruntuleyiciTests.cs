@@ -38,7 +38,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ExcelinHerSayfasiHucreleriyleGosterilir()
+        public void XlsxVeEskiXlsExcelinHerSayfasiHucreleriyleGosterilir()
         {
             string dosya = Path.Combine(klasor, "fiyat.xlsx");
             using (XLWorkbook kitap = new XLWorkbook())
@@ -57,15 +57,11 @@ namespace Tests
                 Assert.Equal("40", tablo(sekmeler[0]).Rows[1]["B"]);
                 Assert.Equal("Depo", tablo(sekmeler[1]).Rows[2]["AB"]);
             }
-        }
 
-        [Fact]
-        public void EskiBicimXlsDeAcilir()
-        {
-            string dosya = Path.Combine(klasor, "eski.xls");
-            Process yapici = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-c \"import sys, xlwt; k = xlwt.Workbook(); k.add_sheet('Liste').write(1, 0, '\\u00c7ay'); k.save(sys.argv[1])\" \"" + dosya + "\"") { UseShellExecute = false });
+            string eski = Path.Combine(klasor, "eski.xls");
+            Process yapici = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-c \"import sys, xlwt; k = xlwt.Workbook(); k.add_sheet('Liste').write(1, 0, '\\u00c7ay'); k.save(sys.argv[1])\" \"" + eski + "\"") { UseShellExecute = false });
             yapici.WaitForExit();
-            using (FormExcel form = new FormExcel(dosya))
+            using (FormExcel form = new FormExcel(eski))
             {
                 TabPage[] sekmeler = sayfalar(form);
                 Assert.Equal("Liste", sekmeler.Single().Text);

@@ -1,5 +1,3 @@
-extern alias program;
-
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,11 +8,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPivotGrid;
-using Kutuphanem;
 using Satis_Otomasyon_Sistemi;
-using Satis_Otomasyon_Sistemi.DaldaDor;
 using Xunit;
-using program::System.Data.OleDb;
 
 namespace Tests
 {
@@ -24,37 +19,24 @@ namespace Tests
     /// </summary>
     public class RaporTests : IDisposable
     {
-        private readonly string klasor = Path.Combine(Path.GetTempPath(), "rapor-" + Guid.NewGuid().ToString("N"));
+        private readonly string klasor = Ortak.veritabani();
         private readonly List<Form> formlar = new List<Form>();
+        private readonly Kutular kutular = new Kutular();
 
         public RaporTests()
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
-            mytype.olebaglanti = mytype.veritabaniac(Path.Combine(klasor, "Satis.mdb"));
             FormMenu.Yenifont = new Font("Tahoma", 9f);
-            FormMenu.plasiyerkodu = "P01";
             FormMenu.plasiyeradi = "Ahmet Yilmaz";
             FormMenu.logo = true;
-            FormMenu.authear = new authHeader { name = "plasiyer1", pass = "1234" };
-            FormMenu.WebdaldaDor = new DaldaDorSoapClient("DaldaDorSoap");
-            ekle("INSERT INTO TBLCARI (KODU,ADI) VALUES (?,?)", "C1", "Örnek Market");
+            Ortak.merkez();
+            Ortak.ekle("INSERT INTO TBLCARI (KODU,ADI) VALUES (?,?)", "C1", "Örnek Market");
         }
 
         public void Dispose()
         {
             formlar.ForEach(f => f.Close());
+            kutular.Dispose();
             Directory.Delete(klasor, true);
-        }
-
-        private static void ekle(string sql, params object[] degerler)
-        {
-            OleDbCommand komut = new OleDbCommand(sql);
-            foreach (object deger in degerler)
-            {
-                komut.Parameters.AddWithValue("?", deger);
-            }
-            Assert.True(oledbsorgularım.olekomutcalistir_komutnesne_durum(komut, false));
         }
 
         private T ac<T>(T form) where T : Form
@@ -64,15 +46,10 @@ namespace Tests
             return form;
         }
 
-        private static T alan<T>(object nesne, string ad)
-        {
-            return (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
-        }
-
         private static void raporla(FrmDigerRaporlar form, int gun, int tur)
         {
-            alan<DateTimePicker>(form, "TarihBitis").Value = DateTime.Today;
-            alan<DateTimePicker>(form, "TarihBaslangic").Value = DateTime.Today.AddDays(-gun);
+            Ortak.alan<DateTimePicker>(form, "TarihBitis").Value = DateTime.Today;
+            Ortak.alan<DateTimePicker>(form, "TarihBaslangic").Value = DateTime.Today.AddDays(-gun);
             typeof(FrmDigerRaporlar).GetMethod("raporla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { tur });
         }
 
@@ -80,13 +57,13 @@ namespace Tests
         public void CariExtreBakiyesiTarihSirasiylaYurur()
         {
             FormMenu.Cevrimici = false;
-            ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today.AddDays(-1), "T1", 0.0, 30.0);
-            ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today.AddDays(-5), "F1", 100.0, 0.0);
-            ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today, "T2", 0.0, 50.0);
+            Ortak.ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today.AddDays(-1), "T1", 0.0, 30.0);
+            Ortak.ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today.AddDays(-5), "F1", 100.0, 0.0);
+            Ortak.ekle("INSERT INTO TBLCARIHAREKET (CARIKODU,TARIH,FISNO,BORC,ALACAK) VALUES (?,?,?,?,?)", "C1", DateTime.Today, "T2", 0.0, 50.0);
             FrmCariExtre.gelencarikod = "C1";
             FrmCariExtre.gelencariad = "Örnek Market";
 
-            DataTable extre = (DataTable)alan<GridControl>(ac(new FrmCariExtre()), "gridControl1").DataSource;
+            DataTable extre = (DataTable)Ortak.alan<GridControl>(ac(new FrmCariExtre()), "gridControl1").DataSource;
 
             Assert.Equal(new object[] { "F1", "T1", "T2" }, extre.Rows.Cast<DataRow>().Skip(3).Take(3).Select(s => s["Fis No"]));
             Assert.Equal(new object[] { 100.0, 70.0, 20.0 }, extre.Rows.Cast<DataRow>().Skip(3).Take(3).Select(s => s["Bakiye"]));
@@ -94,27 +71,31 @@ namespace Tests
         }
 
         [Fact]
+        public void CevrimiciExtreMerkezinHareketleriyleTarihSirasindaGelir()
+        {
+            FormMenu.Cevrimici = true;
+            FrmCariExtre.gelencarikod = "C001";
+            FrmCariExtre.gelencariad = "Anadolu Gıda";
+
+            DataTable extre = (DataTable)Ortak.alan<GridControl>(ac(new FrmCariExtre()), "gridControl1").DataSource;
+
+            DataRow[] hareketler = extre.Rows.Cast<DataRow>().Skip(3).Take(extre.Rows.Count - 4).ToArray();
+            Assert.NotEmpty(hareketler);
+            List<DateTime> tarihler = hareketler.Select(s => (DateTime)s[0]).ToList();
+            Assert.Equal(tarihler.OrderBy(t => t), tarihler);
+            Assert.All(tarihler, t => Assert.Equal(DateTime.Today.Year, t.Year));
+            Assert.Equal(hareketler.Sum(s => (double)s[4] - (double)s[5]), (double)hareketler.Last()["Bakiye"], 6);
+        }
+
+        [Fact]
         public void MaxRaporAraligindanUzunAralikReddedilir()
         {
             FormMenu.MaxRaporAraligi = 31;
             FrmDigerRaporlar form = ac(new FrmDigerRaporlar());
-            string baslik = null;
-            using (Timer zamanlayici = new Timer { Interval = 50 })
-            {
-                zamanlayici.Tick += (s, e) =>
-                {
-                    foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        baslik = kutu.Text;
-                        kutu.Close();
-                    }
-                };
-                zamanlayici.Start();
-                raporla(form, 40, 1);
-            }
+            raporla(form, 40, 1);
 
-            Assert.Equal("Max Rapor Paraametresi ", baslik);
-            Assert.Null(alan<PivotGridControl>(form, "pivotGridControl1").DataSource);
+            Assert.Equal(new[] { "Max Rapor Paraametresi |Dikkat Maksimum 31 gün aralığında bir rapor alabilirsiniz!" }, kutular.Acilanlar);
+            Assert.Null(Ortak.alan<PivotGridControl>(form, "pivotGridControl1").DataSource);
         }
 
         [Fact]
@@ -125,29 +106,29 @@ namespace Tests
             FrmDigerRaporlar form = ac(new FrmDigerRaporlar());
             raporla(form, gun, 3);
             string dosya = Path.Combine(klasor, "rapor.txt");
-            alan<PivotGridControl>(form, "pivotGridControl1").ExportToText(dosya);
+            Ortak.alan<PivotGridControl>(form, "pivotGridControl1").ExportToText(dosya);
 
             string[][] satirlar = File.ReadAllLines(dosya).Select(s => s.Split('\t')).ToArray();
             string[] toplam = satirlar.Last();
             DataRow[] satislar = FormMenu.WebdaldaDor.RaporSatislariGetir(FormMenu.authear, "P01", DateTime.Today.AddDays(-gun), DateTime.Today, true, false, "")
                 .Rows.Cast<DataRow>().ToArray();
-            int cesit = satislar.Select(s => s["Ürün"]).Distinct().Count();
+            int cesit = satislar.Select(s => s["Ürün"]).Where(d => d != DBNull.Value).Distinct().Count();
             Assert.True(cesit < satislar.Length);
             Assert.Equal("Genel Toplam", toplam[0]);
             Assert.Equal(cesit.ToString(), toplam[Array.IndexOf(satirlar[0], "Ürün Çeş.")]);
-            Assert.Equal(satislar.Select(s => s["CariAna"]).Distinct().Count().ToString(), toplam[Array.IndexOf(satirlar[0], "Nokta")]);
+            Assert.Equal(satislar.Select(s => s["CariAna"]).Where(d => d != DBNull.Value).Distinct().Count().ToString(), toplam[Array.IndexOf(satirlar[0], "Nokta")]);
         }
 
         [Fact]
         public void ZiyaretRaporuBugunkuZiyaretSiparisVeTahsilatiListeler()
         {
-            ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISALMAMANEDEN,ACIKLAMA) VALUES (?,?,?,?)", "C1", DateTime.Now, "Yetkili yok", "");
-            ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISNO) VALUES (?,?,?)", "C1", DateTime.Now, "S0001");
-            ekle("INSERT INTO TBLSIPARISFIS (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "S0001", DateTime.Today, "C1", 120.0, DateTime.Now);
-            ekle("INSERT INTO TBLSIPARISFIS (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "S0000", DateTime.Today.AddDays(-1), "C1", 80.0, DateTime.Now.AddDays(-1));
-            ekle("INSERT INTO TBLTAHSILAT (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "T0001", DateTime.Today, "C1", 50.0, DateTime.Now);
+            Ortak.ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISALMAMANEDEN,ACIKLAMA) VALUES (?,?,?,?)", "C1", DateTime.Now, "Yetkili yok", "");
+            Ortak.ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISNO) VALUES (?,?,?)", "C1", DateTime.Now, "S0001");
+            Ortak.ekle("INSERT INTO TBLSIPARISFIS (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "S0001", DateTime.Today, "C1", 120.0, DateTime.Now);
+            Ortak.ekle("INSERT INTO TBLSIPARISFIS (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "S0000", DateTime.Today.AddDays(-1), "C1", 80.0, DateTime.Now.AddDays(-1));
+            Ortak.ekle("INSERT INTO TBLTAHSILAT (FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI) VALUES (?,?,?,?,?)", "T0001", DateTime.Today, "C1", 50.0, DateTime.Now);
 
-            DataTable tablo = alan<DataTable>(ac(new FrmZiyaretReport()), "tablo");
+            DataTable tablo = Ortak.alan<DataTable>(ac(new FrmZiyaretReport()), "tablo");
 
             Assert.Equal(new object[] { "Siparişsiz Ziyaret", "Sipariş Alındı", "Tahsilat Yapıldı" }, tablo.Rows.Cast<DataRow>().Select(s => s[3]));
             Assert.Equal(new object[] { "Yetkili yok", "Sipariş No:S0001", "Tahsilat No:T0001" }, tablo.Rows.Cast<DataRow>().Select(s => s[4]));
