@@ -140,7 +140,7 @@ namespace Satis_Otomasyon_Sistemi
             this.dataGridBorclar.RowHeadersVisible = false;
             this.dataGridBorclar.TabIndex = 0;
             this.dataGridBorclar.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridBorclar_CellValueChanged);
-            this.dataGridBorclar.CurrentCellDirtyStateChanged += new System.EventHandler(this.dataGridBorclar_CurrentCellDirtyStateChanged);
+            this.dataGridBorclar.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridBorclar_CellContentClick);
             // 
             // ColumnKapat
             // 

@@ -103,9 +103,13 @@ namespace Satis_Otomasyon_Sistemi
             dagit();
         }
 
-        private void dataGridBorclar_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        /// <summary>
+        /// A tick is committed at once (Mono raises no dirty-state change for a check box click, and an
+        /// EndEdit inside CellValueChanged recurses there).
+        /// </summary>
+        private void dataGridBorclar_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dataGridBorclar.IsCurrentCellDirty)
+            if (e.ColumnIndex == ColumnKapat.Index)
             {
                 dataGridBorclar.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
@@ -115,7 +119,6 @@ namespace Satis_Otomasyon_Sistemi
         {
             if (e.ColumnIndex == ColumnKapat.Index && e.RowIndex >= 0)
             {
-                dataGridBorclar.EndEdit();
                 dagit();
             }
         }

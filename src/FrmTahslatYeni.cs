@@ -414,6 +414,10 @@ namespace Satis_Otomasyon_Sistemi
             {
                 dataGridTahsilat.RowTemplate.Height = Convert.ToInt32(2f * FormMenu.Yenifont.Size);
             }
+            // Work-around for Mono: it draws no text in a grid row lower than the font's height + 5 px, nor in a
+            // list item lower than the font (it keeps the designer's ItemHeight after the font changes).
+            dataGridTahsilat.RowTemplate.Height = Math.Max(dataGridTahsilat.RowTemplate.Height, FormMenu.Yenifont.Height + 5);
+            comboBoxBanka.ItemHeight = FormMenu.Yenifont.Height + 2;
             if (FormMenu.CariBilgiButonuKullaniyor)
             {
                 buttonCariBilgi.Enabled = true;

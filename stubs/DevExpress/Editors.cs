@@ -54,10 +54,10 @@ namespace DevExpress.XtraEditors
             set { Text = value?.ToString() ?? ""; }
         }
 
-        /// <summary>Drops the caret, the selection and the modified mark; the value stays.</summary>
+        /// <summary>Clears the value, as FrmTahslatYeni expects beside ResetText() on its other boxes.</summary>
         public void Reset()
         {
-            SelectionLength = 0;
+            Text = "";
             Modified = false;
         }
     }
