@@ -14,6 +14,11 @@ namespace Satis_Otomasyon_Sistemi
         public FrmParametreAl()
         {
             InitializeComponent();
+            // Mono work-arounds: Mono draws no text in a row lower than its font's line height plus a few pixels, and its new
+            // rows share the row template's style, so one red row would turn every row red: the rows take the font from here.
+            dataGridDurumRapor.RowsDefaultCellStyle.Font = dataGridDurumRapor.RowTemplate.DefaultCellStyle.Font;
+            dataGridDurumRapor.RowTemplate.DefaultCellStyle = null;
+            dataGridDurumRapor.RowTemplate.Height = dataGridDurumRapor.RowsDefaultCellStyle.Font.Height + 8;
             // ParametreleriAl runs on a separate thread and writes to the grid and progress bar
             // directly. This setting stops WinForms from throwing when those controls are touched
             // from that thread.

@@ -11,6 +11,8 @@ namespace Satis_Otomasyon_Sistemi
         public FrmRutaMusteriEkle()
         {
             InitializeComponent();
+            // Mono work-around: Mono draws no text in a row lower than its font's line height plus a few pixels.
+            dataGridCari.RowTemplate.Height = dataGridCari.RowTemplate.DefaultCellStyle.Font.Height + 8;
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("tr");
         }
 
