@@ -17,7 +17,7 @@ using PdfSharp.Pdf;
 
 namespace DevExpress
 {
-    /// <summary>A table as a control shows it: column captions, widths and formats, rows of values, and each row's handle (-1 for group and total rows).</summary>
+    /// <summary>A table as a control shows it: column captions, widths and formats, rows of values, and each row's handle (-1 for total rows, -2 for group rows).</summary>
     internal sealed class Cizelge
     {
         internal readonly List<string> Basliklar = new List<string>();
@@ -54,7 +54,7 @@ namespace DevExpress
 
         internal static DataGridView YeniIzgara()
         {
-            return new DataGridView
+            DataGridView izgara = new DataGridView
             {
                 Dock = DockStyle.Fill,
                 ReadOnly = true,
@@ -63,6 +63,23 @@ namespace DevExpress
                 RowHeadersVisible = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect
             };
+            izgara.RowPostPaint += GrupSatiriCiz;
+            return izgara;
+        }
+
+        /// <summary>A group row's caption (kept in the row's Tag) runs across the whole row.</summary>
+        static void GrupSatiriCiz(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridViewRow satir = ((DataGridView)sender).Rows[e.RowIndex];
+            string metin = satir.Tag as string;
+            if (metin == null)
+                return;
+            DataGridViewCellStyle stil = satir.Cells[0].InheritedStyle;
+            bool secili = satir.Selected;
+            Rectangle alan = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, e.RowBounds.Width - 1, e.RowBounds.Height - 1);
+            using (SolidBrush firca = new SolidBrush(secili ? stil.SelectionBackColor : stil.BackColor))
+                e.Graphics.FillRectangle(firca, alan);
+            TextRenderer.DrawText(e.Graphics, metin, stil.Font, alan, secili ? stil.SelectionForeColor : stil.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
 
         internal void Doldur(DataGridView izgara)
@@ -70,9 +87,13 @@ namespace DevExpress
             izgara.Rows.Clear();
             izgara.Columns.Clear();
             for (int j = 0; j < Basliklar.Count; j++)
-                izgara.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = Basliklar[j], Width = Genislikler[j], SortMode = DataGridViewColumnSortMode.NotSortable });
+                izgara.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = Basliklar[j], Width = Genislikler[j], FillWeight = Genislikler[j], SortMode = DataGridViewColumnSortMode.NotSortable });
             for (int i = 0; i < Satirlar.Count; i++)
+            {
                 izgara.Rows.Add(Enumerable.Range(0, Basliklar.Count).Select(j => (object)Hucre(i, j)).ToArray());
+                if (Tutamaclar[i] == -2)
+                    izgara.Rows[i].Tag = Hucre(i, 0);
+            }
         }
 
         IEnumerable<string[]> Metinler()
@@ -119,7 +140,7 @@ namespace DevExpress
                 for (int i = 0; i < Satirlar.Count; i++)
                     for (int j = 0; j < Basliklar.Count; j++)
                         if (Satirlar[i][j] != null && !(Satirlar[i][j] is DBNull))
-                            sayfa.Cell(i + 2, j + 1).Value = Satirlar[i][j];
+                            sayfa.Cell(i + 2, j + 1).SetValue(Satirlar[i][j]);
                 kitap.SaveAs(akim);
                 File.WriteAllBytes(dosya, akim.ToArray());
             }
@@ -167,7 +188,7 @@ namespace DevExpress
                 if (i < 0)
                     continue;
                 for (int j = 0; j < baslik.Length; j++)
-                    sayfa.Add(new Yazi { Metin = satirlar[i][j], X = Kenar + x[j], Y = y, En = w[j], Kalin = Tutamaclar[i] < 0 });
+                    sayfa.Add(new Yazi { Metin = satirlar[i][j], X = Kenar + x[j], Y = y, En = Tutamaclar[i] == -2 ? en - 2 * Kenar - x[j] : w[j], Kalin = Tutamaclar[i] < 0 });
                 y += SatirBoyu;
             }
             return sayfalar;

@@ -148,7 +148,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; }
-        public bool ColumnAutoWidth { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -244,7 +244,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (List<int> satirlar in gruplar)
             {
                 if (grup != null)
-                    c.Satir(-1, new object[] { (grup.Caption ?? grup.FieldName) + ": " + grup.DisplayFormat.Bicimle(kaynak[satirlar[0]][grup.FieldName]) });
+                    c.Satir(-2, new object[] { (grup.Caption ?? grup.FieldName) + ": " + grup.DisplayFormat.Bicimle(kaynak[satirlar[0]][grup.FieldName]) });
                 foreach (int i in satirlar)
                     c.Satir(i, sutunlar.Select(k => kaynak[i][k.FieldName]).ToArray());
                 if (grup != null && (GroupFooterShowMode == GroupFooterShowMode.VisibleAlways || GroupSummary.Count > 0))
@@ -268,6 +268,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Cizelge c = Tablo();
             c.Doldur(izgara);
+            izgara.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (Appearance.Row.Font != null)
                 izgara.DefaultCellStyle.Font = Appearance.Row.Font;
             if (Appearance.HeaderPanel.Font != null)
