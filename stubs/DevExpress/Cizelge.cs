@@ -1,4 +1,4 @@
-// Stands in for DevExpress: the printing and export side (rows as shown, written as HTML, text, xlsx, pdf; the preview window).
+// Stands in for DevExpress: the printing and export side (rows as shown, written as HTML, text, xls, xlsx, pdf; the preview window).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +10,7 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using ClosedXML.Excel;
+using NPOI.HSSF.UserModel;
 using DevExpress.Utils;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
@@ -144,6 +145,28 @@ namespace DevExpress
                 kitap.SaveAs(akim);
                 File.WriteAllBytes(dosya, akim.ToArray());
             }
+        }
+
+        /// <summary>The same table as a real Excel 97-2003 workbook (NPOI's HSSF).</summary>
+        internal void Xls(string dosya)
+        {
+            HSSFWorkbook kitap = new HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Sayfa1");
+            NPOI.SS.UserModel.IRow baslik = sayfa.CreateRow(0);
+            for (int j = 0; j < Basliklar.Count; j++)
+                baslik.CreateCell(j).SetCellValue(Basliklar[j]);
+            for (int i = 0; i < Satirlar.Count; i++)
+            {
+                NPOI.SS.UserModel.IRow satir = sayfa.CreateRow(i + 1);
+                for (int j = 0; j < Basliklar.Count; j++)
+                {
+                    object deger = Satirlar[i][j];
+                    if (deger is DateTime) satir.CreateCell(j).SetCellValue(((DateTime)deger).ToString("d"));
+                    else if (deger is IConvertible && !(deger is string) && !(deger is bool) && !(deger is DBNull)) satir.CreateCell(j).SetCellValue(Convert.ToDouble(deger));
+                    else if (deger != null && !(deger is DBNull)) satir.CreateCell(j).SetCellValue(deger.ToString());
+                }
+            }
+            using (FileStream akim = File.Create(dosya)) kitap.Write(akim);
         }
 
         struct Yazi

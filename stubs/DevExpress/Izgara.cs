@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
         public void ShowPrintPreview() { Cizelge.Onizle(Tablo(), Name); }
         public void ExportToHtml(string filePath) { Tablo().Html(filePath); }
         public void ExportToText(string filePath) { Tablo().Metin(filePath); }
-        public void ExportToXls(string filePath) { Tablo().Xlsx(filePath); }
+        public void ExportToXls(string filePath) { Tablo().Xls(filePath); }
         public void ExportToXlsx(string filePath) { Tablo().Xlsx(filePath); }
         public void ExportToPdf(string filePath) { Tablo().Pdf(filePath); }
     }
