@@ -89,7 +89,6 @@ namespace Satis_Otomasyon_Sistemi
             this.numericCarpan.Name = "numericCarpan";
             this.numericCarpan.Size = new System.Drawing.Size(70, 20);
             this.numericCarpan.TabIndex = 3;
-            this.numericCarpan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericCarpan.Value = new decimal(new int[] {
             1,
             0,

@@ -46,7 +46,6 @@ namespace Satis_Otomasyon_Sistemi
             this.numericGun.Name = "numericGun";
             this.numericGun.Size = new System.Drawing.Size(60, 20);
             this.numericGun.TabIndex = 1;
-            this.numericGun.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericGun.Value = new decimal(new int[] {
             30,
             0,

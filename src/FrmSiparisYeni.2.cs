@@ -554,10 +554,10 @@ namespace Satis_Otomasyon_Sistemi
                     }
 
 
-                    // A non-empty cell 24 marks the row as transferred from an earlier order.
+                    // A line reference in cell 24 (neither empty nor the 0 saved for none) marks the row as transferred from an earlier order.
                     if (dataGridYeniSiparis.Rows[s1].Cells[24].Value != null)
                     {
-                        if (dataGridYeniSiparis.Rows[s1].Cells[24].Value.ToString() != "")
+                        if (dataGridYeniSiparis.Rows[s1].Cells[24].Value.ToString() != "" && dataGridYeniSiparis.Rows[s1].Cells[24].Value.ToString() != "0")
                         {
                             bElleGiris = true;
                         }

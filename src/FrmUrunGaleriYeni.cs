@@ -369,6 +369,8 @@ namespace Satis_Otomasyon_Sistemi
             {
                 dataGridViewSiparisOnizleme.RowTemplate.Height = Convert.ToInt32(FormMenu.Yenifont.Size * 2f);
             }
+            // Work-around for Mono: it draws no text in a grid row lower than the font's height + 5 px.
+            dataGridViewSiparisOnizleme.RowTemplate.Height = Math.Max(dataGridViewSiparisOnizleme.RowTemplate.Height, FormMenu.Yenifont.Height + 5);
 
             dataGridViewSiparisOnizleme.RowTemplate.DefaultCellStyle.Font = FormMenu.Yenifont;
             dataGridViewSiparisOnizleme.ColumnHeadersDefaultCellStyle.Font= FormMenu.Yenifont;

@@ -130,7 +130,6 @@ namespace Satis_Otomasyon_Sistemi
             this.numericMiktar.Name = "numericMiktar";
             this.numericMiktar.Size = new System.Drawing.Size(90, 20);
             this.numericMiktar.TabIndex = 1;
-            this.numericMiktar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericMiktar.Value = new decimal(new int[] {
             1,
             0,
