@@ -71,6 +71,19 @@ namespace Tests
         }
 
         [Fact]
+        public void RiskKartiPuanlariniRenklerleGosterir()
+        {
+            Ortak.ekle("UPDATE TBLCARI SET RISKLIMITI=?,BAKIYE=?,CEKRISKI=?,SENETRISKI=? WHERE KODU='C1'", 10000.0, 9000.0, 500.0, 480.0);
+            FormCariUyari kart = ac(new FormCariUyari { gelencarikod = "C1", gunugectutar = 60 });
+            Application.DoEvents();
+
+            // Remaining risk 20 scores below 5 (red), 60 overdue scores 25 (yellow): the grid's typed NOT read back by the card's RowStyle.
+            DataGridView izgara = Ortak.alan<GridControl>(kart, "gridControl1").Controls.OfType<DataGridView>().Single();
+            Assert.Equal(Color.IndianRed, izgara.Rows[0].DefaultCellStyle.BackColor);
+            Assert.Equal(Color.LightYellow, izgara.Rows[izgara.Rows.Count - 1].DefaultCellStyle.BackColor);
+        }
+
+        [Fact]
         public void CevrimiciExtreMerkezinHareketleriyleTarihSirasindaGelir()
         {
             FormMenu.Cevrimici = true;
