@@ -75,10 +75,10 @@ namespace Satis_Otomasyon_Sistemi
         {
             try
             {
-                // Setting SelectedIndex to anything outside -1..5 throws
-                // ArgumentOutOfRangeException. The catch then leaves the combo with no selection,
-                // so the day number sent later is 0.
-                comboBoxGun.SelectedIndex = Kutuphanem.tarihsaatisle.HaftaninKacinciGunu();
+                // The list starts at Pazartesi (index 0), so today's index is its day number less one.
+                // Sunday's 6 is outside -1..5 and throws ArgumentOutOfRangeException. The catch then
+                // leaves the combo with no selection, so the day number sent later is 0.
+                comboBoxGun.SelectedIndex = Kutuphanem.tarihsaatisle.HaftaninKacinciGunu() - 1;
             }
             catch { }
 

@@ -428,7 +428,7 @@ namespace Satis_Otomasyon_Sistemi
                     }
 
                     // In mode 2 the total of the six rates is checked against the limit. The check
-                    // covers only rows whose rates differ from the values held in cells 27 to 31.
+                    // covers only rows whose rates differ from the values held in cells 26 to 31.
                     if (FormMenu.IskontoSinirDavranma == 2)
                     {
                         double isk1 = 0;
@@ -492,7 +492,7 @@ namespace Satis_Otomasyon_Sistemi
                             double eskiIsk1 = 0;
                             try
                             {
-                                eskiIsk1 = System.Convert.ToDouble(dataGridYeniSiparis.Rows[s1].Cells[13].Value.ToString());
+                                eskiIsk1 = System.Convert.ToDouble(dataGridYeniSiparis.Rows[s1].Cells[26].Value.ToString());
                             }
                             catch
                             {

@@ -157,6 +157,13 @@ namespace Satis_Otomasyon_Sistemi
             double fiyat = 0, kdv = 0;
             try { fiyat = Convert.ToDouble(satir[7]) * carpan; } catch { }
             try { kdv = Convert.ToDouble(satir[8]); } catch { }
+            // Under Mono a typed number can miss Value until Return or leaving the box: take the number the box shows,
+            // within its bounds as the box itself keeps it.
+            decimal gosterilen;
+            if (decimal.TryParse(numericMiktar.Text, out gosterilen))
+            {
+                numericMiktar.Value = Math.Max(numericMiktar.Minimum, Math.Min(numericMiktar.Maximum, gosterilen));
+            }
             double miktar = Convert.ToDouble(numericMiktar.Value);
 
             tablosiparis.Rows.Add(kod, adi, miktar, carpan, brm, brmno, fiyat, kdv, "", 0, 0, 0, 0, 0, 0);

@@ -1,5 +1,7 @@
 // Stand-in for the Access (Jet) engine behind System.Data.OleDb: the connection opens the file named by Data Source as a SQLite database (Mono.Data.Sqlite).
 using System.Data.Common;
+using System.Globalization;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -7,6 +9,11 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         internal readonly SqliteConnection sqlite;
+
+        static OleDbConnection()
+        {
+            SqliteFunction.RegisterFunction(typeof(JetLike));
+        }
 
         public OleDbConnection(string connectionString)
         {
@@ -36,6 +43,25 @@ namespace System.Data.OleDb
         public void Dispose()
         {
             sqlite.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// LIKE as Jet has it: case is folded for every letter (Ş/ş, Ç/ç...), not only A-Z as in SQLite; % is any run of
+    /// characters and _ one character. SQLite calls like(pattern, text) for "text LIKE pattern".
+    /// </summary>
+    [SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
+    internal class JetLike : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] is DBNull || args[1] is DBNull)
+            {
+                return null;
+            }
+            // Both sides are folded to lower case first: Mono's Regex ignores case only for some letters.
+            string desen = "\\A" + Regex.Escape(Convert.ToString(args[0], CultureInfo.InvariantCulture).ToLowerInvariant()).Replace("%", ".*").Replace("_", ".") + "\\z";
+            return Regex.IsMatch(Convert.ToString(args[1], CultureInfo.InvariantCulture).ToLowerInvariant(), desen, RegexOptions.Singleline) ? 1 : 0;
         }
     }
 }
