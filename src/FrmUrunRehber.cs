@@ -157,8 +157,8 @@ namespace Satis_Otomasyon_Sistemi
             double fiyat = 0, kdv = 0;
             try { fiyat = Convert.ToDouble(satir[7]) * carpan; } catch { }
             try { kdv = Convert.ToDouble(satir[8]); } catch { }
-            // Under Mono a typed number can miss Value until Return or leaving the box: take the number the box shows,
-            // within its bounds as the box itself keeps it.
+            // Under Mono a typed number can miss Value (the box may not mark it as typed, so leaving the box does not
+            // help either): take the number the box shows, within its bounds as the box itself keeps it.
             decimal gosterilen;
             if (decimal.TryParse(numericMiktar.Text, out gosterilen))
             {
