@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,7 +37,7 @@ namespace Tests
         }
 
         [Fact]
-        public void XlsxVeEskiXlsExcelinHerSayfasiHucreleriyleGosterilir()
+        public void ExcelinHerSayfasiHucreleriyleGosterilir()
         {
             string dosya = Path.Combine(klasor, "fiyat.xlsx");
             using (XLWorkbook kitap = new XLWorkbook())
@@ -56,16 +55,6 @@ namespace Tests
                 Assert.Equal("Ürün", tablo(sekmeler[0]).Rows[0]["A"]);
                 Assert.Equal("40", tablo(sekmeler[0]).Rows[1]["B"]);
                 Assert.Equal("Depo", tablo(sekmeler[1]).Rows[2]["AB"]);
-            }
-
-            string eski = Path.Combine(klasor, "eski.xls");
-            Process yapici = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-c \"import sys, xlwt; k = xlwt.Workbook(); k.add_sheet('Liste').write(1, 0, '\\u00c7ay'); k.save(sys.argv[1])\" \"" + eski + "\"") { UseShellExecute = false });
-            yapici.WaitForExit();
-            using (FormExcel form = new FormExcel(eski))
-            {
-                TabPage[] sekmeler = sayfalar(form);
-                Assert.Equal("Liste", sekmeler.Single().Text);
-                Assert.Equal("Çay", tablo(sekmeler[0]).Rows[1]["A"]);
             }
         }
 

@@ -32,7 +32,7 @@ namespace Tests
     {
         /// <summary>
         /// As FormLogin at the program's start, for the whole run: no WinForms context, on which Mono's head-office calls
-        /// made on the UI thread would wait (/tmp/team/WCF-UI.md).
+        /// made on the UI thread would wait.
         /// </summary>
         [ModuleInitializer]
         internal static void baslat()

@@ -28,6 +28,7 @@ namespace DaldaDorServer
         public DepoDonenFaturalariGetirResponse DepoDonenFaturalariGetir(DepoDonenFaturalariGetirRequest request) => throw Yok;
         public DepoMusteriBorclarimiziGetirResponse DepoMusteriBorclarimiziGetir(DepoMusteriBorclarimiziGetirRequest request) => throw Yok;
         public DepoGelenAraclarResponse DepoGelenAraclar(DepoGelenAraclarRequest request) => throw Yok;
+        public ParamCariUyariAktifResponse ParamCariUyariAktif(ParamCariUyariAktifRequest request) => throw Yok;
         public DepoYeniGelenUrunlerResponse DepoYeniGelenUrunler(DepoYeniGelenUrunlerRequest request) => throw Yok;
         public SiparisSatirSayisiResponse SiparisSatirSayisi(SiparisSatirSayisiRequest request) => throw Yok;
         public ParamSiparisEtkinOlmayanIskGosterResponse ParamSiparisEtkinOlmayanIskGoster(ParamSiparisEtkinOlmayanIskGosterRequest request) => throw Yok;

@@ -153,7 +153,6 @@ namespace DaldaDorServer
         public ParamMalzemeHareketleriGorebilirResponse ParamMalzemeHareketleriGorebilir(ParamMalzemeHareketleriGorebilirRequest r) => new ParamMalzemeHareketleriGorebilirResponse(Param<bool>(r.plasiyer));
         public ParamSiparistIslemTarihiGecmisOdemeUyarisiAktifResponse ParamSiparistIslemTarihiGecmisOdemeUyarisiAktif(ParamSiparistIslemTarihiGecmisOdemeUyarisiAktifRequest r) => new ParamSiparistIslemTarihiGecmisOdemeUyarisiAktifResponse(Param<bool>(r.plasiyer));
         public ParamSiparisteVadesiGecmisUyarisiAktifResponse ParamSiparisteVadesiGecmisUyarisiAktif(ParamSiparisteVadesiGecmisUyarisiAktifRequest r) => new ParamSiparisteVadesiGecmisUyarisiAktifResponse(Param<bool>(r.plasiyer));
-        public ParamCariUyariAktifResponse ParamCariUyariAktif(ParamCariUyariAktifRequest r) => new ParamCariUyariAktifResponse(Param<bool>(r.plasiyer));
         public ParamFiyatDegistirmeYetkisiResponse ParamFiyatDegistirmeYetkisi(ParamFiyatDegistirmeYetkisiRequest r) => new ParamFiyatDegistirmeYetkisiResponse(Param<bool>(r.plasiyer));
         public ParamButcelemeKullanimYetkisiResponse ParamButcelemeKullanimYetkisi(ParamButcelemeKullanimYetkisiRequest r) => new ParamButcelemeKullanimYetkisiResponse(Param<bool>(r.plasiyer));
         public ParamIsk1onayaResponse ParamIsk1onaya(ParamIsk1onayaRequest r) => new ParamIsk1onayaResponse(Param<bool>(r.plasiyer));

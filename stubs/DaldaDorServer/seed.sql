@@ -8,17 +8,17 @@ CREATE TABLE PLASIYER (KODU TEXT PRIMARY KEY, AD TEXT, KULLAD TEXT, SIFRE TEXT, 
   SiparisKdvDahilKullanim BOOLEAN, SiparisVadedegisinceKosullariYenileme BOOLEAN, "TahsilatMakbuzuYazdırıyor" BOOLEAN,
   HizliGirisKullaniyor BOOLEAN, BilgiButonuKullaniyor BOOLEAN, SiparisleriKategorilereGoreAliyor BOOLEAN, RutTanimlamaKullaniyor BOOLEAN,
   MalzemeHareketleriGorebilir BOOLEAN, MaxRaporAralikYetksisAl INTEGER, SiparistIslemTarihiGecmisOdemeKontrolGunSayisi INTEGER,
-  SiparistIslemTarihiGecmisOdemeUyarisiAktif BOOLEAN, SiparisteVadesiGecmisUyarisiAktif BOOLEAN, CariUyariAktif BOOLEAN,
+  SiparistIslemTarihiGecmisOdemeUyarisiAktif BOOLEAN, SiparisteVadesiGecmisUyarisiAktif BOOLEAN,
   IskUstSiniri DOUBLE, IskUstSinifDavranma INTEGER, FiyatDegistirmeYetkisi BOOLEAN, ButcelemeKullanimYetkisi BOOLEAN,
   ButceKarlilikAltSiniri DOUBLE, Isk1onaya BOOLEAN, Isk2onaya BOOLEAN, Isk3onaya BOOLEAN, Isk4onaya BOOLEAN, Isk5onaya BOOLEAN,
   Isk6onaya BOOLEAN, SiparisteSevkAdresiZorunlu BOOLEAN, MaliyetGorebilir BOOLEAN);
 INSERT INTO PLASIYER VALUES ('P01', 'Ahmet Yilmaz', 'plasiyer1', '1234', '1', 'SA', 0, 10, 'TA', 0, 10,
   '127.0.0.1', 'ahmet.yilmaz@firma.example', 'ahmet.yilmaz', 'posta1', '8025', '0', '1', '1', '2024-01-01 00:00:00',
-  1, 1, 1, 1, 0, 0, 0, 1, 1, 1, 'Microsoft Sans Serif', 9, 0, 1, 1, 1, 1, 0, 1, 1, 90, 60, 1, 1, 1,
+  1, 1, 1, 1, 0, 0, 0, 1, 1, 1, 'Microsoft Sans Serif', 9, 0, 1, 1, 1, 1, 0, 1, 1, 90, 60, 1, 1,
   30, 2, 1, 1, 5, 0, 0, 1, 1, 1, 1, 0, 1);
 INSERT INTO PLASIYER VALUES ('P02', 'Mehmet Demir', 'plasiyer2', '5678', '1', 'SB', 0, 10, 'TB', 0, 10,
   '127.0.0.1', 'mehmet.demir@firma.example', 'mehmet.demir', 'posta2', '8025', '0', '1', '0', '2024-01-01 00:00:00',
-  2, 1, 1, 0, 0, 0, 0, 1, 1, 0, 'Microsoft Sans Serif', 10, 1, 0, 0, 0, 0, 1, 0, 0, 31, 45, 0, 1, 0,
+  2, 1, 1, 0, 0, 0, 0, 1, 1, 0, 'Microsoft Sans Serif', 10, 1, 0, 0, 0, 0, 1, 0, 0, 31, 45, 0, 1,
   20, 1, 0, 0, 8, 1, 1, 1, 1, 1, 1, 1, 0);
 
 CREATE TABLE CARI (KODU TEXT PRIMARY KEY, ADI TEXT, ADRES TEXT, ILCE TEXT, IL TEXT, TEL TEXT, FAX TEXT, VD TEXT, VNO TEXT,
