@@ -82,7 +82,7 @@ namespace Tests
             bool cikis = false;
             using (FrmProgramGuncelleEski form = new FrmProgramGuncelleEski())
             {
-                form.FormClosing += (s, e) => e.Cancel = cikis = e.CloseReason == CloseReason.ApplicationExitCall;
+                form.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall) e.Cancel = cikis = true; };
                 form.Show();
                 Ortak.alan<TextEdit>(form, "textEditserver").Text = "127.0.0.1:" + port;
                 Ortak.alan<TextEdit>(form, "textEditusername").Text = "guncel";
@@ -94,11 +94,11 @@ namespace Tests
                     Application.DoEvents();
                     Thread.Sleep(50);
                 }
-                cikis = false;
                 form.Close();
             }
             Environment.CurrentDirectory = dizin;
 
+            Assert.True(cikis);
             Assert.True(File.Exists(isaret));
             Assert.Equal("1.2", File.ReadAllText(Path.Combine(Application.StartupPath, "Data", "Download Bin", "Surum.txt")));
             string log = Directory.GetFiles(Path.Combine(ftp, "SosGuncellemeLoglari")).Single();

@@ -1,7 +1,6 @@
 extern alias program;
 
 using System;
-using System.Data;
 using System.IO;
 using Kutuphanem;
 using Xunit;
