@@ -75,7 +75,7 @@ namespace Satis_Otomasyon_Sistemi
 			// Column 4 is RISKLIMITI and column 7 is the total BAKIYE+CEKRISKI+SENETRISKI, which
 			// the remaining risk below is built from.
 			string text="SELECT KODU,ADI,ADRES+' '+ILCE+' / '+IL,BAKIYE,RISKLIMITI,CEKRISKI,SENETRISKI,(BAKIYE+CEKRISKI+SENETRISKI) ";
-			text+=",SQLZAMAN,FIYATGRUBU,VD,VNO,TCKNO,ISLEMTARIHIGECTUTARI,VADETARIHIGECTUTARI FROM TBLCARI WHERE KODU LIKE'"
+			text+=",SQLZAMAN,FIYATGRUBU,VD,VNO,TCKNO,ISLEMTARIHIGECTUTARI,VADETARIHIGECTUTARI FROM TBLCARI WHERE KODU='"
 				+(gelencarikod==null ? null : gelencarikod.Replace("'","''"))+"'";
 			Datatable_islem.data_table_doldur_ole_d_source_met(i,text);
 			textBoxCariKod.Text=gelencarikod;
@@ -255,6 +255,7 @@ namespace Satis_Otomasyon_Sistemi
 			newcariuyari.gunugectutar=vadegeci;
 			// This blocks until the dialog closes.
 			newcariuyari.ShowDialog();
+			newcariuyari.Dispose();
 		}
 
 		private void simpleButtonKapat_Click(object sender,EventArgs e)

@@ -71,6 +71,7 @@ namespace Satis_Otomasyon_Sistemi
 				FormNumarator1.newnumeric.Text = text;
 			}
 			FormNumarator1.newnumeric.ShowDialog();
+			FormNumarator1.newnumeric.Dispose();
 			return FormNumarator1.Sayi;
 		}
 
@@ -141,7 +142,7 @@ namespace Satis_Otomasyon_Sistemi
 
 		private void simpleButton10_Click(object sender, EventArgs e)
 		{
-			if (this.textEditToplam.Text != "")
+			if (this.textEditToplam.Text != "" && this.textEditToplam.Text != "0")
 			{
 				Control textBox = this.textEditToplam;
 				textBox.Text += "0";

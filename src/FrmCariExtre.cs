@@ -367,6 +367,8 @@ namespace Satis_Otomasyon_Sistemi
 				{
 					messageboxlarım.hata_mesaj("İnternet Bağlantısı Yok Yada Mail Ayarlarınız Kontrol Ediniz. \n Hata Detayı : " + ex3.Message, "Mail Gönderme Hatası!");
 				}
+				mailMessage.Dispose();
+				smtpClient.Dispose();
 			}
 		}
 

@@ -173,6 +173,8 @@ namespace Satis_Otomasyon_Sistemi
                 // a single row.
                 gridView1.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
 
+                // A second run in the same window replaces the summaries of the first.
+                gridView1.GroupSummary.Clear();
                 DevExpress.XtraGrid.GridGroupSummaryItem item1 = new DevExpress.XtraGrid.GridGroupSummaryItem();
                 item1.FieldName = "Cari Adı";
                 item1.SummaryType = DevExpress.Data.SummaryItemType.None;
@@ -543,13 +545,14 @@ namespace Satis_Otomasyon_Sistemi
                 try
                 {
 
-                    // This branch calls only the current-year method. The "Geçen Yıl Şirketi"
-                    // choice has no effect on this report type.
                     FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
                     if (textbox_browserCari1.deger == null)
                         textbox_browserCari1.deger = "";
 
-                    dt = FormMenu.WebdaldaDor.RaporSatislariGetir(FormMenu.authear, FormMenu.plasiyerkodu, TarihBaslangic.Value.Date, TarihBitis.Value.Date, FormMenu.logo, false, textbox_browserCari1.deger);
+                    if (radioButtonBuyil.Checked)
+                        dt = FormMenu.WebdaldaDor.RaporSatislariGetir(FormMenu.authear, FormMenu.plasiyerkodu, TarihBaslangic.Value.Date, TarihBitis.Value.Date, FormMenu.logo, false, textbox_browserCari1.deger);
+                    else
+                        dt = FormMenu.WebdaldaDor.RaporSatislariGetirGecmisYil(FormMenu.authear, FormMenu.plasiyerkodu, TarihBaslangic.Value.Date, TarihBitis.Value.Date, FormMenu.logo, false, textbox_browserCari1.deger);
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
@@ -1306,13 +1309,9 @@ namespace Satis_Otomasyon_Sistemi
         {
            SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2010) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2010 Formatı) Olarak Kaydet.";
 
-            // SaveFileDialog.FileName is an empty string, never null, so this test always passes.
-            // The catch below shows the same message for any export exception, including one from
-            // the empty path a cancelled dialog leaves.
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -1322,8 +1321,8 @@ namespace Satis_Otomasyon_Sistemi
                     if (pivotGridControl1.Visible == true)
                          pivotGridControl1.ExportToXlsx(kaydet.FileName);
                 }
-                catch
-                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception hata)
+                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.       Hata Detayı:" + hata.Message, "Hata Oluştu!"); }
 
             }
 
@@ -1336,10 +1335,9 @@ namespace Satis_Otomasyon_Sistemi
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Text Dosyası (*.txt)|*.txt";
-            kaydet.ShowDialog();
             kaydet.Title = "Text Dosyası Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -1349,8 +1347,8 @@ namespace Satis_Otomasyon_Sistemi
                     if (pivotGridControl1.Visible == true)
                          pivotGridControl1.ExportToText(kaydet.FileName);
                 }
-                catch
-                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception hata)
+                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.       Hata Detayı:" + hata.Message, "Hata Oluştu!"); }
 
             }
         }
@@ -1362,10 +1360,9 @@ namespace Satis_Otomasyon_Sistemi
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Html Dosyası (İnternet Files) (*.html)|*.html";
-            kaydet.ShowDialog();
             kaydet.Title = "Html Dosyası (İnternet Files) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -1375,8 +1372,8 @@ namespace Satis_Otomasyon_Sistemi
                     if (pivotGridControl1.Visible == true)
                          pivotGridControl1.ExportToHtml(kaydet.FileName);
                 }
-                catch
-                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception hata)
+                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.       Hata Detayı:" + hata.Message, "Hata Oluştu!"); }
 
             }
         }
@@ -1388,10 +1385,9 @@ namespace Satis_Otomasyon_Sistemi
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -1401,8 +1397,8 @@ namespace Satis_Otomasyon_Sistemi
                     if (pivotGridControl1.Visible == true)
                          pivotGridControl1.ExportToPdf(kaydet.FileName);
                 }
-                catch
-                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception hata)
+                { messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.       Hata Detayı:" + hata.Message, "Hata Oluştu!"); }
 
             }
         }

@@ -146,7 +146,12 @@ namespace Satis_Otomasyon_Sistemi
 
             DataTable tablo = new DataTable();
             Datatable_islem.data_table_doldur_ole_d_source_met(tablo, sqlstr);
-            // Old groups are cleared so each search replaces the gallery instead of adding to it.
+            // Old groups are cleared so each search replaces the gallery instead of adding to it,
+            // and their pictures are released.
+            foreach (DevExpress.XtraBars.Ribbon.GalleryItemGroup eskigrup in this.galleryControlUrunler.Gallery.Groups)
+                foreach (DevExpress.XtraBars.Ribbon.GalleryItem eskiurun in eskigrup.Items)
+                    if (eskiurun.Image != null)
+                        eskiurun.Image.Dispose();
             this.galleryControlUrunler.Gallery.Groups.Clear();
           DevExpress.XtraBars.Ribbon.GalleryItemGroup itemGroup1 = new DevExpress.XtraBars.Ribbon.GalleryItemGroup();
             itemGroup1.Caption = "Ürünler";
@@ -491,7 +496,7 @@ namespace Satis_Otomasyon_Sistemi
                         }
                         catch (Exception)
                         {
-
+                            itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(null, tablo4.Rows[i][0].ToString(), "Resim Yok"));
                         }
                     }
                 }
@@ -737,6 +742,7 @@ namespace Satis_Otomasyon_Sistemi
             {
                 Kutuphanem.regeditislem.reg_yaz("SOFTWARE\\Gardalor", "SiparisOnizleme", "True");
                 splitContainerControl2.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
+                OnizlemeListele();
             }
             else
             {
@@ -760,7 +766,7 @@ namespace Satis_Otomasyon_Sistemi
         
                         if (MessageBox.Show("Seçili Sepet Silinsin mi ?", "Dikkat ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            tablosiparis.Rows.RemoveAt(ctrl1);
+                            tablokontroletvarsasil(tablosiparis.Rows[ctrl1][0].ToString());
                         }
                     }
                 }

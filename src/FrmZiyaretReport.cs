@@ -48,9 +48,9 @@ namespace Satis_Otomasyon_Sistemi
             Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("tr");
         }
         /// <summary>
-        /// Rebuilds the table for today, or for yesterday when dunraporla is true. Both bounds are
-        /// inclusive, so a record stamped exactly at midnight appears in both the today and the
-        /// yesterday report.
+        /// Rebuilds the table for today, or for yesterday when dunraporla is true. The upper bound is
+        /// exclusive, so a record stamped exactly at midnight appears only in the report of the day
+        /// it starts.
         /// </summary>
         private void raporla(bool dunraporla)
         {
@@ -71,7 +71,7 @@ namespace Satis_Otomasyon_Sistemi
             DateTime sontarih;
             if (dunraporla)
             {
-                // For example, a yesterday report covers from 00:00 yesterday through 00:00 today.
+                // For example, a yesterday report covers from 00:00 yesterday up to, not including, 00:00 today.
                 ilktarih = DateTime.Today.Date.AddDays(-1);
                 sontarih = DateTime.Today.Date;
             }
@@ -85,7 +85,7 @@ namespace Satis_Otomasyon_Sistemi
                 OleDbCommand oCommanda = new OleDbCommand();
                 // Visits linked to an order or a collection are excluded here, because those are
                 // listed from their own tables below.
-                oCommanda.CommandText = "SELECT ZIYARETZAMANI AS [Zaman],CARIKOD as [Cari Kodu],(SELECT ADI FROM TBLCARI WHERE KODU=TBLZIYARET.CARIKOD) as [Cari Ünvanı],'Siparişsiz Ziyaret',SIPARISALMAMANEDEN  as [Sipariş Almama Neden],ACIKLAMA as [Açıklama] FROM TBLZIYARET WHERE  (ZIYARETZAMANI>=@P1) AND (ZIYARETZAMANI<=@P2) and SIPARISNO IS NULL  and TAHSILATNO IS NULL  ";
+                oCommanda.CommandText = "SELECT ZIYARETZAMANI AS [Zaman],CARIKOD as [Cari Kodu],(SELECT ADI FROM TBLCARI WHERE KODU=TBLZIYARET.CARIKOD) as [Cari Ünvanı],'Siparişsiz Ziyaret',SIPARISALMAMANEDEN  as [Sipariş Almama Neden],ACIKLAMA as [Açıklama] FROM TBLZIYARET WHERE  (ZIYARETZAMANI>=@P1) AND (ZIYARETZAMANI<@P2) and SIPARISNO IS NULL  and TAHSILATNO IS NULL  ";
                 oCommanda.Parameters.Add("@P1", OleDbType.Date).Value = ilktarih;
                 oCommanda.Parameters.Add("@P2", OleDbType.Date).Value = sontarih;
                 Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met_command(tabloziyaret,oCommanda);
@@ -106,7 +106,7 @@ namespace Satis_Otomasyon_Sistemi
                 OleDbCommand oCommandd = new OleDbCommand();
                 // Rows are filtered by KAYITZAMANI, the record time, but the Tarih column shows
                 // TARIH, so the displayed date can fall outside the chosen day.
-                oCommandd.CommandText = "SELECT TARIH,CARIKOD as [Cari Kodu],(SELECT ADI FROM TBLCARI WHERE KODU=TBLSIPARISFIS.CARIKOD) as [Cari Ünvanı],'Sipariş Alındı','Sipariş No:'+FISNO,ACIKLAMA as [Açıklama],TOPLAM FROM TBLSIPARISFIS WHERE  (KAYITZAMANI>=@P1) AND (KAYITZAMANI<=@P2)   ";
+                oCommandd.CommandText = "SELECT TARIH,CARIKOD as [Cari Kodu],(SELECT ADI FROM TBLCARI WHERE KODU=TBLSIPARISFIS.CARIKOD) as [Cari Ünvanı],'Sipariş Alındı','Sipariş No:'+FISNO,ACIKLAMA as [Açıklama],TOPLAM FROM TBLSIPARISFIS WHERE  (KAYITZAMANI>=@P1) AND (KAYITZAMANI<@P2)   ";
                 oCommandd.Parameters.Add("@P1", OleDbType.Date).Value = ilktarih;
                 oCommandd.Parameters.Add("@P2", OleDbType.Date).Value = sontarih;
                 Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met_command(tablosiparis, oCommandd);
@@ -124,7 +124,7 @@ namespace Satis_Otomasyon_Sistemi
                 //Tahsilatlar
                 DataTable tablotahsilat = new DataTable("tablotahsilat");
                 OleDbCommand oCommand = new OleDbCommand();
-                oCommand.CommandText = "SELECT TARIH,CARIKOD as [Cari Kodu],(SELECT ADI FROM TBLCARI WHERE KODU=TBLTAHSILAT.CARIKOD) as [Cari Ünvanı],'Tahsilat Yapıldı','Tahsilat No:'+FISNO,ACIKLAMA as [Açıklama],TOPLAM FROM TBLTAHSILAT WHERE  (KAYITZAMANI>=@P1) AND (KAYITZAMANI<=@P2)   ";
+                oCommand.CommandText = "SELECT TARIH,CARIKOD as [Cari Kodu],(SELECT ADI FROM TBLCARI WHERE KODU=TBLTAHSILAT.CARIKOD) as [Cari Ünvanı],'Tahsilat Yapıldı','Tahsilat No:'+FISNO,ACIKLAMA as [Açıklama],TOPLAM FROM TBLTAHSILAT WHERE  (KAYITZAMANI>=@P1) AND (KAYITZAMANI<@P2)   ";
                 oCommand.Parameters.Add("@P1", OleDbType.Date).Value = ilktarih;
                 oCommand.Parameters.Add("@P2", OleDbType.Date).Value = sontarih;
                 Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met_command(tablotahsilat, oCommand);

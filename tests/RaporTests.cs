@@ -133,6 +133,19 @@ namespace Tests
         }
 
         [Fact]
+        public void GecenYilSecilinceSatisRaporuGecenYilinSatislariniGetirir()
+        {
+            FormMenu.MaxRaporAraligi = 800;
+            FrmDigerRaporlar form = ac(new FrmDigerRaporlar());
+            Ortak.alan<RadioButton>(form, "radioButtonGecenYil").Checked = true;
+            raporla(form, DateTime.Today.DayOfYear + 365, 3);
+
+            DataTable satislar = (DataTable)Ortak.alan<PivotGridControl>(form, "pivotGridControl1").DataSource;
+            Assert.NotEmpty(satislar.Rows);
+            Assert.All(satislar.Rows.Cast<DataRow>(), s => Assert.Equal(DateTime.Today.Year - 1, Convert.ToInt32(s["Yil"])));
+        }
+
+        [Fact]
         public void ZiyaretRaporuBugunkuZiyaretSiparisVeTahsilatiListeler()
         {
             Ortak.ekle("INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,SIPARISALMAMANEDEN,ACIKLAMA) VALUES (?,?,?,?)", "C1", DateTime.Now, "Yetkili yok", "");
