@@ -1242,7 +1242,7 @@ namespace Satis_Otomasyon_Sistemi
                         continue;
                     }
 
-                    birim = dataGridYeniSiparis.Rows[s1].Cells[3].Value.ToString();
+                    birim = Convert.ToString(dataGridYeniSiparis.Rows[s1].Cells[3].Value);
                     if (birim == "")
                     {
                         sipariskalemlerikaydedilirken += satirBasi + "Birimi Girilmemişti!. \n";
@@ -1406,9 +1406,6 @@ namespace Satis_Otomasyon_Sistemi
                     try
                     {
                         kampanyaid = Convert.ToInt32(dataGridYeniSiparis.Rows[s1].Cells[23].Value.ToString());
-                        // kampanyaNo ends up holding the campaign id of the last row whose cell 23
-                        // parsed. Its value is kept even when that id is 0.
-                        kampanyaNo = kampanyaid;
                     }
                     catch
                     {
@@ -1416,8 +1413,10 @@ namespace Satis_Otomasyon_Sistemi
                     if (kampanyaid > 0)
                     {
                         // Quantities from every row with a campaign are summed together, whatever
-                        // their campaign id.
+                        // their campaign id. kampanyaNo ends up holding the id of the last
+                        // campaign row; rows without a campaign (id 0) leave it as it is.
                         kampanyaMiktari += miktar;
+                        kampanyaNo = kampanyaid;
                     }
 
                     int kampanyasatirno = 0;
@@ -1538,14 +1537,17 @@ namespace Satis_Otomasyon_Sistemi
                             {
                             }
                             // This gives the number of campaign sets sold, for example 30 units
-                            // sold ÷ 10 units per campaign = 3. If the sum read fails, the total
-                            // stays 0. Double division then raises no exception.
+                            // sold ÷ 10 units per campaign = 3. If the sum read fails or is 0, no
+                            // set count can be worked out and SATILAN is left as it is.
                             double satilan = kampanyaMiktari / kampanyaToplamMiktar;
-                            // "N0" rounds to a whole number, so 2.6 is added as 3. The text
-                            // follows the current culture's number format because it is joined
-                            // straight into the SQL.
-                            Kutuphanem.oledbsorgularım.olekomutcalistir("UPDATE TBLKAMPANYA SET SATILAN =SATILAN+" + satilan.ToString("N0") +
-                                " WHERE KAMPANYAID=" + kampanyaNo.ToString(), true);
+                            // "F0" rounds to a whole number, so 2.6 is added as 3. The text is
+                            // joined straight into the SQL, so it is written without group
+                            // separators in the invariant culture.
+                            if (kampanyaToplamMiktar > 0)
+                            {
+                                Kutuphanem.oledbsorgularım.olekomutcalistir("UPDATE TBLKAMPANYA SET SATILAN =SATILAN+" + satilan.ToString("F0", System.Globalization.CultureInfo.InvariantCulture) +
+                                    " WHERE KAMPANYAID=" + kampanyaNo.ToString(), true);
+                            }
                         }
                     }
 

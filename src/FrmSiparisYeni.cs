@@ -48,8 +48,8 @@ namespace Satis_Otomasyon_Sistemi
                 // BRM with a DataError.
                 string komnbrimveri = "SELECT ANABRM,BRM1,BRM2 FROM TBLURUN WHERE KODU LIKE'" + surunkodu.Replace("'", "''") + "' ";
                 Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met(dbrim, komnbrimveri);
-                // The row is added before this check, so a line whose product code is not found in
-                // TBLURUN stays in the grid as an empty row.
+                // A line whose product code is no longer in TBLURUN offers only its stored unit, and
+                // its stored values are still copied in below.
                 if (dbrim.Rows.Count > 0)
                 {
                     if (FormMenu.SiparisBrm1Yetki == true)
@@ -68,12 +68,16 @@ namespace Satis_Otomasyon_Sistemi
                         if (dbrim.Rows[0][2].ToString() != "")
                         { cel.Items.Add(dbrim.Rows[0][2].ToString()); }
                     }
+                }
+                else
+                {
+                    cel.Items.Add(d.Rows[i][3].ToString());
+                }
 
-                    for (int j = 0; j <= d.Columns.Count - 1; j++)
-                    {
+                for (int j = 0; j <= d.Columns.Count - 1; j++)
+                {
 
-                        dataGridYeniSiparis.Rows[i].Cells[j].Value = d.Rows[i][j];
-                    }
+                    dataGridYeniSiparis.Rows[i].Cells[j].Value = d.Rows[i][j];
                 }
 
             }

@@ -40,8 +40,8 @@ namespace Satis_Otomasyon_Sistemi
             // strings for TBLCARI, TBLKOSULCARILER and TBLKOSULHARICCARILER further down. A code
             // such as O'NEIL becomes O''NEIL there.
             string carikodsql = (carikod ?? "").Replace("'", "''");
-            STOKKOD = dataGridYeniSiparis.Rows[satir].Cells[0].Value.ToString();
-            // An empty stock-code cell means an unfilled line, so nothing is looked up or
+            STOKKOD = Convert.ToString(dataGridYeniSiparis.Rows[satir].Cells[0].Value);
+            // An empty or never-set stock-code cell means an unfilled line, so nothing is looked up or
             // recalculated.
             if (STOKKOD == "")
             {
@@ -51,8 +51,12 @@ namespace Satis_Otomasyon_Sistemi
             urunkomut.CommandText = "select GRUPKOD,KOD1,KOD2,KOD3,KOD4,KOD5,KDV,LOGOVADEGUN from TBLURUN where KODU LIKE @P1";
             urunkomut.Parameters.Add("@P1", System.Data.OleDb.OleDbType.VarChar).Value = STOKKOD;
             Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met_command(DtURUN, urunkomut);
-            // The product must exist in TBLURUN. An empty result makes Rows[0] throw, and the grid
-            // row is left unchanged.
+            // A product no longer in TBLURUN has no conditions to look up, so its row is left
+            // unchanged.
+            if (DtURUN.Rows.Count == 0)
+            {
+                return;
+            }
             GRUPKOD = DtURUN.Rows[0][0].ToString();
             KOD1 = DtURUN.Rows[0][1].ToString();
             KOD2 = DtURUN.Rows[0][2].ToString();
