@@ -53,13 +53,14 @@ namespace Satis_Otomasyon_Sistemi
 
         private void FrmBilgiGonder_Load(object sender, EventArgs e)
         {
-            // Worker threads started below write to progressBar1, textBox1 and button1 directly.
-            // This turns off the debugger check that would otherwise throw
-            // InvalidOperationException on those cross-thread accesses.
+            // The worker threads started below pass their control writes to this window's thread (yaz,
+            // and textBox1 itself). They still show message boxes from their own threads, and Mono's
+            // box disables the other windows from there, which this setting lets through.
             Control.CheckForIllegalCrossThreadCalls = false;
             // Each enabled kind of record is sent on its own thread. The senders run at the same
             // time and share the one progress bar and status box, so what is shown is whatever was
-            // written last.
+            // written last. The first sender to finish closes the window; what the others write
+            // after that is dropped.
             if (ziyaretgonder)
             {
                 Thread th = new Thread(new ThreadStart(ziyaregonder));
@@ -97,7 +98,26 @@ namespace Satis_Otomasyon_Sistemi
                 th.Start();
             }
         }
-    
+
+        /// <summary>
+        /// Passes a change of the window or its controls from a sender's thread to the window's own
+        /// thread. Once the window has closed there is nothing left to change.
+        /// </summary>
+        private void yaz(Action degistir)
+        {
+            if (!InvokeRequired)
+            {
+                degistir();
+                return;
+            }
+            try
+            {
+                BeginInvoke(degistir);
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
 
         #region Metodlar
         #region Sipariş Gönderme
@@ -108,70 +128,70 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void siparisgonder()
         {
+            bool hata = false;
             for (int i = 0; i < gelensipid.Length; i++)
             {
                 DataTable dt_data = new DataTable("siparis");
                 DataTable dtkalem = new DataTable("sipariskalem");
-                progressBar1.Value = 10;
+                yaz(() => progressBar1.Value = 10);
                 string k = " SELECT FISNO,TARIH,CARIKOD,TESLIMCARIKOD,BRUT,ISK,NET,KDV,TOPLAM,KAYITZAMANI,GENISK1,GENISK2,ACIKLAMA,RISKUYARI,ISKUYARI,ODEMETURU,DIGERUYARI,OZELKODU ";
                 // LIKE with an ID that holds no wildcard characters behaves as an equality match.
                 k = k + " FROM TBLSIPARISFIS WHERE ID LIKE @P1";
                 OleDbCommand komutfis = new OleDbCommand(k);
                 komutfis.Parameters.AddWithValue("@P1", gelensipid[i]);
                 Datatable_islem.data_table_doldur_ole_d_source_met_command(dt_data, komutfis);
-                progressBar1.Value = 20;
+                yaz(() => progressBar1.Value = 20);
                 string k4 = "SELECT URUNKOD,MIKTAR,BRM,BRMSIRA,CARPAN,BRMFIYAT,BRUT,ISKTUT,NET,KDV,TOPLAM,ISK1,ISK2,ISK3,ISK4,ISK5,ISK6,VADEGUN,LOGOSIPARISLOGREF,KAMPANYA,KAMPANYAID,KAMPANYASATIRNO,SATIRACIKLAMA,BELGELI ";
                 k4 = k4 + "FROM TBLSIPARISDETAY  where FISREF LIKE @P1 order by ID";
                 OleDbCommand komutkalem = new OleDbCommand(k4);
                 komutkalem.Parameters.AddWithValue("@P1", gelensipid[i]);
                 Datatable_islem.data_table_doldur_ole_d_source_met_command(dtkalem, komutkalem);
-                progressBar1.Value = 30;
+                yaz(() => progressBar1.Value = 30);
                 // Checked after the local reads and before login. On failure, return ends the
                 // whole loop, so later IDs stay untransferred. button1 is enabled here because the
                 // designer leaves it disabled.
                 if (!networkislem.İnternetKont())
                 {
                     messageboxlarım.hata_mesaj("İnternet Bağlantınız Yok!", "Bağlantı Hatası!");
-                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; progressBar1.Value = 0; button1.Enabled = true;
+                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; yaz(() => { progressBar1.Value = 0; button1.Enabled = true; });
                     return;
                 }
                 textBox1.ForeColor = Color.Black; textBox1.Text = "İntenet Bağlantısı Kuruldu.";
-                progressBar1.Value = 40;
+                yaz(() => progressBar1.Value = 40);
                 Thread.Sleep(1000);
-                // Precondition: the header row exists, otherwise Rows[0] throws. This line and the
-                // Convert calls below sit outside the try. A NULL date or amount turns into an
-                // empty string, which throws FormatException and ends the thread uncaught.
-                string siparisnumarasi = dt_data.Rows[0][0].ToString();
-                DateTime tarih = Convert.ToDateTime(dt_data.Rows[0][1].ToString());
-                string teslimataliciref = dt_data.Rows[0][2].ToString();
-                string caririf = dt_data.Rows[0][3].ToString();
-                double brüt = Convert.ToDouble(dt_data.Rows[0][4].ToString());
-                double iskonto = Convert.ToDouble(dt_data.Rows[0][5].ToString());
-                double net = Convert.ToDouble(dt_data.Rows[0][6].ToString());
-                double kdv = Convert.ToDouble(dt_data.Rows[0][7].ToString());
-                double netkdv = Convert.ToDouble(dt_data.Rows[0][8].ToString());
-                DateTime kayitzamani = Convert.ToDateTime(dt_data.Rows[0][9].ToString());
-                double isk2 = Convert.ToDouble(dt_data.Rows[0][10].ToString());
-                double isk3 = Convert.ToDouble(dt_data.Rows[0][11].ToString());
-                string notlar = dt_data.Rows[0][12].ToString();
-                string odemeturu = dt_data.Rows[0][17].ToString();
-                bool rizikouyari = false;
-                bool iskuyari = false;
-                bool diger = false;
-                // NULL or any value other than "1" leaves the flag false. DBNull.ToString()
-                // returns an empty string, so the comparison itself does not throw.
-                try { if (dt_data.Rows[0][13].ToString() == "1") { rizikouyari = true; } } catch { }
-                try { if (dt_data.Rows[0][14].ToString() == "1") { iskuyari = true; } } catch { }
-                string ozelkod = dt_data.Rows[0][15].ToString();
-                try { if (dt_data.Rows[0][16].ToString() == "1") { diger = true; } } catch { }
-
                 try
                 {
+                    // A missing header row, or a NULL date or amount (an empty string here), throws
+                    // here; the catch below shows it and the loop goes on with the next record.
+                    string siparisnumarasi = dt_data.Rows[0][0].ToString();
+                    DateTime tarih = Convert.ToDateTime(dt_data.Rows[0][1].ToString());
+                    string teslimataliciref = dt_data.Rows[0][2].ToString();
+                    string caririf = dt_data.Rows[0][3].ToString();
+                    double brüt = Convert.ToDouble(dt_data.Rows[0][4].ToString());
+                    double iskonto = Convert.ToDouble(dt_data.Rows[0][5].ToString());
+                    double net = Convert.ToDouble(dt_data.Rows[0][6].ToString());
+                    double kdv = Convert.ToDouble(dt_data.Rows[0][7].ToString());
+                    double netkdv = Convert.ToDouble(dt_data.Rows[0][8].ToString());
+                    DateTime kayitzamani = Convert.ToDateTime(dt_data.Rows[0][9].ToString());
+                    double isk2 = Convert.ToDouble(dt_data.Rows[0][10].ToString());
+                    double isk3 = Convert.ToDouble(dt_data.Rows[0][11].ToString());
+                    string notlar = dt_data.Rows[0][12].ToString();
+                    string odemeturu = dt_data.Rows[0][17].ToString();
+                    bool rizikouyari = false;
+                    bool iskuyari = false;
+                    bool diger = false;
+                    // NULL or any value other than "1" leaves the flag false. DBNull.ToString()
+                    // returns an empty string, so the comparison itself does not throw.
+                    try { if (dt_data.Rows[0][13].ToString() == "1") { rizikouyari = true; } } catch { }
+                    try { if (dt_data.Rows[0][14].ToString() == "1") { iskuyari = true; } } catch { }
+                    string ozelkod = dt_data.Rows[0][15].ToString();
+                    try { if (dt_data.Rows[0][16].ToString() == "1") { diger = true; } } catch { }
+
                     // A login precedes every post, once per record in this loop.
                     FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
                     textBox1.ForeColor = Color.Green;
                     textBox1.Text = (i + 1).ToString() + ".Sipariş Verisis Web Servise Aktarılıyor...";
-                    progressBar1.Value = 55;
+                    yaz(() => progressBar1.Value = 55);
                     // The last two arguments are always opposites of each other.
                     if (FormMenu.WebdaldaDor.SiparisKaydetV1_2_3_0(FormMenu.authear, teslimataliciref, FormMenu.plasiyerkodu, siparisnumarasi, tarih, caririf, brüt, iskonto, net, kdv, netkdv, notlar, isk2, isk3, kayitzamani, rizikouyari, iskuyari, dtkalem, ozelkod, diger, odemeturu, FormMenu.logo, !FormMenu.logo))
                     {
@@ -182,14 +202,13 @@ namespace Satis_Otomasyon_Sistemi
                         OleDbCommand guncelle = new OleDbCommand("UPDATE TBLSIPARISFIS SET AKTARIM='1' WHERE ID LIKE @P1");
                         guncelle.Parameters.AddWithValue("@P1", gelensipid[i]);
                         oledbsorgularım.olekomutcalistir_komutnesne_durum(guncelle, true);
-                        progressBar1.Value = 100;
-                        // Holds the final status on screen for one second before the window
-                        // closes.
+                        yaz(() => progressBar1.Value = 100);
+                        // Holds the final status on screen for one second before the next record,
+                        // or the window's close after the last.
                         System.Threading.Thread.Sleep(1000);
                         // Set on both the success and the rejection path, so FrmSiparisler's
                         // update flag is raised either way.
                         FrmSiparisler.guncellemevar = true;
-                        Close();
 
                     }
                     else
@@ -197,20 +216,24 @@ namespace Satis_Otomasyon_Sistemi
                         textBox1.Text = siparisnumarasi + " Nolu Sipariş Aktarım Yapılamadı!";
                         System.Threading.Thread.Sleep(1000);
                         FrmSiparisler.guncellemevar = true;
-                        Close();
 
                     }
                 }
                 catch (Exception ex)
                 {
-                    // Errors from login, the post or the local update land here. The window stays
-                    // open showing the full exception text, with button1 enabled. The record is
-                    // not marked unless the UPDATE had already run.
+                    // Errors from the header, login, the post or the local update land here. The
+                    // window stays open showing the full exception text, with button1 enabled. The
+                    // record is not marked unless the UPDATE had already run.
+                    hata = true;
                     textBox1.Text = "Aktarım Hatası : " + ex.ToString();
                     textBox1.ForeColor = Color.Red;
-                    progressBar1.Value = 0;
-                    button1.Enabled = true;
+                    yaz(() => progressBar1.Value = 0);
+                    yaz(() => button1.Enabled = true);
                 }
+            }
+            if (!hata)
+            {
+                yaz(Close);
             }
         }
         #endregion
@@ -222,60 +245,62 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void faturagonder()
         {
+            bool hata = false;
             for (int i = 0; i < gelenfatid.Length; i++)
             {
                 DataTable dt_data = new DataTable("siparis");
                 DataTable dtkalem = new DataTable("sipariskalem");
-                progressBar1.Value = 10;
+                yaz(() => progressBar1.Value = 10);
                 string k = " SELECT FISNO,TARIH,CARIKOD,TESLIMCARIKOD,BRUT,ISK,NET,KDV,TOPLAM,KAYITZAMANI,GENISK1,GENISK2,ACIKLAMA,RISKUYARI,ISKUYARI,ODEMETURU,DIGERUYARI,OZELKODU ";
                 k = k + " FROM TBLFATURAFIS WHERE ID LIKE @P1";
                 OleDbCommand komutfis = new OleDbCommand(k);
                 komutfis.Parameters.AddWithValue("@P1", gelenfatid[i]);
                 Datatable_islem.data_table_doldur_ole_d_source_met_command(dt_data, komutfis);
-                progressBar1.Value = 20;
+                yaz(() => progressBar1.Value = 20);
                 string k4 = "SELECT URUNKOD,MIKTAR,BRM,BRMSIRA,CARPAN,BRMFIYAT,BRUT,ISKTUT,NET,KDV,TOPLAM,ISK1,ISK2,ISK3,ISK4,ISK5,ISK6,VADEGUN,LOGOSIPARISLOGREF,KAMPANYA,KAMPANYAID,KAMPANYASATIRNO,SATIRACIKLAMA ";
                 k4 = k4 + "FROM TBLFATURADETAY  where FISREF LIKE @P1 order by ID";
                 OleDbCommand komutkalem = new OleDbCommand(k4);
                 komutkalem.Parameters.AddWithValue("@P1", gelenfatid[i]);
                 Datatable_islem.data_table_doldur_ole_d_source_met_command(dtkalem, komutkalem);
-                progressBar1.Value = 30;
+                yaz(() => progressBar1.Value = 30);
                 if (!networkislem.İnternetKont())
                 {
                     messageboxlarım.hata_mesaj("İnternet Bağlantınız Yok!", "Bağlantı Hatası!");
-                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; progressBar1.Value = 0; button1.Enabled = true;
+                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; yaz(() => { progressBar1.Value = 0; button1.Enabled = true; });
                     return;
                 }
                 textBox1.ForeColor = Color.Black; textBox1.Text = "İntenet Bağlantısı Kuruldu.";
-                progressBar1.Value = 40;
+                yaz(() => progressBar1.Value = 40);
                 Thread.Sleep(1000);
-                string siparisnumarasi = dt_data.Rows[0][0].ToString();
-                DateTime tarih = Convert.ToDateTime(dt_data.Rows[0][1].ToString());
-                string teslimataliciref = dt_data.Rows[0][2].ToString();
-                string caririf = dt_data.Rows[0][3].ToString();
-                double brüt = Convert.ToDouble(dt_data.Rows[0][4].ToString());
-                double iskonto = Convert.ToDouble(dt_data.Rows[0][5].ToString());
-                double net = Convert.ToDouble(dt_data.Rows[0][6].ToString());
-                double kdv = Convert.ToDouble(dt_data.Rows[0][7].ToString());
-                double netkdv = Convert.ToDouble(dt_data.Rows[0][8].ToString());
-                DateTime kayitzamani = Convert.ToDateTime(dt_data.Rows[0][9].ToString());
-                double isk2 = Convert.ToDouble(dt_data.Rows[0][10].ToString());
-                double isk3 = Convert.ToDouble(dt_data.Rows[0][11].ToString());
-                string notlar = dt_data.Rows[0][12].ToString();
-                string odemeturu = dt_data.Rows[0][17].ToString();
-                bool rizikouyari = false;
-                bool iskuyari = false;
-                bool diger = false;
-                try { if (dt_data.Rows[0][13].ToString() == "1") { rizikouyari = true; } } catch { }
-                try { if (dt_data.Rows[0][14].ToString() == "1") { iskuyari = true; } } catch { }
-                string ozelkod = dt_data.Rows[0][15].ToString();
-                try { if (dt_data.Rows[0][16].ToString() == "1") { diger = true; } } catch { }
-
                 try
                 {
+                    // As for orders: a missing header row or a NULL date or amount throws here, into
+                    // the catch below, and the loop goes on with the next record.
+                    string siparisnumarasi = dt_data.Rows[0][0].ToString();
+                    DateTime tarih = Convert.ToDateTime(dt_data.Rows[0][1].ToString());
+                    string teslimataliciref = dt_data.Rows[0][2].ToString();
+                    string caririf = dt_data.Rows[0][3].ToString();
+                    double brüt = Convert.ToDouble(dt_data.Rows[0][4].ToString());
+                    double iskonto = Convert.ToDouble(dt_data.Rows[0][5].ToString());
+                    double net = Convert.ToDouble(dt_data.Rows[0][6].ToString());
+                    double kdv = Convert.ToDouble(dt_data.Rows[0][7].ToString());
+                    double netkdv = Convert.ToDouble(dt_data.Rows[0][8].ToString());
+                    DateTime kayitzamani = Convert.ToDateTime(dt_data.Rows[0][9].ToString());
+                    double isk2 = Convert.ToDouble(dt_data.Rows[0][10].ToString());
+                    double isk3 = Convert.ToDouble(dt_data.Rows[0][11].ToString());
+                    string notlar = dt_data.Rows[0][12].ToString();
+                    string odemeturu = dt_data.Rows[0][17].ToString();
+                    bool rizikouyari = false;
+                    bool iskuyari = false;
+                    bool diger = false;
+                    try { if (dt_data.Rows[0][13].ToString() == "1") { rizikouyari = true; } } catch { }
+                    try { if (dt_data.Rows[0][14].ToString() == "1") { iskuyari = true; } } catch { }
+                    string ozelkod = dt_data.Rows[0][15].ToString();
+                    try { if (dt_data.Rows[0][16].ToString() == "1") { diger = true; } } catch { }
                     FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
                     textBox1.ForeColor = Color.Green;
                     textBox1.Text = (i + 1).ToString() + ".Sipariş Verisis Web Servise Aktarılıyor...";
-                    progressBar1.Value = 55;
+                    yaz(() => progressBar1.Value = 55);
                     if (FormMenu.WebdaldaDor.FaturaKaydetV1_2_2_0(FormMenu.authear, teslimataliciref, FormMenu.plasiyerkodu, siparisnumarasi, tarih, caririf, brüt, iskonto, net, kdv, netkdv, notlar, isk2, isk3, kayitzamani, rizikouyari, iskuyari, dtkalem, ozelkod, diger, odemeturu, FormMenu.logo, !FormMenu.logo))
                     {
                         textBox1.Text = "Aktarım Tamamlandı.";
@@ -283,26 +308,29 @@ namespace Satis_Otomasyon_Sistemi
                         OleDbCommand guncelle = new OleDbCommand("UPDATE TBLFATURAFIS SET AKTARIM='1' WHERE ID LIKE @P1");
                         guncelle.Parameters.AddWithValue("@P1", gelenfatid[i]);
                         oledbsorgularım.olekomutcalistir_komutnesne_durum(guncelle, true);
-                        progressBar1.Value = 100;
+                        yaz(() => progressBar1.Value = 100);
                         System.Threading.Thread.Sleep(1000);
                         FrmSiparisler.guncellemevar = true;
-                        Close();
                     }
                     else
                     {
                         textBox1.Text = siparisnumarasi + " Nolu Sipariş Aktarım Yapılamadı!";
                         System.Threading.Thread.Sleep(1000);
                         FrmSiparisler.guncellemevar = true;
-                        Close();
                     }
                 }
                 catch (Exception ex)
                 {
+                    hata = true;
                     textBox1.Text = "Aktarım Hatası : " + ex.ToString();
                     textBox1.ForeColor = Color.Red;
-                    progressBar1.Value = 0;
-                    button1.Enabled = true;
+                    yaz(() => progressBar1.Value = 0);
+                    yaz(() => button1.Enabled = true);
                 }
+            }
+            if (!hata)
+            {
+                yaz(Close);
             }
         }
         #endregion
@@ -313,17 +341,18 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void TahsilatGonder()
         {
+            bool hata = false;
             for (int i = 0; i < GelenTahid.Length; i++)
             {
                 DataTable dt_data = new DataTable("Tahsilat");
                 DataTable dtkalem = new DataTable("tahsilatkalem");
-                progressBar1.Value = 10;
+                yaz(() => progressBar1.Value = 10);
                 string k = " SELECT FISNO,TARIH,CARIKOD,TOPLAM,KAYITZAMANI,ACIKLAMA,MAKBUZNO  ";
                 k = k + " FROM TBLTAHSILAT WHERE ID LIKE @P1";
                 OleDbCommand komutfis = new OleDbCommand(k);
                 komutfis.Parameters.AddWithValue("@P1", GelenTahid[i]);
                 Datatable_islem.data_table_doldur_ole_d_source_met_command(dt_data, komutfis);
-                progressBar1.Value = 20;
+                yaz(() => progressBar1.Value = 20);
                 // Exactly one IIF yields text for TUR values '1' to '4', and the rest add ''. For
                 // example, TUR='3' gives '' + '' + 'Çek' + '' = 'Çek', and any other TUR yields an
                 // empty label. The '' literal keeps a blank column between BANKA and HESAPNO.
@@ -332,31 +361,31 @@ namespace Satis_Otomasyon_Sistemi
                 OleDbCommand komutkalem = new OleDbCommand(k4);
                 komutkalem.Parameters.AddWithValue("@P1", GelenTahid[i]);
                 Datatable_islem.data_table_doldur_ole_d_source_met_command(dtkalem, komutkalem);
-                progressBar1.Value = 30;
+                yaz(() => progressBar1.Value = 30);
                 if (!networkislem.İnternetKont())
                 {
                     messageboxlarım.hata_mesaj("İnternet Bağlantınız Yok!", "Bağlantı Hatası!");
-                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; progressBar1.Value = 0; button1.Enabled = true;
+                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; yaz(() => { progressBar1.Value = 0; button1.Enabled = true; });
                     return;
                 }
                 textBox1.ForeColor = Color.Black; textBox1.Text = "İntenet Bağlantısı Kuruldu.";
-                progressBar1.Value = 40;
+                yaz(() => progressBar1.Value = 40);
                 Thread.Sleep(1000);
-                // Same precondition as for orders: the header row must exist, and TARIH, TOPLAM
-                // and KAYITZAMANI must be non-null and parseable, since this runs outside the try.
-                string fisno = dt_data.Rows[0][0].ToString();
-                DateTime tarih = Convert.ToDateTime(dt_data.Rows[0][1].ToString());
-                string cariref = dt_data.Rows[0][2].ToString();
-                double toplam = Convert.ToDouble(dt_data.Rows[0][3].ToString());
-                DateTime kayitzamani = Convert.ToDateTime(dt_data.Rows[0][4].ToString());
-                string notlar = dt_data.Rows[0][5].ToString();
-                string makbuzno = dt_data.Rows[0][6].ToString();
                 try
                 {
+                    // As for orders: a missing header row, or a NULL or unparseable TARIH, TOPLAM or
+                    // KAYITZAMANI, throws here, into the catch below.
+                    string fisno = dt_data.Rows[0][0].ToString();
+                    DateTime tarih = Convert.ToDateTime(dt_data.Rows[0][1].ToString());
+                    string cariref = dt_data.Rows[0][2].ToString();
+                    double toplam = Convert.ToDouble(dt_data.Rows[0][3].ToString());
+                    DateTime kayitzamani = Convert.ToDateTime(dt_data.Rows[0][4].ToString());
+                    string notlar = dt_data.Rows[0][5].ToString();
+                    string makbuzno = dt_data.Rows[0][6].ToString();
                     FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
                     textBox1.ForeColor = Color.Green;
                     textBox1.Text = (i + 1).ToString() + ". Veri Web Servise Aktarılıyor...";
-                    progressBar1.Value = 55;
+                    yaz(() => progressBar1.Value = 55);
                     if (FormMenu.WebdaldaDor.TahsilatKaydetYeni(FormMenu.authear, cariref, FormMenu.plasiyerkodu, fisno, tarih, toplam, notlar, kayitzamani, dtkalem, makbuzno))
                     {
                         textBox1.Text = "Aktarım Tamamlandı.";
@@ -364,27 +393,31 @@ namespace Satis_Otomasyon_Sistemi
                         OleDbCommand guncelle = new OleDbCommand("UPDATE TBLTAHSILAT SET AKTARIM='1' WHERE ID LIKE @P1");
                         guncelle.Parameters.AddWithValue("@P1", GelenTahid[i]);
                         oledbsorgularım.olekomutcalistir_komutnesne_durum(guncelle, true);
-                        progressBar1.Value = 100;
+                        yaz(() => progressBar1.Value = 100);
                         System.Threading.Thread.Sleep(1000);
                         // Here FrmTahsilatlar is flagged, on both outcomes.
                         FrmTahsilatlar.guncellemevar = true;
-                        Close();
                     }
                     else
                     {
                         textBox1.Text = fisno + " Nolu Tahsilat Fişi Aktarımı Yapılamadı! ";
                         System.Threading.Thread.Sleep(1000);
                         FrmTahsilatlar.guncellemevar = true;
-                        Close();
                     }
                 }
                 catch (Exception ex)
                 {
+                    hata = true;
                     textBox1.Text = "Aktarım Hatası : " + ex.ToString();
                     textBox1.ForeColor = Color.Red;
-                    progressBar1.Value = 0;
-                    button1.Enabled = true;
+                    yaz(() => progressBar1.Value = 0);
+                    yaz(() => button1.Enabled = true);
                 }
+            }
+            // An empty GelenTahid sends nothing and leaves the window to the other senders.
+            if (!hata && GelenTahid.Length != 0)
+            {
+                yaz(Close);
             }
         }
         #endregion
@@ -396,7 +429,7 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void ziyaregonder()
         {
-            progressBar1.Value = 10;
+            yaz(() => progressBar1.Value = 10);
             DateTime ziyareyyet;
             // The cutoff is computed once and reused by the UPDATE below, so both statements use
             // the same filter. Example: started at 14:30, rows timed up to 14:25 qualify.
@@ -405,17 +438,17 @@ namespace Satis_Otomasyon_Sistemi
             OleDbCommand komut = new OleDbCommand();
             komut.CommandText = "SELECT CARIKOD,SIPARISNO,ZIYARETZAMANI,PERYOT,HAFTANO,GUNNO,SIPARISALMAMANEDEN,ACIKLAMA,TAHSILATNO FROM TBLZIYARET WHERE AKTARIM='0' AND (ZIYARETZAMANI<=@P1 OR SIPARISNO IS NULL)";
             komut.Parameters.Add("@P1", OleDbType.Date).Value = ziyareyyet;
-            progressBar1.Value = 20;
+            yaz(() => progressBar1.Value = 20);
             Datatable_islem.data_table_doldur_ole_d_source_met_command(dtziyaret, komut);
             // With no qualifying rows, the method ends without closing the window or enabling
             // button1.
             if (dtziyaret.Rows.Count > 0)
             {
-                progressBar1.Value = 30;
+                yaz(() => progressBar1.Value = 30);
                 if (!networkislem.İnternetKont())
                 {
                     messageboxlarım.hata_mesaj("İnternet Bağlantınız Yok!", "Bağlantı Hatası!");
-                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; progressBar1.Value = 0; button1.Enabled = true;
+                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; yaz(() => { progressBar1.Value = 0; button1.Enabled = true; });
                 }
                 else
                 {
@@ -424,20 +457,20 @@ namespace Satis_Otomasyon_Sistemi
                         FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
                         textBox1.ForeColor = Color.Green;
                         textBox1.Text = dtziyaret.Rows.Count.ToString() + " Adet Ziyaret Verisi Web Servise Aktarılıyor...";
-                        progressBar1.Value = 55;
+                        yaz(() => progressBar1.Value = 55);
                         // The whole table is posted at once, and the UPDATE marks by the same
                         // filter, so qualifying rows are marked together or not at all.
                         if (FormMenu.WebdaldaDor.ZiyaretKaydet(FormMenu.authear, FormMenu.plasiyerkodu, dtziyaret))
                         {
-                            progressBar1.Value = 90;
+                            yaz(() => progressBar1.Value = 90);
                             OleDbCommand cmd1 = new OleDbCommand();
                             cmd1.CommandText = "UPDATE TBLZIYARET SET AKTARIM='1' WHERE AKTARIM='0' AND (ZIYARETZAMANI<=@P1 OR SIPARISNO IS NULL)";
                             cmd1.Parameters.Add("@P1", OleDbType.Date).Value = ziyareyyet;
                             if (oledbsorgularım.olekomutcalistir_komutnesne_durum(cmd1, true))
                             {
-                                progressBar1.Value = 100;
+                                yaz(() => progressBar1.Value = 100);
                                 System.Threading.Thread.Sleep(1000);
-                                Close();
+                                yaz(Close);
                             }
                             else
                             {
@@ -445,22 +478,22 @@ namespace Satis_Otomasyon_Sistemi
                                 // reported failure. Those rows keep AKTARIM='0' and would match
                                 // the SELECT again.
                                 messageboxlarım.hata_mesaj("Ziyaret Verileri Merkeze Gönderildi Fakat Sistemde Güncelleştirilemedi!", "Dikkat!");
-                                Close();
+                                yaz(Close);
                             }
                         }
                         else
                         {
                             textBox1.Text = "Ziyaret Verileri Aktarım Yapılamadı!";
                             System.Threading.Thread.Sleep(1000);
-                            Close();
+                            yaz(Close);
                         }
                     }
                     catch (Exception ex)
                     {
                         textBox1.Text = "Aktarım Hatası : " + ex.ToString();
                         textBox1.ForeColor = Color.Red;
-                        progressBar1.Value = 0;
-                        button1.Enabled = true;
+                        yaz(() => progressBar1.Value = 0);
+                        yaz(() => button1.Enabled = true);
                     }
                 }
             }
@@ -475,19 +508,19 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void UyarilariGonder()
         {
-            progressBar1.Value = 10;
+            yaz(() => progressBar1.Value = 10);
             DataTable dtuyari = new DataTable("tablouyari");
             OleDbCommand komut = new OleDbCommand();
             komut.CommandText = "SELECT TIP,CARI,FISNO,UYARI,ACIKLAMA,ONAYACIKLAMA FROM TBLUYARI WHERE GONDERIM='0' ";
-            progressBar1.Value = 20;
+            yaz(() => progressBar1.Value = 20);
             Datatable_islem.data_table_doldur_ole_d_source_met_command(dtuyari, komut);
             if (dtuyari.Rows.Count > 0)
             {
-                progressBar1.Value = 30;
+                yaz(() => progressBar1.Value = 30);
                 if (!networkislem.İnternetKont())
                 {
                     messageboxlarım.hata_mesaj("İnternet Bağlantınız Yok!", "Bağlantı Hatası!");
-                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; progressBar1.Value = 0; button1.Enabled = true;
+                    textBox1.ForeColor = Color.Red; textBox1.Text = "İntenet Bağlantısı  Yok!!!"; yaz(() => { progressBar1.Value = 0; button1.Enabled = true; });
                 }
                 else
                 {
@@ -496,37 +529,37 @@ namespace Satis_Otomasyon_Sistemi
                         FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
                         textBox1.ForeColor = Color.Green;
                         textBox1.Text = dtuyari.Rows.Count.ToString() + " Adet Uyarı Onay Verisi Web Servise Aktarılıyor...";
-                        progressBar1.Value = 55;
+                        yaz(() => progressBar1.Value = 55);
                         if (FormMenu.WebdaldaDor.UyariKaydet(FormMenu.authear, FormMenu.plasiyerkodu, dtuyari))
                         {
-                            progressBar1.Value = 90;
+                            yaz(() => progressBar1.Value = 90);
                             OleDbCommand cmd1 = new OleDbCommand();
                             cmd1.CommandText = "UPDATE TBLUYARI SET GONDERIM='1' WHERE GONDERIM='0' ";
                             if (oledbsorgularım.olekomutcalistir_komutnesne_durum(cmd1, true))
                             {
-                                progressBar1.Value = 100;
+                                yaz(() => progressBar1.Value = 100);
                                 System.Threading.Thread.Sleep(1000);
-                                Close();
+                                yaz(Close);
                             }
                             else
                             {
                                 messageboxlarım.hata_mesaj("Uyarı Onay Verileri Merkeze Gönderildi Fakat Sistemde Güncelleştirilemedi!", "Dikkat!");
-                                Close();
+                                yaz(Close);
                             }
                         }
                         else
                         {
                             textBox1.Text = "Uyarı Onay Verileri Aktarım Yapılamadı!";
                             System.Threading.Thread.Sleep(1000);
-                            Close();
+                            yaz(Close);
                         }
                     }
                     catch (Exception ex)
                     {
                         textBox1.Text = "Aktarım Hatası : " + ex.ToString();
                         textBox1.ForeColor = Color.Red;
-                        progressBar1.Value = 0;
-                        button1.Enabled = true;
+                        yaz(() => progressBar1.Value = 0);
+                        yaz(() => button1.Enabled = true);
                     }
                 }
             }

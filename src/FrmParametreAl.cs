@@ -19,9 +19,9 @@ namespace Satis_Otomasyon_Sistemi
             dataGridDurumRapor.RowsDefaultCellStyle.Font = dataGridDurumRapor.RowTemplate.DefaultCellStyle.Font;
             dataGridDurumRapor.RowTemplate.DefaultCellStyle = null;
             dataGridDurumRapor.RowTemplate.Height = dataGridDurumRapor.RowsDefaultCellStyle.Font.Height + 8;
-            // ParametreleriAl runs on a separate thread and writes to the grid and progress bar
-            // directly. This setting stops WinForms from throwing when those controls are touched
-            // from that thread.
+            // ParametreleriAl passes its grid and progress bar writes to this window's thread (yaz). It
+            // still shows message boxes from its own thread, and Mono's box disables the other windows
+            // from that thread, which this setting lets through.
             Control.CheckForIllegalCrossThreadCalls = false;
             // This affects only the UI thread's resource culture. Convert.ToDateTime in
             // ParametreleriAl follows the worker thread's CurrentCulture instead.
@@ -78,6 +78,8 @@ namespace Satis_Otomasyon_Sistemi
             }
             // The service call and database write run off the UI thread so the marquee keeps
             // animating.
+            // Enabled again when the transfer ends, so that no second one runs beside it.
+            buttonTransfereBasla.Enabled = false;
             Thread tr = new Thread(ParametreleriAl);
             tr.Start();
         }
@@ -99,18 +101,25 @@ namespace Satis_Otomasyon_Sistemi
             try
             {
                 dt = FormMenu.WebdaldaDor.ParametreGetir(FormMenu.authear, FormMenu.plasiyerkodu);
-                dataGridDurumRapor.Rows.Add();
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametreler";
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametre Bilgileri Merkezden Aktarıldı.";
+                yaz(() =>
+                {
+                    dataGridDurumRapor.Rows.Add();
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametreler";
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametre Bilgileri Merkezden Aktarıldı.";
+                });
 
             }
             catch (Exception ex)
             {
-                dataGridDurumRapor.Rows.Add();
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre Aktarım Hatası!";
-                // The full exception text, including the stack trace, goes into the detail column.
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = ex.ToString();
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
+                yaz(() =>
+                {
+                    dataGridDurumRapor.Rows.Add();
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre Aktarım Hatası!";
+                    // The full exception text, including the stack trace, goes into the detail column.
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = ex.ToString();
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
+                    buttonTransfereBasla.Enabled = true;
+                });
 
                 return;
             }
@@ -118,10 +127,14 @@ namespace Satis_Otomasyon_Sistemi
             // An empty result stops the transfer before the local database is touched.
             if (dt.Rows.Count == 0)
             {
-                dataGridDurumRapor.Rows.Add();
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre Hatası!";
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametreleriniz Merkezde Bulunamadı!";
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
+                yaz(() =>
+                {
+                    dataGridDurumRapor.Rows.Add();
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre Hatası!";
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametreleriniz Merkezde Bulunamadı!";
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
+                    buttonTransfereBasla.Enabled = true;
+                });
                 return;
             }
 
@@ -294,11 +307,15 @@ namespace Satis_Otomasyon_Sistemi
 
             if (!Kutuphanem.oledbsorgularım.olekomutcalistir_komutnesne_durum(cmd, true))
             {
-                dataGridDurumRapor.Rows.Add();
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre Aktarım Hatası!";
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametre Merkezden Alındı Ancak Programa Aktarılamadı!";
-                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
-
+                yaz(() =>
+                {
+                    dataGridDurumRapor.Rows.Add();
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre Aktarım Hatası!";
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametre Merkezden Alındı Ancak Programa Aktarılamadı!";
+                    dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
+                    buttonTransfereBasla.Enabled = true;
+                });
+                return;
             }
             else
             {
@@ -306,9 +323,12 @@ namespace Satis_Otomasyon_Sistemi
 
             }
 
-            dataGridDurumRapor.Rows.Add();
-            dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre";
-            dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametreler Sisteme Başarı İle Yazıldı.Ektin Olması İçin Lütfen Programı Yeniden Başlatınız.";
+            yaz(() =>
+            {
+                dataGridDurumRapor.Rows.Add();
+                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[0].Value = "Parametre";
+                dataGridDurumRapor.Rows[dataGridDurumRapor.Rows.Count - 1].Cells[1].Value = "Parametreler Sisteme Başarı İle Yazıldı.Ektin Olması İçin Lütfen Programı Yeniden Başlatınız.";
+            });
             AktarimTamamla();
 
 
@@ -342,10 +362,34 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         void AktarimTamamla()
         {
-            progressBar1.Style = ProgressBarStyle.Blocks;
-            progressBar1.Value = 100;
+            yaz(() =>
+            {
+                progressBar1.Style = ProgressBarStyle.Blocks;
+                progressBar1.Value = 100;
+                buttonTransfereBasla.Enabled = true;
+            });
             Kutuphanem.messageboxlarım.bilgi_mesaj("Yeni Parametrelerin Etkin Olması İçin Programı Yeniden Bşalatınız!", "İşlem Tamam!");
 
+        }
+
+        /// <summary>
+        /// Passes a change of the controls from the transfer's thread to the window's own thread.
+        /// Once the window has closed there is nothing left to change.
+        /// </summary>
+        private void yaz(Action degistir)
+        {
+            if (!InvokeRequired)
+            {
+                degistir();
+                return;
+            }
+            try
+            {
+                BeginInvoke(degistir);
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
     }
 }

@@ -33,7 +33,6 @@ namespace Satis_Otomasyon_Sistemi
         public FrmProgramGuncelleEski()
         {
             this.InitializeComponent();
-            Control.CheckForIllegalCrossThreadCalls = false;
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr");
         }
 
@@ -55,10 +54,10 @@ namespace Satis_Otomasyon_Sistemi
             Kutuphanem.txt_file.text_yaz(sInFileName, " ");
             Kutuphanem.txt_file.text_yaz(sInFileName, FormMenu.plasiyerkodu + " - " + FormMenu.plasiyeradi + "______________________________________________________________________________________________________");
             Kutuphanem.txt_file.text_yaz(sInFileName, "G\x00fcncellemeye Başladı... Tarih Saat : " + DateTime.Now.ToString());
-            this.progressBar1.Value = 0;
+            this.yaz(() => this.progressBar1.Value = 0);
             string str2 = FormMenu.merkezip;
             string[] strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos/", this.textEditusername.Text, this.textEdituserpass.Text);
-            this.progressBar1.Value = 3;
+            this.yaz(() => this.progressBar1.Value = 3);
             if (strArray != null)
             {
                 Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
@@ -74,36 +73,46 @@ namespace Satis_Otomasyon_Sistemi
             }
             if (strArray == null)
             {
-                this.label1.Text = "Dosya Yok Yada Ftp Server'a Bağlanılamıyor!";
-                this.label1.ForeColor = Color.Red;
-                this.progressBar1.Value = 0;
-                this.progressBar2.Value = 0;
+                this.yaz(() =>
+                {
+                    this.label1.Text = "Dosya Yok Yada Ftp Server'a Bağlanılamıyor!";
+                    this.label1.ForeColor = Color.Red;
+                    this.progressBar1.Value = 0;
+                    this.progressBar2.Value = 0;
+                    this.buttonGuncelle.Enabled = true;
+                });
             }
             else
             {
-                this.progressBar1.Value = 7;
+                this.yaz(() => this.progressBar1.Value = 7);
                 int num = 0x5c / strArray.Length;
                 for (int i = 0; i < strArray.Length; i++)
                 {
-                    this.label1.Text = "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...";
+                    this.yaz(() => this.label1.Text = "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
                     Kutuphanem.txt_file.text_yaz(sInFileName, "  ");
                     Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
-                    this.label1.ForeColor = Color.Black;
-                    this.progressBar2.Value = 0;
-                    if ((this.progressBar1.Value + num) <= 100)
+                    this.yaz(() =>
                     {
-                        this.progressBar1.Value = this.progressBar1.Value + num;
-                    }
+                        this.label1.ForeColor = Color.Black;
+                        this.progressBar2.Value = 0;
+                        if ((this.progressBar1.Value + num) <= 100)
+                        {
+                            this.progressBar1.Value = this.progressBar1.Value + num;
+                        }
+                    });
                     Thread.Sleep(200);
-                    this.progressBar2.Value = 20;
+                    this.yaz(() => this.progressBar2.Value = 20);
                     Thread.Sleep(200);
-                    this.progressBar2.Value = 40;
+                    this.yaz(() => this.progressBar2.Value = 40);
                     string str3 = "ftp://" + this.textEditserver.Text + "/Sos/" + strArray[i];
                     if (Kutuphanem.ftpislemleri.ftpdosyaindirme_durumgetir(str3, Application.StartupPath + @"\Data\Download Bin\" + strArray[i], this.textEditusername.Text, this.textEdituserpass.Text))
                     {
                         Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarıldı...");
-                        this.label1.Text = strArray[i] + " İsimli Dosya Aktarıldı.";
-                        this.label1.ForeColor = Color.Black;
+                        this.yaz(() =>
+                        {
+                            this.label1.Text = strArray[i] + " İsimli Dosya Aktarıldı.";
+                            this.label1.ForeColor = Color.Black;
+                        });
                         Thread.Sleep(200);
                         string fileName = new FileInfo(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]).Name;
                         if (fileName == "Program Guncelleme.exe")
@@ -115,27 +124,58 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     else
                     {
-                        this.label1.Text = strArray[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
-                        this.label1.ForeColor = Color.Red;
+                        Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
+                        this.yaz(() =>
+                        {
+                            this.label1.Text = strArray[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
+                            this.label1.ForeColor = Color.Red;
+                            this.buttonGuncelle.Enabled = true;
+                        });
                         return;
                     }
                     Thread.Sleep(200);
-                    this.progressBar2.Value = 100;
+                    this.yaz(() => this.progressBar2.Value = 100);
                 }
                 Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
-                this.label1.Text = "Dosyalar Aktarıldı.Program Yeniden Başlatılıyor. \nLütfen Bekleyiniz...";
-                this.label1.ForeColor = Color.Green;
+                this.yaz(() =>
+                {
+                    this.label1.Text = "Dosyalar Aktarıldı.Program Yeniden Başlatılıyor. \nLütfen Bekleyiniz...";
+                    this.label1.ForeColor = Color.Green;
+                });
                 Thread.Sleep(200);
                 Process.Start("Program Guncelleme.exe");
-                this.progressBar1.Value = 100;
-                this.progressBar2.Value = 100;
-                Application.Exit();
+                this.yaz(() =>
+                {
+                    this.progressBar1.Value = 100;
+                    this.progressBar2.Value = 100;
+                });
+                this.yaz(Application.Exit);
+            }
+        }
+
+        /// <summary>
+        /// Runs a change of the controls from the download thread on the window's own thread, and waits
+        /// for it. Once the window has closed there is nothing left to change.
+        /// </summary>
+        private void yaz(Action degistir)
+        {
+            if (!this.InvokeRequired)
+            {
+                degistir();
+                return;
+            }
+            try
+            {
+                this.Invoke(degistir);
+            }
+            catch (InvalidOperationException)
+            {
             }
         }
 
         private void dosyaindirYeni()
         {
-            using (FtpConnection connection = new FtpConnection("ftp.updates.example", @"FtpDomain\UpdateUser", "<ftp-password>"))
+            using (FtpConnection connection = new FtpConnection("ftp.updates.example", @"FtpDomain\UpdateUser", this.textEdituserpass.Text))
             {
                 connection.Open();
                 connection.Login();
@@ -158,7 +198,7 @@ namespace Satis_Otomasyon_Sistemi
 
         private void dosyaindirYeniLeadit()
         {
-            FTPClient client = new FTPClient(this.textEditserver.Text, @"FtpDomain\UpdateUser", "<ftp-password>");
+            FTPClient client = new FTPClient(this.textEditserver.Text, @"FtpDomain\UpdateUser", this.textEdituserpass.Text);
             client.DownloadAllFilesCompleted += new EventHandler<DownloadAllFilesCompletedEventArgs>(this.ftp_DownloadAllFilesCompleted);
             client.DownloadCompleted += new EventHandler<DownloadCompletedEventArgs>(this.ftp_DownloadCompleted);
             client.DownloadAllFiles("Sos", Application.StartupPath + @"\Data\Download Bin\");
@@ -286,7 +326,7 @@ namespace Satis_Otomasyon_Sistemi
             this.labelControl3.Size = new Size(0x4e, 13);
             this.labelControl3.TabIndex = 4;
             this.labelControl3.Text = "Ftp User Passw.";
-            this.textEdituserpass.EditValue = "<ftp-password>";
+            this.textEdituserpass.EditValue = "";
             this.textEdituserpass.Location = new Point(240, 0x3d);
             this.textEdituserpass.Name = "textEdituserpass";
             this.textEdituserpass.Properties.PasswordChar = '•';

@@ -54,6 +54,7 @@ namespace Tests
 
         public void Dispose()
         {
+            Control.CheckForIllegalCrossThreadCalls = false;
             sunucu.Kill();
             sunucu.WaitForExit();
             Directory.Delete(klasor, true);
@@ -84,6 +85,10 @@ namespace Tests
             {
                 form.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall) e.Cancel = cikis = true; };
                 form.Show();
+                // The password is the user's to type; the form holds none.
+                Assert.Empty(Ortak.alan<TextEdit>(form, "textEdituserpass").Text);
+                // As a new collection opened meanwhile does: controls touched from another thread throw.
+                Control.CheckForIllegalCrossThreadCalls = true;
                 Ortak.alan<TextEdit>(form, "textEditserver").Text = "127.0.0.1:" + port;
                 Ortak.alan<TextEdit>(form, "textEditusername").Text = "guncel";
                 Ortak.alan<TextEdit>(form, "textEdituserpass").Text = "sifre";
