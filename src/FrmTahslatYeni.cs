@@ -1,4 +1,4 @@
-using DevExpress.XtraReports.UI;
+﻿using DevExpress.XtraReports.UI;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;
@@ -608,14 +608,14 @@ namespace Satis_Otomasyon_Sistemi
         }
 
         /// <summary>
-        /// Loads the saved lines of gelentahsilatid into grid cells 0 to 6. Exactly one IIF matches
+        /// Loads the saved lines of gelentahsilatid into grid cells 0 to 9. Exactly one IIF matches
         /// each type code, so the concatenation yields one name.
         /// </summary>
         private void fisigetir()
         {
-            string kom = "SELECT IIF(TUR='1','Nakit Tahsilat','')+IIF(TUR='2','Visa','')+IIF(TUR='3','Çek','')+IIF(TUR='4','Senet',''),TUTAR,VADE,BANKA,SERINO,ODEMEYER,HESAPNO ";
+            string kom = "SELECT IIF(TUR='1','Nakit Tahsilat','')+IIF(TUR='2','Visa','')+IIF(TUR='3','Çek','')+IIF(TUR='4','Senet',''),TUTAR,VADE,BANKA,SERINO,ODEMEYER,HESAPNO,SENETNO,SENEDEISTCHECK,VISAONAYKODU ";
             kom = kom + " FROM TBLTAHSILATDETAY AS HAR WHERE FISREF LIKE'" + gelentahsilatid.ToString() + "'";
-            datagridislem.datagriddoldur2_ole_manual_liste_met(dataGridTahsilat, kom, 7, true);
+            datagridislem.datagriddoldur2_ole_manual_liste_met(dataGridTahsilat, kom, 10, true);
             toplamlarihesapla();
         }
 
@@ -731,8 +731,6 @@ namespace Satis_Otomasyon_Sistemi
                 messageboxlarım.hata_mesaj("Cari Hesap Seçiniz!.", "Dikkat Cari Hesap Seçilmemiş Seçilmemiş");
                 return;
             }
-            // Set before saving so the Close that follows does not ask for confirmation.
-            kayitedilipcikiliyor = true;
             if (dataGridTahsilat.Rows.Count == 0)
             {
                 messageboxlarım.hata_mesaj("Tahsılat Fişinde Kaydedilecek Hiç Kalem Bulunamadı!", "Dikkat Kayıt Yok");
@@ -745,16 +743,22 @@ namespace Satis_Otomasyon_Sistemi
                 messageboxlarım.hata_mesaj("Tahsilat Makbuz Numarası Boş Geçilemez!", "Dikkat!");
                 return;
             }
-            kaydet();
-            Close();
+            // Set only by a successful save, so the Close that follows does not ask for
+            // confirmation. A failed save keeps the form open with its lines.
+            kayitedilipcikiliyor = kaydet();
+            if (kayitedilipcikiliyor)
+            {
+                Close();
+            }
         }
 
         /// <summary>
         /// Saves the receipt header and lines. A missing receipt number falls back to the fiş
         /// number. The total is recomputed from the grid rather than trusted from the box, and text
-        /// that does not parse saves as 0.
+        /// that does not parse saves as 0. Returns false when the save failed and nothing was
+        /// committed.
         /// </summary>
-        private void kaydet()
+        private bool kaydet()
         {
             if (textBoxMakbuzNo.Text == "")
             {
@@ -779,7 +783,7 @@ namespace Satis_Otomasyon_Sistemi
             }
             catch
             {
-                fisid = Convert.ToInt32(oledbsorgularım.oleoku_hata_dondermeyen("MAX(ID)+1", "TBLTAHSILAT", ""));
+                int.TryParse(oledbsorgularım.oleoku_hata_dondermeyen("MAX(ID)+1", "TBLTAHSILAT", ""), out fisid);
             }
             // As a last resort the ID is built from the clock digits, unpadded: month 3, day 7,
             // 09:05:02 gives "37952", so 37952. The longest case, 1231235959, still fits in an
@@ -825,7 +829,8 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     messageboxlarım.hata_mesaj(ex.Message, "Fiş Kayıt Hatası");
                     txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Eskiyi Sil Hata Detayı : " + ex.Message);
-                    return;
+                    oleDbConnection.Close();
+                    return false;
                 }
                 oleDbCommand2.Connection = oleDbConnection;
                 oleDbCommand2.Transaction = transaction;
@@ -841,7 +846,8 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     messageboxlarım.hata_mesaj(ex2.Message, "Fiş Kayıt Hatası");
                     txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Kalemleri Eskiyi Sil Hata Detayı : " + ex2.Message);
-                    return;
+                    oleDbConnection.Close();
+                    return false;
                 }
             }
             OleDbCommand oleDbCommand3 = new OleDbCommand();
@@ -867,16 +873,18 @@ namespace Satis_Otomasyon_Sistemi
             {
                 messageboxlarım.hata_mesaj(ex3.Message, "Fiş Kayıt Hatası");
                 txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Kaydet Hata Detayı : " + ex3.Message);
-                return;
+                oleDbConnection.Close();
+                return false;
             }
             string text = "";
             for (int i = 0; i < dataGridTahsilat.Rows.Count; i++)
             {
-                // A row with no type in cell 0 ends the method here. Nothing after this point
-                // runs, including the commit.
+                // A row with no type in cell 0 ends the save here. Closing the connection rolls
+                // the transaction back, so nothing is committed.
                 if (dataGridTahsilat.Rows[i].Cells[0].Value == null)
                 {
-                    return;
+                    oleDbConnection.Close();
+                    return false;
                 }
                 string text2 = dataGridTahsilat.Rows[i].Cells[0].Value.ToString();
                 double num2 = 0.0;
@@ -905,8 +913,8 @@ namespace Satis_Otomasyon_Sistemi
                         text2 = "4";
                         break;
                 }
-                // Cells 3 to 6 are always set by buttonUrunEkle. Cells 7 to 9 may be empty on
-                // lines loaded by fisigetir, so they fall back to "" and 0.
+                // Cells 3 to 6 are always set by buttonUrunEkle. Cells 7 to 9 fall back to "" and 0
+                // when they cannot be read.
                 string text3 = dataGridTahsilat.Rows[i].Cells[3].Value.ToString();
                 string text4 = dataGridTahsilat.Rows[i].Cells[4].Value.ToString();
                 string text5 = dataGridTahsilat.Rows[i].Cells[5].Value.ToString();
@@ -971,16 +979,18 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     messageboxlarım.hata_mesaj(ex4.Message, "Fiş Satırı Kayıt Hatası");
                     txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fiş Kalemleri Kaydet Hata Detayı : " + ex4.Message);
-                    return;
+                    oleDbConnection.Close();
+                    return false;
                 }
             }
             if (text != "")
             {
                 transaction.Rollback();
                 messageboxlarım.hata_mesaj("Hata Oluştu : \n" + text, "Kayıt Etmede Hata!");
-                return;
+                return false;
             }
             transaction.Commit();
+            oleDbConnection.Close();
             messageboxlarım.bilgi_mesaj(textNo.Text + " Nolu Fiş Kayıt Edildi.", "İşlem Tamam.");
             // The per-user serial is advanced only for a new fiş, and only after commit. An edited
             // fiş keeps its number, and an abandoned form uses none.
@@ -1009,7 +1019,8 @@ namespace Satis_Otomasyon_Sistemi
                         if (!networkislem.İnternetKont())
                         {
                             messageboxlarım.hata_mesaj("İnternet Bağlantınız Yok!", "Bağlantı Hatası!");
-                            return;
+                            FrmTahsilatlar.guncellemevar = true;
+                            return true;
                         }
                         gonder();
                     }
@@ -1019,6 +1030,7 @@ namespace Satis_Otomasyon_Sistemi
                 }
             }
             FrmTahsilatlar.guncellemevar = true;
+            return true;
         }
 
         /// <summary>
@@ -1217,7 +1229,7 @@ namespace Satis_Otomasyon_Sistemi
             frmBilgiGonder.TahsilatGond = true;
             frmBilgiGonder.StartPosition = FormStartPosition.CenterScreen;
             frmBilgiGonder.ShowDialog();
-            new Thread(borctakipac).Start();
+            new Thread(borctakipac).Start(MdiParent ?? this);
         }
 
         /// <summary>
@@ -1243,8 +1255,11 @@ namespace Satis_Otomasyon_Sistemi
             }
             if (MessageBox.Show("Dikkat Fiş Basılacak,Kaydedilecek Ve Artık Değişikliğe Kapanacak! \nFişi Artık Değiştiremezsiniz!", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                kayitedilipcikiliyor = true;
-                kaydet();
+                kayitedilipcikiliyor = kaydet();
+                if (!kayitedilipcikiliyor)
+                {
+                    return;
+                }
                 // Printing starts from timer1 two seconds after saving. yazdir closes the form, so
                 // it runs once.
                 timer1.Interval = 2000;
@@ -1255,24 +1270,28 @@ namespace Satis_Otomasyon_Sistemi
 
         /// <summary>
         /// Waits about one second (5 × 200 ms) before opening debt tracking for the current
-        /// customer.
+        /// customer. The form is made and shown on the UI thread of anaform, the main window, which
+        /// outlives this form, and opens inside it.
         /// </summary>
-        private void borctakipac()
+        private void borctakipac(object anaform)
         {
             for (int i = 0; i < 5; i++)
             {
                 Thread.Sleep(200);
             }
-            FrmTahsilatBorcTakip frmTahsilatBorcTakip = new FrmTahsilatBorcTakip();
-            frmTahsilatBorcTakip.gelencarikod = gelencarikod;
-            try
+            ((Form)anaform).Invoke(new MethodInvoker(delegate
             {
-                frmTahsilatBorcTakip.MdiParent = Form.ActiveForm;
-            }
-            catch
-            {
-            }
-            frmTahsilatBorcTakip.Show();
+                FrmTahsilatBorcTakip frmTahsilatBorcTakip = new FrmTahsilatBorcTakip();
+                frmTahsilatBorcTakip.gelencarikod = gelencarikod;
+                try
+                {
+                    frmTahsilatBorcTakip.MdiParent = (Form)anaform;
+                }
+                catch
+                {
+                }
+                frmTahsilatBorcTakip.Show();
+            }));
         }
 
         private void timer1_Tick(object sender, EventArgs e)

@@ -1,8 +1,9 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Kutuphanem;
 using Satis_Otomasyon_Sistemi;
@@ -107,6 +108,57 @@ namespace Tests
             Assert.Equal(0, satirekle(form, "radioButtonSenet", "2001"));
             Assert.StartsWith("Dikkat Senede İstinaden Tahsilatlar Maximum senet Tutarı Kadar Olabilir.|", kutular.Acilanlar.Single());
             Assert.Equal(1, satirekle(form, "radioButtonSenet", "2000"));
+        }
+
+        /// <summary>
+        /// A receipt being edited whose new line the database refuses (as Access refuses text longer than its field):
+        /// the form stays open with its lines, and the old receipt and the database are left as they were.
+        /// </summary>
+        [Fact]
+        public void KalemKaydedilemezseFisAcikKalirEskisiVeVeritabaniSerbestKalir()
+        {
+            Ortak.ekle("INSERT INTO TBLTAHSILAT (ID,FISNO,TARIH,CARIKOD,TOPLAM,AKTARIM,KAYITZAMANI) VALUES (?,?,?,?,?,?,?)", 5, "00000041", DateTime.Today, "C001", 150.0, "0", DateTime.Now);
+            Ortak.ekle("INSERT INTO TBLTAHSILATDETAY (FISREF,TUR,TUTAR) VALUES (?,?,?)", "5", "1", 150.0);
+            Ortak.ekle("CREATE TRIGGER dar BEFORE INSERT ON TBLTAHSILATDETAY WHEN length(NEW.VISAONAYKODU) > 6 BEGIN SELECT RAISE(ABORT,'Alan boyutu küçük'); END");
+            FrmTahslatYeni form = goster(new FrmTahslatYeni { gelentahsilatid = 5, gelentahsilatno = "00000041", gelencarikod = "C001", gelenaciklama = "" });
+            Ortak.alan<RadioButton>(form, "radioButtonVisa").Checked = true;
+            Ortak.alan<ComboBox>(form, "comboBoxBanka").Text = "Ziraat Bankası";
+            Ortak.alan<DevExpress.XtraEditors.TextEdit>(form, "textEditVisaonay").Text = "1234567";
+            satirekle(form, "radioButtonVisa", "100");
+            Ortak.alan<Button>(form, "buttonKaydet").PerformClick();
+
+            Assert.StartsWith("Fiş Satırı Kayıt Hatası|", kutular.Acilanlar.Single());
+            Assert.False(form.IsDisposed);
+            Assert.Equal(2, Ortak.alan<DataGridView>(form, "dataGridTahsilat").Rows.Count);
+            Ortak.ekle("UPDATE TBLSTEMS SET ADI=? WHERE KULAD=?", "Ahmet Yilmaz", "plasiyer1");
+            Assert.Equal("5|1", string.Join("|", Ortak.oku("SELECT ID FROM TBLTAHSILAT UNION ALL SELECT COUNT(*) FROM TBLTAHSILATDETAY").Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
+        /// <summary>
+        /// After a receipt is sent, debt tracking opens as a window of the main window, on its thread.
+        /// </summary>
+        [Fact]
+        public void AktarilanTahsilatinBorcTakibiAnaPencereyleAyniIsParcacigindaAcilir()
+        {
+            regeditislem.reg_yaz("SOFTWARE\\Gardalor", "BorcTakip", "True");
+            Form ana = goster(new Form { IsMdiContainer = true });
+            FrmTahslatYeni form = goster(new FrmTahslatYeni { gelentahsilatid = -1, gelencarikod = "C001", gelenyenitahsilat = true, MdiParent = ana });
+            satirekle(form, "radioButtonNakit", "150");
+            Ortak.alan<Button>(form, "buttonKaydet").PerformClick();
+
+            FrmTahsilatBorcTakip borc = null;
+            for (int i = 0; i < 100 && borc == null; i++)
+            {
+                Thread.Sleep(50);
+                Application.DoEvents();
+                borc = Application.OpenForms.OfType<FrmTahsilatBorcTakip>().FirstOrDefault();
+            }
+            Assert.NotNull(borc);
+            formlar.Add(borc);
+            Assert.Same(ana, borc.MdiParent);
+            Assert.False(borc.InvokeRequired);
+            Assert.True(borc.Visible);
+            Assert.StartsWith("C001 - ", Ortak.alan<Label>(borc, "labelCari").Text);
         }
     }
 }
