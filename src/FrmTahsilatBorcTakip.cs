@@ -25,25 +25,6 @@ namespace Satis_Otomasyon_Sistemi
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("tr");
         }
 
-        /// <summary>
-        /// FrmTahslatYeni creates and shows this form on a worker thread; showing is moved to the
-        /// menu's UI thread, which then owns the form's windows.
-        /// </summary>
-        protected override void SetVisibleCore(bool value)
-        {
-            Form anaform = Application.OpenForms["FormMenu"];
-            if (value && anaform != null && anaform.InvokeRequired)
-            {
-                anaform.BeginInvoke(new MethodInvoker(delegate
-                {
-                    MdiParent = anaform;
-                    Show();
-                }));
-                return;
-            }
-            base.SetVisibleCore(value);
-        }
-
         private void FrmTahsilatBorcTakip_Load(object sender, EventArgs e)
         {
             DataTable cari = new DataTable();

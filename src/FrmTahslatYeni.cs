@@ -1,4 +1,4 @@
-﻿using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.UI;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;
