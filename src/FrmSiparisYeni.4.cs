@@ -275,9 +275,17 @@ namespace Satis_Otomasyon_Sistemi
 
                             // Recomputes the row with the reset discounts and then stops. The rest
                             // of this pass would otherwise write amounts based on the rejected
-                            // discounts.
-                            satirhesapla(satir, 0);
-                            return;
+                            // discounts. When no column the user may edit held a discount, nothing
+                            // was reset: the rates over the limit are in columns the user may not
+                            // edit, and this pass goes on with them, as a recomputation would only
+                            // meet them again.
+                            if ((FormMenu.SiparisIsk1Yetki && isk1 != 0) || (FormMenu.SiparisIsk2Yetki && isk2 != 0) ||
+                                (FormMenu.SiparisIsk3Yetki && isk3 != 0) || (FormMenu.SiparisIsk4Yetki && isk4 != 0) ||
+                                (FormMenu.SiparisIsk5Yetki && isk5 != 0) || (FormMenu.SiparisIsk6Yetki && isk6 != 0))
+                            {
+                                satirhesapla(satir, 0);
+                                return;
+                            }
                         }
                     }
                 }
@@ -290,10 +298,11 @@ namespace Satis_Otomasyon_Sistemi
             dataGridYeniSiparis.Rows[satir].Cells[7].Value = brmfiyat + (brmfiyat / 100 * stokkdv);
 
             // Per-unit net amounts divide the discounted line net by the quantity. Example: net
-            // 810 for 10 units gives 81, or 95.58 with 18% VAT.
-            dataGridYeniSiparis.Rows[satir].Cells[14].Value = neteti / brtmiktar; //için br net tutarı
+            // 810 for 10 units gives 81, or 95.58 with 18% VAT. A quantity of 0 gives 0.
+            double brnet = brtmiktar == 0 ? 0 : neteti / brtmiktar;
+            dataGridYeniSiparis.Rows[satir].Cells[14].Value = brnet; //için br net tutarı
             dataGridYeniSiparis.Rows[satir].Cells[15].Value =
-                neteti / brtmiktar + ((neteti / brtmiktar) / 100 * stokkdv); //br kdvli net tutar
+                brnet + (brnet / 100 * stokkdv); //br kdvli net tutar
             dataGridYeniSiparis.Rows[satir].Cells[16].Value = brttutar; //brüt tutar
             dataGridYeniSiparis.Rows[satir].Cells[17].Value = isktutari; //iskonto tutarı.
             dataGridYeniSiparis.Rows[satir].Cells[18].Value = (neteti / 100) * stokkdv; //kdv tutarı.
@@ -1016,22 +1025,22 @@ namespace Satis_Otomasyon_Sistemi
             int ruthaftasayisi = 1;
 
             // On a fixed route, days since the route start map to a week 1 to 4 within a 28-day
-            // cycle, plus a cycle number counted from 1. Example: 20 days after the start, (20 +
-            // 1) % 28 = 21 gives week 3, and 20 / 28 = 0 gives cycle 1. On a free route both stay
-            // 1.
+            // cycle, plus a cycle number counted from 1. Example: 20 days after the start, 20 % 28
+            // + 1 = 21 gives week 3, and 20 / 28 = 0 gives cycle 1; the cycle's last day, 27 % 28
+            // + 1 = 28, gives week 4. On a free route both stay 1.
             if (FormMenu.serbestrut == false)
             {
                 TimeSpan ts = DateTime.Today - FormMenu.rutbaslamatarihi;
                 gunsayisipertuhafta = 1;
-                if ((ts.Days + 1) % 28 > 21)
+                if (ts.Days % 28 + 1 > 21)
                 {
                     gunsayisipertuhafta = 4;
                 }
-                else if ((ts.Days + 1) % 28 > 14)
+                else if (ts.Days % 28 + 1 > 14)
                 {
                     gunsayisipertuhafta = 3;
                 }
-                else if ((ts.Days + 1) % 28 > 7)
+                else if (ts.Days % 28 + 1 > 7)
                 {
                     gunsayisipertuhafta = 2;
                 }

@@ -38,10 +38,10 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     if (dataGridYeniSiparis.Rows[dataGridYeniSiparis.CurrentRow.Index].Cells[22].Value != null)
                     {
-                        // When cell 22 holds any value other than "0" the row is converted; when
-                        // it holds "0" the message below is shown instead. A null cell 22 is
-                        // converted without asking.
-                        if (dataGridYeniSiparis.Rows[dataGridYeniSiparis.CurrentRow.Index].Cells[22].Value.ToString() != "0")
+                        // When cell 22 holds any value other than "1" the row is converted; a
+                        // campaign row, marked "1", gets the message below instead. A null cell
+                        // 22 is converted without asking.
+                        if (dataGridYeniSiparis.Rows[dataGridYeniSiparis.CurrentRow.Index].Cells[22].Value.ToString() != "1")
                         {
                             try
                             {
@@ -76,10 +76,10 @@ namespace Satis_Otomasyon_Sistemi
                         catch { return; }
                     }                    
                 }
+                // The row is recomputed before the totals so that the totals include the new row
+                // amounts.
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            // The row is recomputed before the totals so that the totals include the new row
-            // amounts.
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void checkBoxYazdirma_CheckedChanged(object sender, EventArgs e)
@@ -163,10 +163,14 @@ namespace Satis_Otomasyon_Sistemi
                 Datatable_islem.data_table_doldur_ole_d_source_met(table, sorgu);
                 gelencarikod = textbox_browser_sqlCarikodu.deger;
                 // Column indexes follow the SELECT list: 1 name, 4 risk limit, 7 the combined risk
-                // sum, 9 price group.
-                gelenfiyatgrubu = table.Rows[0][9].ToString();
-                textCariad.Text = table.Rows[0][1].ToString();
-                gelenrisklimiti = Convert.ToDouble(table.Rows[0][4].ToString());
+                // sum, 9 price group. A code no customer row has (a document's customer since
+                // removed) leaves them unread, and the remaining risk below then counts from 0.
+                if (table.Rows.Count > 0)
+                {
+                    gelenfiyatgrubu = table.Rows[0][9].ToString();
+                    textCariad.Text = table.Rows[0][1].ToString();
+                    gelenrisklimiti = Convert.ToDouble(table.Rows[0][4].ToString());
+                }
                 try
                 {
                     // Remaining risk is the limit minus column 7, the sum of balance, cheque risk
@@ -312,6 +316,7 @@ namespace Satis_Otomasyon_Sistemi
             if (dataGridYeniSiparis.CurrentCell.ColumnIndex == 3)
             {
                 ComboBox cb = e.Control as ComboBox;
+                cb.SelectedIndexChanged -= new EventHandler(comboBox_SelectedIndexChanged);
                 cb.SelectedIndexChanged += new EventHandler(comboBox_SelectedIndexChanged);
             }
         }
@@ -355,6 +360,7 @@ namespace Satis_Otomasyon_Sistemi
                     catch
                     {
                         messageboxlarım.hata_mesaj("Birim Güncelleştirmesi Yapılamadı!", "Hata Oluştu!");
+                        return;
                     }
                     try
                     {
@@ -422,8 +428,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void isk1ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -440,8 +446,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void isk2ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -456,8 +462,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void isk3ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -472,8 +478,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void isk4ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -488,8 +494,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void isk5ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -504,8 +510,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
 
         private void isk6ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -522,8 +528,8 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     catch { return; }
                 }
+                satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
             }
-            satirhesapla(dataGridYeniSiparis.CurrentRow.Index,0); toplamlarihesapla();
         }
         private void buttonurunEkleGaleri_Click(object sender, EventArgs e)
         {
@@ -832,8 +838,9 @@ namespace Satis_Otomasyon_Sistemi
                     // Sale price per base unit: the amount in cell 16 less cell 17, divided by the
                     // quantity and by the unit multiplier in cell 5. For example, 1000 less 100
                     // over quantity 10 and multiplier 6 gives 15. The multiplier defaults to 1
-                    // when unreadable, so the division by it stays defined.
-                    double birimsatis = kdvkarisiztutar / stokmiktari / birimfiyat;
+                    // when unreadable, so the division by it stays defined. A row with an empty
+                    // or zero quantity sells nothing and adds 0.
+                    double birimsatis = stokmiktari == 0 ? 0 : kdvkarisiztutar / stokmiktari / birimfiyat;
                     double maliyet = 0;
                     try
                     {
