@@ -131,7 +131,7 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         static int rutHaftasi()
         {
-            int gun = ((DateTime.Today - rutbaslamatarihi).Days + 1) % 28;
+            int gun = (DateTime.Today - rutbaslamatarihi).Days % 28 + 1;
             if (gun > 21) return 4;
             if (gun > 14) return 3;
             if (gun > 7) return 2;

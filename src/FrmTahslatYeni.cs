@@ -1046,18 +1046,18 @@ namespace Satis_Otomasyon_Sistemi
             {
                 TimeSpan timeSpan = DateTime.Today - FormMenu.rutbaslamatarihi;
                 tur = 1;
-                // The day index is days since start + 1, taken mod 28. Above 21 gives week 4,
+                // The day index is days since start taken mod 28, + 1. Above 21 gives week 4,
                 // above 14 week 3, above 7 week 2, otherwise week 1. Example: 10 days after start
-                // gives index 11, so week 2.
-                if ((timeSpan.Days + 1) % 28 > 21)
+                // gives index 11, so week 2, and 27 days gives 28, so week 4.
+                if (timeSpan.Days % 28 + 1 > 21)
                 {
                     tur = 4;
                 }
-                else if ((timeSpan.Days + 1) % 28 > 14)
+                else if (timeSpan.Days % 28 + 1 > 14)
                 {
                     tur = 3;
                 }
-                else if ((timeSpan.Days + 1) % 28 > 7)
+                else if (timeSpan.Days % 28 + 1 > 7)
                 {
                     tur = 2;
                 }

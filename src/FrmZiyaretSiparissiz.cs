@@ -61,11 +61,11 @@ namespace Satis_Otomasyon_Sistemi
                 // The day within the 28-day cycle picks the week. For example, 0, 7, 14 and 21
                 // days after the start give weeks 1, 2, 3 and 4. Dates before the start give week
                 // 1.
-                if ((zaman.Days + 1) % 28 > 21)
+                if (zaman.Days % 28 + 1 > 21)
                     peryodecer = 4;
-                else if ((zaman.Days + 1) % 28 > 14)
+                else if (zaman.Days % 28 + 1 > 14)
                     peryodecer = 3;
-                else if ((zaman.Days + 1) % 28 > 7)
+                else if (zaman.Days % 28 + 1 > 7)
                     peryodecer = 2;
                 else
                     peryodecer = 1;
