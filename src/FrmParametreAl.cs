@@ -378,18 +378,7 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void yaz(Action degistir)
         {
-            if (!InvokeRequired)
-            {
-                degistir();
-                return;
-            }
-            try
-            {
-                BeginInvoke(degistir);
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            IsParcacigiTextBox.yaz(this, degistir);
         }
     }
 }

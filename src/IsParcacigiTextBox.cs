@@ -14,25 +14,26 @@ namespace Satis_Otomasyon_Sistemi
         public override string Text
         {
             get { return base.Text; }
-            set { yaz(() => base.Text = value); }
+            set { yaz(this, () => base.Text = value); }
         }
 
         public override Color ForeColor
         {
             get { return base.ForeColor; }
-            set { yaz(() => base.ForeColor = value); }
+            set { yaz(this, () => base.ForeColor = value); }
         }
 
-        private void yaz(Action degistir)
+        /// <summary>Runs a change of kontrol, or of its window, on kontrol's own thread (FrmBilgiGonder's and FrmParametreAl's workers too).</summary>
+        internal static void yaz(Control kontrol, Action degistir)
         {
-            if (!InvokeRequired)
+            if (!kontrol.InvokeRequired)
             {
                 degistir();
                 return;
             }
             try
             {
-                BeginInvoke(degistir);
+                kontrol.BeginInvoke(degistir);
             }
             catch (InvalidOperationException)
             {
