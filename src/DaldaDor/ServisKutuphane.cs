@@ -1,4 +1,3 @@
-using Kutuphanem;
 using System;
 using System.ServiceModel;
 using System.Data;

@@ -47,5 +47,3 @@ namespace DaldaDorServer
         public void Validate(ServiceEndpoint endpoint) { }
     }
 }
-
-namespace Kutuphanem { }
