@@ -283,10 +283,10 @@ namespace Satis_Otomasyon_Sistemi
                     return;
                 }
             }
-            double num = 0.0;
+            double tutar = 0.0;
             try
             {
-                num = Convert.ToDouble(textTutar.Text);
+                tutar = Convert.ToDouble(textTutar.Text);
             }
             catch
             {
@@ -297,18 +297,18 @@ namespace Satis_Otomasyon_Sistemi
             // must be split across rows.
             if (lookUpEditSenetler.EditValue != null)
             {
-                string text = lookUpEditSenetler.EditValue.ToString();
-                double num2 = 0.0;
-                // If the chosen senet is not found, num2 stays 0 and any positive amount is
+                string senetno = lookUpEditSenetler.EditValue.ToString();
+                double kalan = 0.0;
+                // If the chosen senet is not found, kalan stays 0 and any positive amount is
                 // rejected.
                 for (int i = 0; i < tablo.Rows.Count; i++)
                 {
-                    if (text == tablo.Rows[i][0].ToString())
+                    if (senetno == tablo.Rows[i][0].ToString())
                     {
-                        num2 = Convert.ToDouble(tablo.Rows[i][1].ToString());
+                        kalan = Convert.ToDouble(tablo.Rows[i][1].ToString());
                     }
                 }
-                if (num > num2)
+                if (tutar > kalan)
                 {
                     messageboxlarım.hata_mesaj("Girilen Tutar Senet Tutarından Büyük!\nTutarı Senet Tutarına Göre ayarlayın.\nKalan tahsilatı yeni bir satırda giriniz!", "Dikkat Senede İstinaden Tahsilatlar Maximum senet Tutarı Kadar Olabilir.");
                     return;
@@ -334,7 +334,7 @@ namespace Satis_Otomasyon_Sistemi
             {
                 dataGridTahsilat.Rows[dataGridTahsilat.Rows.Count - 1].Cells[0].Value = "Visa";
             }
-            dataGridTahsilat.Rows[dataGridTahsilat.Rows.Count - 1].Cells[1].Value = num;
+            dataGridTahsilat.Rows[dataGridTahsilat.Rows.Count - 1].Cells[1].Value = tutar;
             dataGridTahsilat.Rows[dataGridTahsilat.Rows.Count - 1].Cells[2].Value = dateTimePickerVade.Value;
             dataGridTahsilat.Rows[dataGridTahsilat.Rows.Count - 1].Cells[3].Value = comboBoxBanka.Text;
             dataGridTahsilat.Rows[dataGridTahsilat.Rows.Count - 1].Cells[4].Value = textSeriNo.Text;
@@ -510,43 +510,43 @@ namespace Satis_Otomasyon_Sistemi
             if (!networkislem.İnternetKont())
             {
                 tablo = new DataTable("tablocarisenet");
-                DataTable dataTable = new DataTable("tablocarisenet");
+                DataTable senetler = new DataTable("tablocarisenet");
                 tablo.Columns.Add("SenetNo");
                 tablo.Columns.Add("kalan", Type.GetType("System.Double"));
                 tablo.Columns.Add("vade", Type.GetType("System.DateTime"));
                 tablo.Columns.Add("Birlesik");
-                tabloDoldur(dataTable, "SELECT SENETNO,TUTAR,VADE FROM TBLSENET WHERE CARIKODU LIKE ?", gelencarikod);
-                for (int i = 0; i < dataTable.Rows.Count; i++)
+                tabloDoldur(senetler, "SELECT SENETNO,TUTAR,VADE FROM TBLSENET WHERE CARIKODU LIKE ?", gelencarikod);
+                for (int i = 0; i < senetler.Rows.Count; i++)
                 {
                     tablo.Rows.Add();
-                    tablo.Rows[tablo.Rows.Count - 1][0] = dataTable.Rows[i][0];
+                    tablo.Rows[tablo.Rows.Count - 1][0] = senetler.Rows[i][0];
                     // An amount that does not parse becomes 0. A date that does not parse becomes
                     // DateTime.MinValue, and the row is still listed.
-                    double num = 0.0;
+                    double kalan = 0.0;
                     try
                     {
-                        num = Convert.ToDouble(dataTable.Rows[i][1].ToString());
+                        kalan = Convert.ToDouble(senetler.Rows[i][1].ToString());
                     }
                     catch
                     {
                     }
-                    DateTime dateTime = DateTime.MinValue;
+                    DateTime vade = DateTime.MinValue;
                     try
                     {
-                        dateTime = Convert.ToDateTime(dataTable.Rows[i][2].ToString());
+                        vade = Convert.ToDateTime(senetler.Rows[i][2].ToString());
                     }
                     catch
                     {
                     }
-                    tablo.Rows[tablo.Rows.Count - 1][1] = num;
-                    tablo.Rows[tablo.Rows.Count - 1][2] = dateTime.Date;
-                    tablo.Rows[tablo.Rows.Count - 1][3] = dataTable.Rows[i][0].ToString() + " -" + dateTime.ToShortDateString() + " - " + num.ToString("C");
+                    tablo.Rows[tablo.Rows.Count - 1][1] = kalan;
+                    tablo.Rows[tablo.Rows.Count - 1][2] = vade.Date;
+                    tablo.Rows[tablo.Rows.Count - 1][3] = senetler.Rows[i][0].ToString() + " -" + vade.ToShortDateString() + " - " + kalan.ToString("C");
                 }
             }
             else
             {
                 tablo = new DataTable("tablocarisenet");
-                DataTable dataTable2 = new DataTable("tablocarisenet");
+                DataTable senetler = new DataTable("tablocarisenet");
                 tablo.Columns.Add("SenetNo");
                 tablo.Columns.Add("kalan", Type.GetType("System.Double"));
                 tablo.Columns.Add("vade", Type.GetType("System.DateTime"));
@@ -554,35 +554,35 @@ namespace Satis_Otomasyon_Sistemi
                 try
                 {
                     FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
-                    dataTable2 = FormMenu.WebdaldaDor.carisenetgetir(FormMenu.authear, gelencarikod, FormMenu.plasiyerkodu, FormMenu.logo);
+                    senetler = FormMenu.WebdaldaDor.carisenetgetir(FormMenu.authear, gelencarikod, FormMenu.plasiyerkodu, FormMenu.logo);
                 }
                 catch (Exception ex)
                 {
                     messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + ex.Message, "Bağlantı Sorunu!");
                 }
-                for (int j = 0; j < dataTable2.Rows.Count; j++)
+                for (int j = 0; j < senetler.Rows.Count; j++)
                 {
                     tablo.Rows.Add();
-                    tablo.Rows[tablo.Rows.Count - 1][0] = dataTable2.Rows[j][0];
-                    double num2 = 0.0;
+                    tablo.Rows[tablo.Rows.Count - 1][0] = senetler.Rows[j][0];
+                    double kalan = 0.0;
                     try
                     {
-                        num2 = Convert.ToDouble(dataTable2.Rows[j][5].ToString());
+                        kalan = Convert.ToDouble(senetler.Rows[j][5].ToString());
                     }
                     catch
                     {
                     }
-                    DateTime dateTime2 = DateTime.MinValue;
+                    DateTime vade = DateTime.MinValue;
                     try
                     {
-                        dateTime2 = Convert.ToDateTime(dataTable2.Rows[j][2].ToString());
+                        vade = Convert.ToDateTime(senetler.Rows[j][2].ToString());
                     }
                     catch
                     {
                     }
-                    tablo.Rows[tablo.Rows.Count - 1][1] = num2;
-                    tablo.Rows[tablo.Rows.Count - 1][2] = dateTime2.Date;
-                    tablo.Rows[tablo.Rows.Count - 1][3] = dataTable2.Rows[j][0].ToString() + " -" + dateTime2.ToShortDateString() + " - " + num2.ToString("C");
+                    tablo.Rows[tablo.Rows.Count - 1][1] = kalan;
+                    tablo.Rows[tablo.Rows.Count - 1][2] = vade.Date;
+                    tablo.Rows[tablo.Rows.Count - 1][3] = senetler.Rows[j][0].ToString() + " -" + vade.ToShortDateString() + " - " + kalan.ToString("C");
                 }
             }
             lookUpEditSenetler.Properties.DataSource = tablo;
@@ -631,17 +631,17 @@ namespace Satis_Otomasyon_Sistemi
             }
             // The loop counts down so the index stays inside SelectedRows as that collection
             // shrinks after each removal.
-            int num = dataGridTahsilat.SelectedRows.Count - 1;
-            while (num >= 0)
+            int i = dataGridTahsilat.SelectedRows.Count - 1;
+            while (i >= 0)
             {
                 try
                 {
-                    dataGridTahsilat.Rows.RemoveAt(dataGridTahsilat.SelectedRows[num].Index);
+                    dataGridTahsilat.Rows.RemoveAt(dataGridTahsilat.SelectedRows[i].Index);
                 }
                 catch
                 {
                 }
-                num--;
+                i--;
             }
             toplamlarihesapla();
         }
@@ -661,40 +661,31 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void guncelserinogetir()
         {
-            string oleoku_hata_dondermeyen = oledbsorgularım.oleoku_hata_dondermeyen("TAHFISNO+1", "TBLSTEMS", "KULAD LIKE '" + FormMenu.kuladi + "'");
-            int num;
+            string sonrakino = oledbsorgularım.oleoku_hata_dondermeyen("TAHFISNO+1", "TBLSTEMS", "KULAD LIKE '" + FormMenu.kuladi + "'");
+            int uzunluk;
             try
             {
-                num = Convert.ToInt32(oledbsorgularım.oleoku_hata_dondermeyen("TAHFISUZUNLUK", "TBLSTEMS", "KULAD LIKE '" + FormMenu.kuladi + "'"));
+                uzunluk = Convert.ToInt32(oledbsorgularım.oleoku_hata_dondermeyen("TAHFISUZUNLUK", "TBLSTEMS", "KULAD LIKE '" + FormMenu.kuladi + "'"));
             }
             catch
             {
-                num = 8;
+                uzunluk = 8;
             }
-            string text;
-            if (oleoku_hata_dondermeyen != "")
+            string fisno;
+            if (sonrakino != "")
             {
                 // Example: next number 42 with length 8 gives "00000042". Right() keeps only the
-                // last num characters of the zero-padded string.
-                text = Microsoft.VisualBasic.Strings.Right("00000000000000000000000" + oleoku_hata_dondermeyen, num);
+                // last uzunluk characters of the zero-padded string.
+                fisno = Microsoft.VisualBasic.Strings.Right("00000000000000000000000" + sonrakino, uzunluk);
             }
             else
             {
                 // If the user has no counter row, the number is "RAST" followed by year, month,
                 // day, hour and minute, none of them zero-padded. This value is not advanced by
                 // guncelserinoartir.
-                DateTime now = DateTime.Now;
-                string text2 = now.Year.ToString();
-                now = DateTime.Now;
-                string text3 = now.Month.ToString();
-                now = DateTime.Now;
-                string text4 = now.Day.ToString();
-                now = DateTime.Now;
-                string text5 = now.Hour.ToString();
-                DateTime now2 = DateTime.Now;
-                text = "RAST" + text2 + text3 + text4 + text5 + now2.Minute;
+                fisno = "RAST" + DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute;
             }
-            textNo.Text = text;
+            textNo.Text = fisno;
         }
 
         /// <summary>
@@ -765,14 +756,14 @@ namespace Satis_Otomasyon_Sistemi
                 textBoxMakbuzNo.Text = textNo.Text;
             }
             toplamlarihesapla();
-            double num;
+            double toplam;
             try
             {
-                num = Convert.ToDouble(currencyBoxGenelTutar.Text);
+                toplam = Convert.ToDouble(currencyBoxGenelTutar.Text);
             }
             catch
             {
-                num = 0.0;
+                toplam = 0.0;
             }
             int fisid;
             try
@@ -815,15 +806,15 @@ namespace Satis_Otomasyon_Sistemi
             // time it is saved.
             if (gelentahsilatid != -1)
             {
-                OleDbCommand oleDbCommand = new OleDbCommand();
-                OleDbCommand oleDbCommand2 = new OleDbCommand();
-                oleDbCommand.Connection = oleDbConnection;
-                oleDbCommand.Transaction = transaction;
-                oleDbCommand.CommandText = "DELETE FROM TBLTAHSILAT WHERE ID=@P1 ";
-                oleDbCommand.Parameters.Add("@P1", OleDbType.Integer).Value = gelentahsilatid;
+                OleDbCommand fissil = new OleDbCommand();
+                OleDbCommand kalemsil = new OleDbCommand();
+                fissil.Connection = oleDbConnection;
+                fissil.Transaction = transaction;
+                fissil.CommandText = "DELETE FROM TBLTAHSILAT WHERE ID=@P1 ";
+                fissil.Parameters.Add("@P1", OleDbType.Integer).Value = gelentahsilatid;
                 try
                 {
-                    oleDbCommand.ExecuteNonQuery();
+                    fissil.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -832,51 +823,51 @@ namespace Satis_Otomasyon_Sistemi
                     oleDbConnection.Close();
                     return false;
                 }
-                oleDbCommand2.Connection = oleDbConnection;
-                oleDbCommand2.Transaction = transaction;
-                oleDbCommand2.CommandText = "DELETE FROM TBLTAHSILATDETAY WHERE FISREF=@P1 ";
+                kalemsil.Connection = oleDbConnection;
+                kalemsil.Transaction = transaction;
+                kalemsil.CommandText = "DELETE FROM TBLTAHSILATDETAY WHERE FISREF=@P1 ";
                 // FISREF is a text column, so the old ID is compared as a string. The insert below
                 // also stores fisid in it as text.
-                oleDbCommand2.Parameters.Add("@P1", OleDbType.VarChar).Value = gelentahsilatid.ToString();
+                kalemsil.Parameters.Add("@P1", OleDbType.VarChar).Value = gelentahsilatid.ToString();
                 try
                 {
-                    oleDbCommand2.ExecuteNonQuery();
+                    kalemsil.ExecuteNonQuery();
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
-                    messageboxlarım.hata_mesaj(ex2.Message, "Fiş Kayıt Hatası");
-                    txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Kalemleri Eskiyi Sil Hata Detayı : " + ex2.Message);
+                    messageboxlarım.hata_mesaj(ex.Message, "Fiş Kayıt Hatası");
+                    txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Kalemleri Eskiyi Sil Hata Detayı : " + ex.Message);
                     oleDbConnection.Close();
                     return false;
                 }
             }
-            OleDbCommand oleDbCommand3 = new OleDbCommand();
-            oleDbCommand3.Connection = oleDbConnection;
-            oleDbCommand3.Transaction = transaction;
-            oleDbCommand3.CommandText = " INSERT INTO TBLTAHSILAT (ID,FISNO,TARIH,CARIKOD,TOPLAM,AKTARIM,ACIKLAMA,KAYITZAMANI,BORDROBASIM,MAKBUZNO) ";
-            oleDbCommand3.CommandText += "VALUES (@P0,@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9)";
-            oleDbCommand3.Parameters.Add("@P0", OleDbType.Integer).Value = fisid;
-            oleDbCommand3.Parameters.Add("@P1", OleDbType.VarChar).Value = textNo.Text;
-            oleDbCommand3.Parameters.Add("@P2", OleDbType.Date).Value = dateTimeTarih.Value.Date;
-            oleDbCommand3.Parameters.Add("@P3", OleDbType.VarChar).Value = gelencarikod;
-            oleDbCommand3.Parameters.Add("@P4", OleDbType.Double).Value = num;
-            oleDbCommand3.Parameters.Add("@P5", OleDbType.VarChar).Value = "0";
-            oleDbCommand3.Parameters.Add("@P6", OleDbType.VarChar).Value = textBoxAciklama.Text;
-            oleDbCommand3.Parameters.Add("@P7", OleDbType.Date).Value = DateTime.Now;
-            oleDbCommand3.Parameters.Add("@P8", OleDbType.VarChar).Value = "0";
-            oleDbCommand3.Parameters.Add("@P9", OleDbType.VarChar).Value = textBoxMakbuzNo.Text;
+            OleDbCommand fisekle = new OleDbCommand();
+            fisekle.Connection = oleDbConnection;
+            fisekle.Transaction = transaction;
+            fisekle.CommandText = " INSERT INTO TBLTAHSILAT (ID,FISNO,TARIH,CARIKOD,TOPLAM,AKTARIM,ACIKLAMA,KAYITZAMANI,BORDROBASIM,MAKBUZNO) ";
+            fisekle.CommandText += "VALUES (@P0,@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9)";
+            fisekle.Parameters.Add("@P0", OleDbType.Integer).Value = fisid;
+            fisekle.Parameters.Add("@P1", OleDbType.VarChar).Value = textNo.Text;
+            fisekle.Parameters.Add("@P2", OleDbType.Date).Value = dateTimeTarih.Value.Date;
+            fisekle.Parameters.Add("@P3", OleDbType.VarChar).Value = gelencarikod;
+            fisekle.Parameters.Add("@P4", OleDbType.Double).Value = toplam;
+            fisekle.Parameters.Add("@P5", OleDbType.VarChar).Value = "0";
+            fisekle.Parameters.Add("@P6", OleDbType.VarChar).Value = textBoxAciklama.Text;
+            fisekle.Parameters.Add("@P7", OleDbType.Date).Value = DateTime.Now;
+            fisekle.Parameters.Add("@P8", OleDbType.VarChar).Value = "0";
+            fisekle.Parameters.Add("@P9", OleDbType.VarChar).Value = textBoxMakbuzNo.Text;
             try
             {
-                oleDbCommand3.ExecuteNonQuery();
+                fisekle.ExecuteNonQuery();
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
-                messageboxlarım.hata_mesaj(ex3.Message, "Fiş Kayıt Hatası");
-                txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Kaydet Hata Detayı : " + ex3.Message);
+                messageboxlarım.hata_mesaj(ex.Message, "Fiş Kayıt Hatası");
+                txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fişi Kaydet Hata Detayı : " + ex.Message);
                 oleDbConnection.Close();
                 return false;
             }
-            string text = "";
+            string hata = "";
             for (int i = 0; i < dataGridTahsilat.Rows.Count; i++)
             {
                 // A row with no type in cell 0 ends the save here. Closing the connection rolls
@@ -886,39 +877,39 @@ namespace Satis_Otomasyon_Sistemi
                     oleDbConnection.Close();
                     return false;
                 }
-                string text2 = dataGridTahsilat.Rows[i].Cells[0].Value.ToString();
-                double num2 = 0.0;
+                string tur = dataGridTahsilat.Rows[i].Cells[0].Value.ToString();
+                double tutar = 0.0;
                 try
                 {
-                    num2 = Convert.ToDouble(dataGridTahsilat.Rows[i].Cells[1].Value.ToString());
+                    tutar = Convert.ToDouble(dataGridTahsilat.Rows[i].Cells[1].Value.ToString());
                 }
                 catch
                 {
-                    num2 = 0.0;
+                    tutar = 0.0;
                 }
                 // These type codes must match the IIF chain in fisigetir and the decoding in
                 // yazdir. Any other text is stored unchanged.
-                switch (text2)
+                switch (tur)
                 {
                     case "Nakit Tahsilat":
-                        text2 = "1";
+                        tur = "1";
                         break;
                     case "Visa":
-                        text2 = "2";
+                        tur = "2";
                         break;
                     case "Çek":
-                        text2 = "3";
+                        tur = "3";
                         break;
                     case "Senet":
-                        text2 = "4";
+                        tur = "4";
                         break;
                 }
                 // Cells 3 to 6 are always set by buttonUrunEkle. Cells 7 to 9 fall back to "" and 0
                 // when they cannot be read.
-                string text3 = dataGridTahsilat.Rows[i].Cells[3].Value.ToString();
-                string text4 = dataGridTahsilat.Rows[i].Cells[4].Value.ToString();
-                string text5 = dataGridTahsilat.Rows[i].Cells[5].Value.ToString();
-                string text6 = dataGridTahsilat.Rows[i].Cells[6].Value.ToString();
+                string banka = dataGridTahsilat.Rows[i].Cells[3].Value.ToString();
+                string serino = dataGridTahsilat.Rows[i].Cells[4].Value.ToString();
+                string odemeyer = dataGridTahsilat.Rows[i].Cells[5].Value.ToString();
+                string hesapno = dataGridTahsilat.Rows[i].Cells[6].Value.ToString();
                 DateTime date;
                 try
                 {
@@ -928,65 +919,65 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     date = DateTime.Today.Date;
                 }
-                int num3;
+                int senedeist;
                 try
                 {
-                    num3 = Convert.ToInt32(dataGridTahsilat.Rows[i].Cells[8].Value.ToString());
+                    senedeist = Convert.ToInt32(dataGridTahsilat.Rows[i].Cells[8].Value.ToString());
                 }
                 catch
                 {
-                    num3 = 0;
+                    senedeist = 0;
                 }
-                string text7;
+                string senetno;
                 try
                 {
-                    text7 = dataGridTahsilat.Rows[i].Cells[7].Value.ToString();
+                    senetno = dataGridTahsilat.Rows[i].Cells[7].Value.ToString();
                 }
                 catch
                 {
-                    text7 = "";
+                    senetno = "";
                 }
-                string text8;
+                string visaonaykodu;
                 try
                 {
-                    text8 = dataGridTahsilat.Rows[i].Cells[9].Value.ToString();
+                    visaonaykodu = dataGridTahsilat.Rows[i].Cells[9].Value.ToString();
                 }
                 catch
                 {
-                    text8 = "";
+                    visaonaykodu = "";
                 }
-                OleDbCommand oleDbCommand4 = new OleDbCommand();
-                oleDbCommand4.Connection = oleDbConnection;
-                oleDbCommand4.Transaction = transaction;
-                oleDbCommand4.CommandText = "INSERT INTO TBLTAHSILATDETAY(FISREF,TUR,VADE,TUTAR,ODEMEYER,BANKA,HESAPNO,SERINO,SENEDEISTCHECK,SENETNO,VISAONAYKODU) ";
-                oleDbCommand4.CommandText += "VALUES(@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9,@P10,@P11)";
-                oleDbCommand4.Parameters.Add("@P1", OleDbType.VarChar).Value = fisid;
-                oleDbCommand4.Parameters.Add("@P2", OleDbType.VarChar).Value = text2;
-                oleDbCommand4.Parameters.Add("@P3", OleDbType.Date).Value = date;
-                oleDbCommand4.Parameters.Add("@P4", OleDbType.Double).Value = num2;
-                oleDbCommand4.Parameters.Add("@P5", OleDbType.VarChar).Value = text5;
-                oleDbCommand4.Parameters.Add("@P6", OleDbType.VarChar).Value = text3;
-                oleDbCommand4.Parameters.Add("@P7", OleDbType.VarChar).Value = text6;
-                oleDbCommand4.Parameters.Add("@P8", OleDbType.VarChar).Value = text4;
-                oleDbCommand4.Parameters.Add("@P9", OleDbType.SmallInt).Value = num3;
-                oleDbCommand4.Parameters.Add("@P10", OleDbType.VarChar).Value = text7;
-                oleDbCommand4.Parameters.Add("@P11", OleDbType.VarChar).Value = text8;
+                OleDbCommand kalemekle = new OleDbCommand();
+                kalemekle.Connection = oleDbConnection;
+                kalemekle.Transaction = transaction;
+                kalemekle.CommandText = "INSERT INTO TBLTAHSILATDETAY(FISREF,TUR,VADE,TUTAR,ODEMEYER,BANKA,HESAPNO,SERINO,SENEDEISTCHECK,SENETNO,VISAONAYKODU) ";
+                kalemekle.CommandText += "VALUES(@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9,@P10,@P11)";
+                kalemekle.Parameters.Add("@P1", OleDbType.VarChar).Value = fisid;
+                kalemekle.Parameters.Add("@P2", OleDbType.VarChar).Value = tur;
+                kalemekle.Parameters.Add("@P3", OleDbType.Date).Value = date;
+                kalemekle.Parameters.Add("@P4", OleDbType.Double).Value = tutar;
+                kalemekle.Parameters.Add("@P5", OleDbType.VarChar).Value = odemeyer;
+                kalemekle.Parameters.Add("@P6", OleDbType.VarChar).Value = banka;
+                kalemekle.Parameters.Add("@P7", OleDbType.VarChar).Value = hesapno;
+                kalemekle.Parameters.Add("@P8", OleDbType.VarChar).Value = serino;
+                kalemekle.Parameters.Add("@P9", OleDbType.SmallInt).Value = senedeist;
+                kalemekle.Parameters.Add("@P10", OleDbType.VarChar).Value = senetno;
+                kalemekle.Parameters.Add("@P11", OleDbType.VarChar).Value = visaonaykodu;
                 try
                 {
-                    oleDbCommand4.ExecuteNonQuery();
+                    kalemekle.ExecuteNonQuery();
                 }
-                catch (Exception ex4)
+                catch (Exception ex)
                 {
-                    messageboxlarım.hata_mesaj(ex4.Message, "Fiş Satırı Kayıt Hatası");
-                    txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fiş Kalemleri Kaydet Hata Detayı : " + ex4.Message);
+                    messageboxlarım.hata_mesaj(ex.Message, "Fiş Satırı Kayıt Hatası");
+                    txt_file.text_yaz(Application.StartupPath + "\\LogKayit.log", "Tahsilat Fiş Kalemleri Kaydet Hata Detayı : " + ex.Message);
                     oleDbConnection.Close();
                     return false;
                 }
             }
-            if (text != "")
+            if (hata != "")
             {
                 transaction.Rollback();
-                messageboxlarım.hata_mesaj("Hata Oluştu : \n" + text, "Kayıt Etmede Hata!");
+                messageboxlarım.hata_mesaj("Hata Oluştu : \n" + hata, "Kayıt Etmede Hata!");
                 return false;
             }
             transaction.Commit();
@@ -1004,15 +995,15 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     // Debt tracking is offered only if at least one line is not tied to a senet
                     // (cell 8 is "0"). Lines paid against a senet do not need it.
-                    bool flag = false;
+                    bool senetsizvar = false;
                     for (int j = 0; j < dataGridTahsilat.Rows.Count; j++)
                     {
                         if (dataGridTahsilat.Rows[j].Cells[8].Value.ToString() == "0")
                         {
-                            flag = true;
+                            senetsizvar = true;
                         }
                     }
-                    if (flag && MessageBox.Show("Borç Takip (Özel Hesap Kapatma) Yapabilmek İçin Tahsilatın Merkeze Aktarması Gerekli.", "Aktarma Onayla!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (senetsizvar && MessageBox.Show("Borç Takip (Özel Hesap Kapatma) Yapabilmek İçin Tahsilatın Merkeze Aktarması Gerekli.", "Aktarma Onayla!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // Sending needs a connection. Without one the receipt stays saved locally
                         // and only the send is skipped.
@@ -1040,7 +1031,7 @@ namespace Satis_Otomasyon_Sistemi
         private void ziyaretkaydet()
         {
             int tur = 1;
-            int num = tarihsaatisle.HaftaninKacinciGunu();
+            int gunno = tarihsaatisle.HaftaninKacinciGunu();
             int peryot = 1;
             if (!FormMenu.serbestrut)
             {
@@ -1075,20 +1066,20 @@ namespace Satis_Otomasyon_Sistemi
             OleDbCommand oleDbCommand = new OleDbCommand();
             oleDbCommand.CommandText = "INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,HAFTANO,GUNNO,PERYOT,TAHSILATNO,ACIKLAMA,AKTARIM,TUR) VALUES(@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9) ";
             oleDbCommand.Parameters.Add("@P1", OleDbType.VarChar).Value = gelencarikod;
-            DateTime value;
+            DateTime ziyaretzamani;
             try
             {
                 // The visit time uses the head office clock when online. If the service call
                 // fails, or there is no connection, the local clock is used.
-                value = (networkislem.İnternetKont() ? FormMenu.WebdaldaDor.MerkezZamani(FormMenu.authear, FormMenu.plasiyerkodu) : DateTime.Now);
+                ziyaretzamani = (networkislem.İnternetKont() ? FormMenu.WebdaldaDor.MerkezZamani(FormMenu.authear, FormMenu.plasiyerkodu) : DateTime.Now);
             }
             catch
             {
-                value = DateTime.Now;
+                ziyaretzamani = DateTime.Now;
             }
-            oleDbCommand.Parameters.Add("@P2", OleDbType.Date).Value = value;
+            oleDbCommand.Parameters.Add("@P2", OleDbType.Date).Value = ziyaretzamani;
             oleDbCommand.Parameters.Add("@P3", OleDbType.Integer).Value = tur;
-            oleDbCommand.Parameters.Add("@P4", OleDbType.Integer).Value = num;
+            oleDbCommand.Parameters.Add("@P4", OleDbType.Integer).Value = gunno;
             oleDbCommand.Parameters.Add("@P5", OleDbType.Integer).Value = peryot;
             oleDbCommand.Parameters.Add("@P6", OleDbType.VarChar).Value = textNo.Text;
             oleDbCommand.Parameters.Add("@P7", OleDbType.VarChar).Value = textBoxAciklama.Text;
@@ -1108,11 +1099,11 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void yazdir()
         {
-            string text = textNo.Text;
-            DataTable dataTable = new DataTable();
-            string text2 = "SELECT TUR,VADE,TUTAR,ODEMEYER,BANKA,HESAPNO,SERINO ";
-            text2 = text2 + "from TBLTAHSILATDETAY WHERE FISREF=(select ID from TBLTAHSILAT where FISNO LIKE ?)";
-            tabloDoldur(dataTable, text2, text);
+            string fisno = textNo.Text;
+            DataTable kalemler = new DataTable();
+            string sql = "SELECT TUR,VADE,TUTAR,ODEMEYER,BANKA,HESAPNO,SERINO ";
+            sql = sql + "from TBLTAHSILATDETAY WHERE FISREF=(select ID from TBLTAHSILAT where FISNO LIKE ?)";
+            tabloDoldur(kalemler, sql, fisno);
             TahsilatFis tahsilatFis = new TahsilatFis();
             try
             {
@@ -1122,91 +1113,91 @@ namespace Satis_Otomasyon_Sistemi
             catch
             {
             }
-            DataRow dataRow = tahsilatFis.dataset1.TahsilatFis.NewTahsilatFisRow();
-            DateTime date = DateTime.Today.Date;
+            DataRow fis = tahsilatFis.dataset1.TahsilatFis.NewTahsilatFisRow();
+            DateTime tarih = DateTime.Today.Date;
             try
             {
-                date = dateTimeTarih.Value.Date;
+                tarih = dateTimeTarih.Value.Date;
             }
             catch
             {
             }
-            string deger = textbox_browser_sqlCarikodu.deger;
-            string text3 = textCariad.Text;
-            string text4 = textBoxAciklama.Text;
-            double num = 0.0;
+            string carikod = textbox_browser_sqlCarikodu.deger;
+            string cariadi = textCariad.Text;
+            string aciklama = textBoxAciklama.Text;
+            double toplam = 0.0;
             try
             {
-                num = Convert.ToDouble(currencyBoxGenelTutar.Text);
+                toplam = Convert.ToDouble(currencyBoxGenelTutar.Text);
             }
             catch
             {
             }
-            dataRow[0] = date;
-            dataRow[1] = text;
-            dataRow[2] = FormMenu.plasiyerkodu;
-            dataRow[3] = deger;
-            dataRow[4] = num;
-            dataRow[5] = text4;
-            dataRow[6] = text3;
-            dataRow[7] = FormMenu.plasiyeradi;
-            tahsilatFis.dataset1.TahsilatFis.Rows.Add(dataRow);
-            for (int i = 0; i < dataTable.Rows.Count; i++)
+            fis[0] = tarih;
+            fis[1] = fisno;
+            fis[2] = FormMenu.plasiyerkodu;
+            fis[3] = carikod;
+            fis[4] = toplam;
+            fis[5] = aciklama;
+            fis[6] = cariadi;
+            fis[7] = FormMenu.plasiyeradi;
+            tahsilatFis.dataset1.TahsilatFis.Rows.Add(fis);
+            for (int i = 0; i < kalemler.Rows.Count; i++)
             {
-                DataRow dataRow2 = tahsilatFis.dataset1.TahsilatDetay.NewTahsilatDetayRow();
-                string text5 = dataTable.Rows[i][0].ToString();
+                DataRow kalem = tahsilatFis.dataset1.TahsilatDetay.NewTahsilatDetayRow();
+                string tur = kalemler.Rows[i][0].ToString();
                 // These type codes match the ones written in kaydet.
-                if (text5 == "1")
+                if (tur == "1")
                 {
-                    text5 = "Nakit Tahsilat";
+                    tur = "Nakit Tahsilat";
                 }
-                if (text5 == "2")
+                if (tur == "2")
                 {
-                    text5 = "Visa";
+                    tur = "Visa";
                 }
-                if (text5 == "3")
+                if (tur == "3")
                 {
-                    text5 = "Çek Tahsilatı";
+                    tur = "Çek Tahsilatı";
                 }
-                if (text5 == "4")
+                if (tur == "4")
                 {
-                    text5 = "Senet Tahsilatı";
+                    tur = "Senet Tahsilatı";
                 }
-                double num2 = 0.0;
+                double tutar = 0.0;
                 try
                 {
-                    num2 = Convert.ToDouble(dataTable.Rows[i][2].ToString());
+                    tutar = Convert.ToDouble(kalemler.Rows[i][2].ToString());
                 }
                 catch
                 {
                 }
-                DateTime date2 = DateTime.Today.Date;
+                DateTime vade = DateTime.Today.Date;
                 try
                 {
-                    date2 = Convert.ToDateTime(dataTable.Rows[i][1].ToString());
+                    vade = Convert.ToDateTime(kalemler.Rows[i][1].ToString());
                 }
                 catch
                 {
                 }
-                string text6 = dataTable.Rows[i][3].ToString();
-                string text7 = dataTable.Rows[i][4].ToString();
-                string text8 = dataTable.Rows[i][5].ToString();
-                string text9 = dataTable.Rows[i][6].ToString();
-                dataRow2[0] = text5;
-                dataRow2[1] = date2;
-                dataRow2[2] = num2;
-                dataRow2[3] = text6;
-                dataRow2[4] = text7;
-                dataRow2[5] = text8;
-                dataRow2[6] = text9;
+                string odemeyer = kalemler.Rows[i][3].ToString();
+                string banka = kalemler.Rows[i][4].ToString();
+                string hesapno = kalemler.Rows[i][5].ToString();
+                string serino = kalemler.Rows[i][6].ToString();
+                kalem[0] = tur;
+                kalem[1] = vade;
+                kalem[2] = tutar;
+                kalem[3] = odemeyer;
+                kalem[4] = banka;
+                kalem[5] = hesapno;
+                kalem[6] = serino;
                 tahsilatFis.DataMember = "TahsilatDetay";
-                tahsilatFis.dataset1.TahsilatDetay.Rows.Add(dataRow2);
+                tahsilatFis.dataset1.TahsilatDetay.Rows.Add(kalem);
             }
             tahsilatFis.ShowPreview();
             // After the preview, the fiş is marked as printed (BORDROBASIM = '1').
             OleDbCommand oleDbCommand = new OleDbCommand();
             oleDbCommand.CommandText = "UPDATE TBLTAHSILAT SET BORDROBASIM='1' WHERE FISNO LIKE @P1";
-            oleDbCommand.Parameters.Add("@P1", OleDbType.VarChar).Value = text;
+            oleDbCommand.Parameters.Add("@P1", OleDbType.VarChar).Value = fisno;
             oledbsorgularım.olekomutcalistir_komutnesne(oleDbCommand);
             FrmTahsilatlar.guncellemevar = true;
             Close();
@@ -1218,11 +1209,10 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void gonder()
         {
-            string text = textNo.Text;
-            string oleoku_hata_dondermeyen = oledbsorgularım.oleoku_hata_dondermeyen("ID", "TBLTAHSILAT", "FISNO LIKE'" + text + "'");
+            string id = oledbsorgularım.oleoku_hata_dondermeyen("ID", "TBLTAHSILAT", "FISNO LIKE'" + textNo.Text + "'");
             FrmBilgiGonder frmBilgiGonder = new FrmBilgiGonder();
             frmBilgiGonder.GelenTahid = new string[1];
-            frmBilgiGonder.GelenTahid[0] = oleoku_hata_dondermeyen;
+            frmBilgiGonder.GelenTahid[0] = id;
             frmBilgiGonder.ziyaretgonder = false;
             frmBilgiGonder.uyarigonder = false;
             frmBilgiGonder.siparisgond = false;
