@@ -47,34 +47,34 @@ namespace Satis_Otomasyon_Sistemi
             else
             {
                 // These defaults stay in place when FormMenu.serbestrut is true, so free-route
-                // visits are stored with period 1 and year 1.
-                int peryodecer = 1;
+                // visits are stored with week 1 and period 1.
+                int haftano = 1;
                 int gunecer = Kutuphanem.tarihsaatisle.HaftaninKacinciGunu();
-                int rutyil = 1;
+                int peryot = 1;
 
             if (FormMenu.serbestrut == false)
             {
                 DateTime baslangictarihi = FormMenu.rutbaslamatarihi;
                 TimeSpan zaman = DateTime.Today - baslangictarihi;
                 //Rut Peryot bulmada 28 takvimin oldugu peryot
-                peryodecer = 1;
+                haftano = 1;
                 // The day within the 28-day cycle picks the week. For example, 0, 7, 14 and 21
                 // days after the start give weeks 1, 2, 3 and 4. Dates before the start give week
                 // 1.
                 if (zaman.Days % 28 + 1 > 21)
-                    peryodecer = 4;
+                    haftano = 4;
                 else if (zaman.Days % 28 + 1 > 14)
-                    peryodecer = 3;
+                    haftano = 3;
                 else if (zaman.Days % 28 + 1 > 7)
-                    peryodecer = 2;
+                    haftano = 2;
                 else
-                    peryodecer = 1;
+                    haftano = 1;
 
                 // Counts completed 28-day cycles plus one. For example, 60 days gives 60 / 28 = 2,
-                // so the year value is 3.
-                rutyil = zaman.Days / 28;
-                rutyil = Convert.ToInt32(Math.Floor(Convert.ToDouble(rutyil)));
-                rutyil = rutyil + 1;
+                // so the period is 3.
+                peryot = zaman.Days / 28;
+                peryot = Convert.ToInt32(Math.Floor(Convert.ToDouble(peryot)));
+                peryot = peryot + 1;
             }
 
 
@@ -102,9 +102,9 @@ namespace Satis_Otomasyon_Sistemi
                 }
 
                 oCommand.Parameters.Add("@P2", System.Data.OleDb.OleDbType.Date).Value = tarih;
-                oCommand.Parameters.Add("@P3", System.Data.OleDb.OleDbType.Integer).Value = peryodecer;
+                oCommand.Parameters.Add("@P3", System.Data.OleDb.OleDbType.Integer).Value = haftano;
                 oCommand.Parameters.Add("@P4", System.Data.OleDb.OleDbType.Integer).Value = gunecer;
-                oCommand.Parameters.Add("@P5", System.Data.OleDb.OleDbType.Integer).Value = rutyil;
+                oCommand.Parameters.Add("@P5", System.Data.OleDb.OleDbType.Integer).Value = peryot;
                 oCommand.Parameters.Add("@P6", System.Data.OleDb.OleDbType.VarChar).Value = comboBox1.Text;
                 oCommand.Parameters.Add("@P7", System.Data.OleDb.OleDbType.VarChar).Value = textBoxAciklama.Text;
                 // The form closes only when the insert succeeds; on failure the entered reason and
