@@ -44,34 +44,33 @@ namespace Satis_Otomasyon_Sistemi
         private void buttonGuncelle_Click(object sender, EventArgs e)
         {
             this.buttonGuncelle.Enabled = false;
-            ThreadStart start = new ThreadStart(this.dosyaindir);
-            new Thread(start).Start();
+            new Thread(new ThreadStart(this.dosyaindir)).Start();
         }
 
         private void dosyaindir()
         {
-            string sInFileName = Application.StartupPath + @"\Log_" + FormMenu.firmaadi + "_" + DateTime.Today.Day.ToString() + "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Year.ToString() + "_Saat_" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".Log";
-            Kutuphanem.txt_file.text_yaz(sInFileName, " ");
-            Kutuphanem.txt_file.text_yaz(sInFileName, FormMenu.plasiyerkodu + " - " + FormMenu.plasiyeradi + "______________________________________________________________________________________________________");
-            Kutuphanem.txt_file.text_yaz(sInFileName, "G\x00fcncellemeye Başladı... Tarih Saat : " + DateTime.Now.ToString());
+            string logdosyasi = Application.StartupPath + @"\Log_" + FormMenu.firmaadi + "_" + DateTime.Today.Day.ToString() + "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Year.ToString() + "_Saat_" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".Log";
+            Kutuphanem.txt_file.text_yaz(logdosyasi, " ");
+            Kutuphanem.txt_file.text_yaz(logdosyasi, FormMenu.plasiyerkodu + " - " + FormMenu.plasiyeradi + "______________________________________________________________________________________________________");
+            Kutuphanem.txt_file.text_yaz(logdosyasi, "Güncellemeye Başladı... Tarih Saat : " + DateTime.Now.ToString());
             this.yaz(() => this.progressBar1.Value = 0);
-            string str2 = FormMenu.merkezip;
-            string[] strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos/", this.textEditusername.Text, this.textEdituserpass.Text);
+            string merkezip = FormMenu.merkezip;
+            string[] dosyalar = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos/", this.textEditusername.Text, this.textEdituserpass.Text);
             this.yaz(() => this.progressBar1.Value = 3);
-            if (strArray != null)
+            if (dosyalar != null)
             {
-                Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
+                Kutuphanem.txt_file.text_yaz(logdosyasi, merkezip + " Adresinden " + dosyalar.Length.ToString() + " Adet  Dosya Listesi Aldı.");
             }
-            if (strArray == null)
+            if (dosyalar == null)
             {
-                Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden Dosya Listelenmeyince İç İp Adresini Deniyor...");
-                strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos", this.textEditusername.Text, this.textEdituserpass.Text);
-                if (strArray != null)
+                Kutuphanem.txt_file.text_yaz(logdosyasi, merkezip + " Adresinden Dosya Listelenmeyince İç İp Adresini Deniyor...");
+                dosyalar = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos", this.textEditusername.Text, this.textEdituserpass.Text);
+                if (dosyalar != null)
                 {
-                    Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
+                    Kutuphanem.txt_file.text_yaz(logdosyasi, merkezip + " Adresinden " + dosyalar.Length.ToString() + " Adet  Dosya Listesi Aldı.");
                 }
             }
-            if (strArray == null)
+            if (dosyalar == null)
             {
                 this.yaz(() =>
                 {
@@ -85,49 +84,48 @@ namespace Satis_Otomasyon_Sistemi
             else
             {
                 this.yaz(() => this.progressBar1.Value = 7);
-                int num = 0x5c / strArray.Length;
-                for (int i = 0; i < strArray.Length; i++)
+                int artis = 92 / dosyalar.Length;
+                for (int i = 0; i < dosyalar.Length; i++)
                 {
-                    this.yaz(() => this.label1.Text = "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
-                    Kutuphanem.txt_file.text_yaz(sInFileName, "  ");
-                    Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
+                    this.yaz(() => this.label1.Text = "İşlem : " + dosyalar.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + dosyalar[i] + " İsimli Dosya Aktarılıyor...");
+                    Kutuphanem.txt_file.text_yaz(logdosyasi, "  ");
+                    Kutuphanem.txt_file.text_yaz(logdosyasi, "İşlem : " + dosyalar.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + dosyalar[i] + " İsimli Dosya Aktarılıyor...");
                     this.yaz(() =>
                     {
                         this.label1.ForeColor = Color.Black;
                         this.progressBar2.Value = 0;
-                        if ((this.progressBar1.Value + num) <= 100)
+                        if ((this.progressBar1.Value + artis) <= 100)
                         {
-                            this.progressBar1.Value = this.progressBar1.Value + num;
+                            this.progressBar1.Value = this.progressBar1.Value + artis;
                         }
                     });
                     Thread.Sleep(200);
                     this.yaz(() => this.progressBar2.Value = 20);
                     Thread.Sleep(200);
                     this.yaz(() => this.progressBar2.Value = 40);
-                    string str3 = "ftp://" + this.textEditserver.Text + "/Sos/" + strArray[i];
-                    if (Kutuphanem.ftpislemleri.ftpdosyaindirme_durumgetir(str3, Application.StartupPath + @"\Data\Download Bin\" + strArray[i], this.textEditusername.Text, this.textEdituserpass.Text))
+                    if (Kutuphanem.ftpislemleri.ftpdosyaindirme_durumgetir("ftp://" + this.textEditserver.Text + "/Sos/" + dosyalar[i], Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i], this.textEditusername.Text, this.textEdituserpass.Text))
                     {
-                        Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarıldı...");
+                        Kutuphanem.txt_file.text_yaz(logdosyasi, "İşlem : " + dosyalar.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + dosyalar[i] + " İsimli Dosya Aktarıldı...");
                         this.yaz(() =>
                         {
-                            this.label1.Text = strArray[i] + " İsimli Dosya Aktarıldı.";
+                            this.label1.Text = dosyalar[i] + " İsimli Dosya Aktarıldı.";
                             this.label1.ForeColor = Color.Black;
                         });
                         Thread.Sleep(200);
-                        string fileName = new FileInfo(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]).Name;
+                        string fileName = new FileInfo(Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i]).Name;
                         if (fileName == "Program Guncelleme.exe")
                         {
-                            File.Copy(Application.StartupPath + @"\Data\Download Bin\" + strArray[i], Application.StartupPath + @"\" + fileName, true);
+                            File.Copy(Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i], Application.StartupPath + @"\" + fileName, true);
                             Thread.Sleep(200);
-                            File.Delete(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]);
+                            File.Delete(Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i]);
                         }
                     }
                     else
                     {
-                        Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
+                        Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", logdosyasi, this.textEditusername.Text, this.textEdituserpass.Text);
                         this.yaz(() =>
                         {
-                            this.label1.Text = strArray[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
+                            this.label1.Text = dosyalar[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
                             this.label1.ForeColor = Color.Red;
                             this.buttonGuncelle.Enabled = true;
                         });
@@ -136,7 +134,7 @@ namespace Satis_Otomasyon_Sistemi
                     Thread.Sleep(200);
                     this.yaz(() => this.progressBar2.Value = 100);
                 }
-                Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
+                Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", logdosyasi, this.textEditusername.Text, this.textEdituserpass.Text);
                 this.yaz(() =>
                 {
                     this.label1.Text = "Dosyalar Aktarıldı.Program Yeniden Başlatılıyor. \nLütfen Bekleyiniz...";
@@ -183,14 +181,14 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     connection.SetCurrentDirectory("/Sos");
                 }
-                foreach (FtpDirectoryInfo info in connection.GetDirectories("/Sos"))
+                foreach (FtpDirectoryInfo dizin in connection.GetDirectories("/Sos"))
                 {
-                    Console.WriteLine(info.Name);
-                    Console.WriteLine(info.CreationTime);
-                    foreach (FtpFileInfo info2 in info.GetFiles())
+                    Console.WriteLine(dizin.Name);
+                    Console.WriteLine(dizin.CreationTime);
+                    foreach (FtpFileInfo dosya in dizin.GetFiles())
                     {
-                        Console.WriteLine(info2.Name);
-                        Console.WriteLine(info2.LastAccessTime);
+                        Console.WriteLine(dosya.Name);
+                        Console.WriteLine(dosya.LastAccessTime);
                     }
                 }
             }
