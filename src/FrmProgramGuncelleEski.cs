@@ -44,34 +44,33 @@ namespace Satis_Otomasyon_Sistemi
         private void buttonGuncelle_Click(object sender, EventArgs e)
         {
             this.buttonGuncelle.Enabled = false;
-            ThreadStart start = new ThreadStart(this.dosyaindir);
-            new Thread(start).Start();
+            new Thread(new ThreadStart(this.dosyaindir)).Start();
         }
 
         private void dosyaindir()
         {
-            string sInFileName = Application.StartupPath + @"\Log_" + FormMenu.firmaadi + "_" + DateTime.Today.Day.ToString() + "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Year.ToString() + "_Saat_" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".Log";
-            Kutuphanem.txt_file.text_yaz(sInFileName, " ");
-            Kutuphanem.txt_file.text_yaz(sInFileName, FormMenu.plasiyerkodu + " - " + FormMenu.plasiyeradi + "______________________________________________________________________________________________________");
-            Kutuphanem.txt_file.text_yaz(sInFileName, "G\x00fcncellemeye Başladı... Tarih Saat : " + DateTime.Now.ToString());
+            string logdosyasi = Application.StartupPath + @"\Log_" + FormMenu.firmaadi + "_" + DateTime.Today.Day.ToString() + "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Year.ToString() + "_Saat_" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".Log";
+            Kutuphanem.txt_file.text_yaz(logdosyasi, " ");
+            Kutuphanem.txt_file.text_yaz(logdosyasi, FormMenu.plasiyerkodu + " - " + FormMenu.plasiyeradi + "______________________________________________________________________________________________________");
+            Kutuphanem.txt_file.text_yaz(logdosyasi, "Güncellemeye Başladı... Tarih Saat : " + DateTime.Now.ToString());
             this.yaz(() => this.progressBar1.Value = 0);
-            string str2 = FormMenu.merkezip;
-            string[] strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos/", this.textEditusername.Text, this.textEdituserpass.Text);
+            string merkezip = FormMenu.merkezip;
+            string[] dosyalar = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos/", this.textEditusername.Text, this.textEdituserpass.Text);
             this.yaz(() => this.progressBar1.Value = 3);
-            if (strArray != null)
+            if (dosyalar != null)
             {
-                Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
+                Kutuphanem.txt_file.text_yaz(logdosyasi, merkezip + " Adresinden " + dosyalar.Length.ToString() + " Adet  Dosya Listesi Aldı.");
             }
-            if (strArray == null)
+            if (dosyalar == null)
             {
-                Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden Dosya Listelenmeyince İç İp Adresini Deniyor...");
-                strArray = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos", this.textEditusername.Text, this.textEdituserpass.Text);
-                if (strArray != null)
+                Kutuphanem.txt_file.text_yaz(logdosyasi, merkezip + " Adresinden Dosya Listelenmeyince İç İp Adresini Deniyor...");
+                dosyalar = Kutuphanem.ftpislemleri.ftpdosyalisteleme("ftp://" + this.textEditserver.Text + "/Sos", this.textEditusername.Text, this.textEdituserpass.Text);
+                if (dosyalar != null)
                 {
-                    Kutuphanem.txt_file.text_yaz(sInFileName, str2 + " Adresinden " + strArray.Length.ToString() + " Adet  Dosya Listesi Aldı.");
+                    Kutuphanem.txt_file.text_yaz(logdosyasi, merkezip + " Adresinden " + dosyalar.Length.ToString() + " Adet  Dosya Listesi Aldı.");
                 }
             }
-            if (strArray == null)
+            if (dosyalar == null)
             {
                 this.yaz(() =>
                 {
@@ -85,49 +84,48 @@ namespace Satis_Otomasyon_Sistemi
             else
             {
                 this.yaz(() => this.progressBar1.Value = 7);
-                int num = 0x5c / strArray.Length;
-                for (int i = 0; i < strArray.Length; i++)
+                int artis = 92 / dosyalar.Length;
+                for (int i = 0; i < dosyalar.Length; i++)
                 {
-                    this.yaz(() => this.label1.Text = "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
-                    Kutuphanem.txt_file.text_yaz(sInFileName, "  ");
-                    Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarılıyor...");
+                    this.yaz(() => this.label1.Text = "İşlem : " + dosyalar.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + dosyalar[i] + " İsimli Dosya Aktarılıyor...");
+                    Kutuphanem.txt_file.text_yaz(logdosyasi, "  ");
+                    Kutuphanem.txt_file.text_yaz(logdosyasi, "İşlem : " + dosyalar.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + dosyalar[i] + " İsimli Dosya Aktarılıyor...");
                     this.yaz(() =>
                     {
                         this.label1.ForeColor = Color.Black;
                         this.progressBar2.Value = 0;
-                        if ((this.progressBar1.Value + num) <= 100)
+                        if ((this.progressBar1.Value + artis) <= 100)
                         {
-                            this.progressBar1.Value = this.progressBar1.Value + num;
+                            this.progressBar1.Value = this.progressBar1.Value + artis;
                         }
                     });
                     Thread.Sleep(200);
                     this.yaz(() => this.progressBar2.Value = 20);
                     Thread.Sleep(200);
                     this.yaz(() => this.progressBar2.Value = 40);
-                    string str3 = "ftp://" + this.textEditserver.Text + "/Sos/" + strArray[i];
-                    if (Kutuphanem.ftpislemleri.ftpdosyaindirme_durumgetir(str3, Application.StartupPath + @"\Data\Download Bin\" + strArray[i], this.textEditusername.Text, this.textEdituserpass.Text))
+                    if (Kutuphanem.ftpislemleri.ftpdosyaindirme_durumgetir("ftp://" + this.textEditserver.Text + "/Sos/" + dosyalar[i], Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i], this.textEditusername.Text, this.textEdituserpass.Text))
                     {
-                        Kutuphanem.txt_file.text_yaz(sInFileName, "İşlem : " + strArray.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + strArray[i] + " İsimli Dosya Aktarıldı...");
+                        Kutuphanem.txt_file.text_yaz(logdosyasi, "İşlem : " + dosyalar.Length.ToString() + " / " + (i + 1).ToString() + " \nİşlem Detayı: " + dosyalar[i] + " İsimli Dosya Aktarıldı...");
                         this.yaz(() =>
                         {
-                            this.label1.Text = strArray[i] + " İsimli Dosya Aktarıldı.";
+                            this.label1.Text = dosyalar[i] + " İsimli Dosya Aktarıldı.";
                             this.label1.ForeColor = Color.Black;
                         });
                         Thread.Sleep(200);
-                        string fileName = new FileInfo(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]).Name;
+                        string fileName = new FileInfo(Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i]).Name;
                         if (fileName == "Program Guncelleme.exe")
                         {
-                            File.Copy(Application.StartupPath + @"\Data\Download Bin\" + strArray[i], Application.StartupPath + @"\" + fileName, true);
+                            File.Copy(Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i], Application.StartupPath + @"\" + fileName, true);
                             Thread.Sleep(200);
-                            File.Delete(Application.StartupPath + @"\Data\Download Bin\" + strArray[i]);
+                            File.Delete(Application.StartupPath + @"\Data\Download Bin\" + dosyalar[i]);
                         }
                     }
                     else
                     {
-                        Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
+                        Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", logdosyasi, this.textEditusername.Text, this.textEdituserpass.Text);
                         this.yaz(() =>
                         {
-                            this.label1.Text = strArray[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
+                            this.label1.Text = dosyalar[i] + " Dosya Aktarımda Hata Oluştuğundan İptal Edildi.";
                             this.label1.ForeColor = Color.Red;
                             this.buttonGuncelle.Enabled = true;
                         });
@@ -136,7 +134,7 @@ namespace Satis_Otomasyon_Sistemi
                     Thread.Sleep(200);
                     this.yaz(() => this.progressBar2.Value = 100);
                 }
-                Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", sInFileName, this.textEditusername.Text, this.textEdituserpass.Text);
+                Kutuphanem.ftpislemleri.ftpdosyayukleme("ftp://" + this.textEditserver.Text + "/SosGuncellemeLoglari/" + FormMenu.plasiyerkodu + " ", logdosyasi, this.textEditusername.Text, this.textEdituserpass.Text);
                 this.yaz(() =>
                 {
                     this.label1.Text = "Dosyalar Aktarıldı.Program Yeniden Başlatılıyor. \nLütfen Bekleyiniz...";
@@ -183,14 +181,14 @@ namespace Satis_Otomasyon_Sistemi
                 {
                     connection.SetCurrentDirectory("/Sos");
                 }
-                foreach (FtpDirectoryInfo info in connection.GetDirectories("/Sos"))
+                foreach (FtpDirectoryInfo dizin in connection.GetDirectories("/Sos"))
                 {
-                    Console.WriteLine(info.Name);
-                    Console.WriteLine(info.CreationTime);
-                    foreach (FtpFileInfo info2 in info.GetFiles())
+                    Console.WriteLine(dizin.Name);
+                    Console.WriteLine(dizin.CreationTime);
+                    foreach (FtpFileInfo dosya in dizin.GetFiles())
                     {
-                        Console.WriteLine(info2.Name);
-                        Console.WriteLine(info2.LastAccessTime);
+                        Console.WriteLine(dosya.Name);
+                        Console.WriteLine(dosya.LastAccessTime);
                     }
                 }
             }
@@ -259,82 +257,82 @@ namespace Satis_Otomasyon_Sistemi
             ((ISupportInitialize) this.textEditusername.Properties).BeginInit();
             ((ISupportInitialize) this.textEdituserpass.Properties).BeginInit();
             base.SuspendLayout();
-            this.progressBar1.Location = new Point(0xa2, 0x7a);
+            this.progressBar1.Location = new Point(162, 122);
             this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new Size(320, 0x1a);
+            this.progressBar1.Size = new Size(320, 26);
             this.progressBar1.TabIndex = 1;
-            this.progressBar2.Location = new Point(0xa2, 0x9a);
+            this.progressBar2.Location = new Point(162, 154);
             this.progressBar2.Name = "progressBar2";
-            this.progressBar2.Size = new Size(320, 0x1a);
+            this.progressBar2.Size = new Size(320, 26);
             this.progressBar2.TabIndex = 1;
             this.label1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.label1.AutoSize = true;
             this.label1.BorderStyle = BorderStyle.Fixed3D;
-            this.label1.Location = new Point(0xa2, 0xbc);
+            this.label1.Location = new Point(162, 188);
             this.label1.Name = "label1";
             this.label1.RightToLeft = RightToLeft.No;
-            this.label1.Size = new Size(0x55, 20);
+            this.label1.Size = new Size(85, 20);
             this.label1.TabIndex = 2;
-            this.label1.Text = "G\x00fcncelleniyor...";
+            this.label1.Text = "Güncelleniyor...";
             this.label1.UseCompatibleTextRendering = true;
             this.buttonIptal.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.buttonIptal.Location = new Point(0x197, 0xbb);
+            this.buttonIptal.Location = new Point(407, 187);
             this.buttonIptal.Name = "buttonIptal";
-            this.buttonIptal.Size = new Size(0x4b, 0x2d);
+            this.buttonIptal.Size = new Size(75, 45);
             this.buttonIptal.TabIndex = 3;
             this.buttonIptal.Text = "İptal";
             this.buttonIptal.UseVisualStyleBackColor = true;
             this.buttonIptal.Click += new EventHandler(this.buttonIptal_Click);
             this.buttonGuncelle.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.buttonGuncelle.Location = new Point(0x146, 0xbb);
+            this.buttonGuncelle.Location = new Point(326, 187);
             this.buttonGuncelle.Name = "buttonGuncelle";
-            this.buttonGuncelle.Size = new Size(0x4b, 0x2d);
+            this.buttonGuncelle.Size = new Size(75, 45);
             this.buttonGuncelle.TabIndex = 3;
-            this.buttonGuncelle.Text = "G\x00fcncelle";
+            this.buttonGuncelle.Text = "Güncelle";
             this.buttonGuncelle.UseVisualStyleBackColor = true;
             this.buttonGuncelle.Click += new EventHandler(this.buttonGuncelle_Click);
             this.pictureBox1.BorderStyle = BorderStyle.Fixed3D;
             this.pictureBox1.Image = Satis_Otomasyon_Sistemi.Properties.Resources._1331294479288_b8cf6;
             this.pictureBox1.Location = new Point(-1, 2);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x9d, 0xd6);
+            this.pictureBox1.Size = new Size(157, 214);
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
-            this.labelControl1.Location = new Point(0xa2, 12);
+            this.labelControl1.Location = new Point(162, 12);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new Size(0x33, 13);
+            this.labelControl1.Size = new Size(51, 13);
             this.labelControl1.TabIndex = 4;
             this.labelControl1.Text = "Ftp Server";
             this.textEditserver.EditValue = "ftp.updates.example";
             this.textEditserver.Location = new Point(240, 9);
             this.textEditserver.Name = "textEditserver";
-            this.textEditserver.Size = new Size(0xf2, 20);
+            this.textEditserver.Size = new Size(242, 20);
             this.textEditserver.TabIndex = 5;
-            this.labelControl2.Location = new Point(0xa2, 0x26);
+            this.labelControl2.Location = new Point(162, 38);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new Size(0x44, 13);
+            this.labelControl2.Size = new Size(68, 13);
             this.labelControl2.TabIndex = 4;
             this.labelControl2.Text = "Ftp UserName";
             this.textEditusername.EditValue = @"FtpDomain\UpdateUser";
-            this.textEditusername.Location = new Point(240, 0x23);
+            this.textEditusername.Location = new Point(240, 35);
             this.textEditusername.Name = "textEditusername";
             this.textEditusername.Properties.PasswordChar = '•';
-            this.textEditusername.Size = new Size(0xf2, 20);
+            this.textEditusername.Size = new Size(242, 20);
             this.textEditusername.TabIndex = 5;
-            this.labelControl3.Location = new Point(0xa2, 0x40);
+            this.labelControl3.Location = new Point(162, 64);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new Size(0x4e, 13);
+            this.labelControl3.Size = new Size(78, 13);
             this.labelControl3.TabIndex = 4;
             this.labelControl3.Text = "Ftp User Passw.";
             this.textEdituserpass.EditValue = "";
-            this.textEdituserpass.Location = new Point(240, 0x3d);
+            this.textEdituserpass.Location = new Point(240, 61);
             this.textEdituserpass.Name = "textEdituserpass";
             this.textEdituserpass.Properties.PasswordChar = '•';
-            this.textEdituserpass.Size = new Size(0xf2, 20);
+            this.textEdituserpass.Size = new Size(242, 20);
             this.textEdituserpass.TabIndex = 5;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x1e5, 240);
+            base.ClientSize = new Size(485, 240);
             base.Controls.Add(this.textEdituserpass);
             base.Controls.Add(this.labelControl3);
             base.Controls.Add(this.textEditusername);
@@ -350,10 +348,10 @@ namespace Satis_Otomasyon_Sistemi
             base.Icon = (Icon) manager.GetObject("$this.Icon");
             base.MaximizeBox = false;
             base.MinimizeBox = false;
-            base.MinimumSize = new Size(0x1bd, 0xbd);
+            base.MinimumSize = new Size(445, 189);
             base.Name = "FrmProgramGuncelle";
             base.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = " Program G\x00fcncelleniyor";
+            this.Text = " Program Güncelleniyor";
             base.Load += new EventHandler(this.FrmProgramGuncelle_Load);
             ((ISupportInitialize) this.pictureBox1).EndInit();
             ((ISupportInitialize) this.textEditserver.Properties).EndInit();
