@@ -315,42 +315,42 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void toplamlarihesapla()
         {
-            var toplambrut = datagridislem.datagrid_sutun_alttoplam_degeri_getir_(dataGridYeniSiparis, Convert.ToInt32(16));
+            var toplambrut = datagridislem.datagrid_sutun_alttoplam_degeri_getir_(dataGridYeniSiparis, 16);
             currencyBoxBrut.Text = toplambrut.ToString();
 
-            var toplamisk = datagridislem.datagrid_sutun_alttoplam_degeri_getir_(dataGridYeniSiparis, Convert.ToInt32(17));
+            var toplamisk = datagridislem.datagrid_sutun_alttoplam_degeri_getir_(dataGridYeniSiparis, 17);
             currencyBoxIsk.Text = toplamisk.ToString();
 
-            var toplamkdv = datagridislem.datagrid_sutun_alttoplam_degeri_getir_(dataGridYeniSiparis, Convert.ToInt32(18));
+            var toplamkdv = datagridislem.datagrid_sutun_alttoplam_degeri_getir_(dataGridYeniSiparis, 18);
 
 
             var toplamnet = toplambrut - toplamisk;
-            double nettop1;
-            double nettop2;
+            double genelisk1;
+            double genelisk2;
             try
             {
-                nettop1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
+                genelisk1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
             }
             catch
             {
-                nettop1 = 0;
+                genelisk1 = 0;
             }
 
             try
             {
-                nettop2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
+                genelisk2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
             }
             catch
             {
-                nettop2 = 0;
+                genelisk2 = 0;
             }
 
             // The overall discounts compound like the line discounts. Example: net 1000 with 10
             // and 5 gives 100 + 900 × 5% = 145, so the net is 855.
             var genelisktutari = 0.0;
-            genelisktutari = (toplamnet / 100) * nettop1;
+            genelisktutari = (toplamnet / 100) * genelisk1;
             toplamnet = toplamnet - genelisktutari;
-            genelisktutari = genelisktutari + (toplamnet / 100) * nettop2;
+            genelisktutari = genelisktutari + (toplamnet / 100) * genelisk2;
             toplamnet = toplambrut - toplamisk - genelisktutari;
 
 
@@ -371,8 +371,8 @@ namespace Satis_Otomasyon_Sistemi
                 // VAT is reduced by the same two percentages. Since VAT is proportional to net,
                 // this matches VAT recomputed on the discounted net. Example: VAT 180 → 162 →
                 // 153.9.
-                toplamkdv = toplamkdv - (toplamkdv / 100) * nettop1;
-                toplamkdv = toplamkdv - (toplamkdv / 100) * nettop2;
+                toplamkdv = toplamkdv - (toplamkdv / 100) * genelisk1;
+                toplamkdv = toplamkdv - (toplamkdv / 100) * genelisk2;
             }
 
             currencyBoxGenelIskTutari.Text = genelisktutari.ToString();
@@ -463,14 +463,14 @@ namespace Satis_Otomasyon_Sistemi
         {
             if (dataGridYeniSiparis.Rows[satirindex].Cells[9].Value != null)
             {
-                double veriisk1 = 0;
+                double veriisk2 = 0;
                 try
                 {
-                    veriisk1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[9].Value.ToString());
-                    double koshul1 = 0;
+                    veriisk2 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[9].Value.ToString());
+                    double koshul2 = 0;
                     try
                     {
-                        koshul1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[27].Value.ToString());
+                        koshul2 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[27].Value.ToString());
                     }
 
                     catch
@@ -479,26 +479,26 @@ namespace Satis_Otomasyon_Sistemi
 
                     if (FormMenu.SiparisIsk2Yetki == false)
 
-                        if (veriisk1 > koshul1)
+                        if (veriisk2 > koshul2)
                         {
                             messageboxlarım.hata_mesaj(
                                 Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 2 Koşuldan Fazla Girilmiş ! ",
                                 "Fazla İskonto Girişi !..");
-                            dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = koshul1;
-                            veriisk1 = koshul1;
+                            dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = koshul2;
+                            veriisk2 = koshul2;
                         }
 
                     if (dataGridYeniSiparis.Rows[satirindex].Cells[22].Value.ToString() == "1")
                     {
                         if (FormMenu.KampanyaIskmudaheleEdilemez)
                         {
-                            if (veriisk1 > koshul1)
+                            if (veriisk2 > koshul2)
                             {
                                 messageboxlarım.hata_mesaj(
                                     Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 2 Kampanyadan Fazla Girilmiş ! ",
                                     "Fazla İskonto Girişi !..");
-                                dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = koshul1;
-                                veriisk1 = koshul1;
+                                dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = koshul2;
+                                veriisk2 = koshul2;
                             }
                         }
                     }
@@ -509,11 +509,11 @@ namespace Satis_Otomasyon_Sistemi
                         Convert.ToString(satirindex + 1) +
                         ". Satıra Girilen İskonto 2 Hatalı.! \n İskonto Sadece Numerik Bir Değer Olabilir.! ",
                         "Hatalı Giriş !..");
-                    dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = veriisk1;
+                    dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = veriisk2;
                     return;
                 }
 
-                dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = veriisk1;
+                dataGridYeniSiparis.Rows[satirindex].Cells[9].Value = veriisk2;
                 return;
             }
         }
@@ -522,14 +522,14 @@ namespace Satis_Otomasyon_Sistemi
         {
             if (dataGridYeniSiparis.Rows[satirindex].Cells[10].Value != null)
             {
-                double veriisk1 = 0;
+                double veriisk3 = 0;
                 try
                 {
-                    veriisk1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[10].Value.ToString());
-                    double koshul1 = 0;
+                    veriisk3 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[10].Value.ToString());
+                    double koshul3 = 0;
                     try
                     {
-                        koshul1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[28].Value.ToString());
+                        koshul3 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[28].Value.ToString());
                     }
 
                     catch
@@ -538,26 +538,26 @@ namespace Satis_Otomasyon_Sistemi
 
                     if (FormMenu.SiparisIsk3Yetki == false)
 
-                        if (veriisk1 > koshul1)
+                        if (veriisk3 > koshul3)
                         {
                             messageboxlarım.hata_mesaj(
                                 Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 3 Koşuldan Fazla Girilmiş ! ",
                                 "Fazla İskonto Girişi !..");
-                            dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = koshul1;
-                            veriisk1 = koshul1;
+                            dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = koshul3;
+                            veriisk3 = koshul3;
                         }
 
                     if (dataGridYeniSiparis.Rows[satirindex].Cells[22].Value.ToString() == "1")
                     {
                         if (FormMenu.KampanyaIskmudaheleEdilemez)
                         {
-                            if (veriisk1 > koshul1)
+                            if (veriisk3 > koshul3)
                             {
                                 messageboxlarım.hata_mesaj(
                                     Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 3 Kampanyadan Fazla Girilmiş ! ",
                                     "Fazla İskonto Girişi !..");
-                                dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = koshul1;
-                                veriisk1 = koshul1;
+                                dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = koshul3;
+                                veriisk3 = koshul3;
                             }
                         }
                     }
@@ -568,11 +568,11 @@ namespace Satis_Otomasyon_Sistemi
                         Convert.ToString(satirindex + 1) +
                         ". Satıra Girilen İskonto 3 Hatalı.! \n İskonto Sadece Numerik Bir Değer Olabilir.! ",
                         "Hatalı Giriş !..");
-                    dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = veriisk1;
+                    dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = veriisk3;
                     return;
                 }
 
-                dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = veriisk1;
+                dataGridYeniSiparis.Rows[satirindex].Cells[10].Value = veriisk3;
                 return;
             }
         }
@@ -581,14 +581,14 @@ namespace Satis_Otomasyon_Sistemi
         {
             if (dataGridYeniSiparis.Rows[satirindex].Cells[11].Value != null)
             {
-                double veriisk1 = 0;
+                double veriisk4 = 0;
                 try
                 {
-                    veriisk1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[11].Value.ToString());
-                    double koshul1 = 0;
+                    veriisk4 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[11].Value.ToString());
+                    double koshul4 = 0;
                     try
                     {
-                        koshul1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[29].Value.ToString());
+                        koshul4 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[29].Value.ToString());
                     }
 
                     catch
@@ -597,26 +597,26 @@ namespace Satis_Otomasyon_Sistemi
 
                     if (FormMenu.SiparisIsk4Yetki == false)
 
-                        if (veriisk1 > koshul1)
+                        if (veriisk4 > koshul4)
                         {
                             messageboxlarım.hata_mesaj(
                                 Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 4 Koşuldan Fazla Girilmiş ! ",
                                 "Fazla İskonto Girişi !..");
-                            dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = koshul1;
-                            veriisk1 = koshul1;
+                            dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = koshul4;
+                            veriisk4 = koshul4;
                         }
 
                     if (dataGridYeniSiparis.Rows[satirindex].Cells[22].Value.ToString() == "1")
                     {
                         if (FormMenu.KampanyaIskmudaheleEdilemez)
                         {
-                            if (veriisk1 > koshul1)
+                            if (veriisk4 > koshul4)
                             {
                                 messageboxlarım.hata_mesaj(
                                     Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 4 Kampanyadan Fazla Girilmiş ! ",
                                     "Fazla İskonto Girişi !..");
-                                dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = koshul1;
-                                veriisk1 = koshul1;
+                                dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = koshul4;
+                                veriisk4 = koshul4;
                             }
                         }
                     }
@@ -627,11 +627,11 @@ namespace Satis_Otomasyon_Sistemi
                         Convert.ToString(satirindex + 1) +
                         ". Satıra Girilen İskonto 4 Hatalı.! \n İskonto Sadece Numerik Bir Değer Olabilir.! ",
                         "Hatalı Giriş !..");
-                    dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = veriisk1;
+                    dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = veriisk4;
                     return;
                 }
 
-                dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = veriisk1;
+                dataGridYeniSiparis.Rows[satirindex].Cells[11].Value = veriisk4;
                 return;
             }
         }
@@ -640,14 +640,14 @@ namespace Satis_Otomasyon_Sistemi
         {
             if (dataGridYeniSiparis.Rows[satirindex].Cells[12].Value != null)
             {
-                double veriisk1 = 0;
+                double veriisk5 = 0;
                 try
                 {
-                    veriisk1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[12].Value.ToString());
-                    double koshul1 = 0;
+                    veriisk5 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[12].Value.ToString());
+                    double koshul5 = 0;
                     try
                     {
-                        koshul1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[30].Value.ToString());
+                        koshul5 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[30].Value.ToString());
                     }
 
                     catch
@@ -656,26 +656,26 @@ namespace Satis_Otomasyon_Sistemi
 
                     if (FormMenu.SiparisIsk5Yetki == false)
 
-                        if (veriisk1 > koshul1)
+                        if (veriisk5 > koshul5)
                         {
                             messageboxlarım.hata_mesaj(
                                 Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 5 Koşuldan Fazla Girilmiş ! ",
                                 "Fazla İskonto Girişi !..");
-                            dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = koshul1;
-                            veriisk1 = koshul1;
+                            dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = koshul5;
+                            veriisk5 = koshul5;
                         }
 
                     if (dataGridYeniSiparis.Rows[satirindex].Cells[22].Value.ToString() == "1")
                     {
                         if (FormMenu.KampanyaIskmudaheleEdilemez)
                         {
-                            if (veriisk1 > koshul1)
+                            if (veriisk5 > koshul5)
                             {
                                 messageboxlarım.hata_mesaj(
                                     Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 5 Kampanyadan Fazla Girilmiş ! ",
                                     "Fazla İskonto Girişi !..");
-                                dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = koshul1;
-                                veriisk1 = koshul1;
+                                dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = koshul5;
+                                veriisk5 = koshul5;
                             }
                         }
                     }
@@ -686,11 +686,11 @@ namespace Satis_Otomasyon_Sistemi
                         Convert.ToString(satirindex + 1) +
                         ". Satıra Girilen İskonto 5 Hatalı.! \n İskonto Sadece Numerik Bir Değer Olabilir.! ",
                         "Hatalı Giriş !..");
-                    dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = veriisk1;
+                    dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = veriisk5;
                     return;
                 }
 
-                dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = veriisk1;
+                dataGridYeniSiparis.Rows[satirindex].Cells[12].Value = veriisk5;
                 return;
             }
         }
@@ -699,14 +699,14 @@ namespace Satis_Otomasyon_Sistemi
         {
             if (dataGridYeniSiparis.Rows[satirindex].Cells[13].Value != null)
             {
-                double veriisk1 = 0;
+                double veriisk6 = 0;
                 try
                 {
-                    veriisk1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[13].Value.ToString());
-                    double koshul1 = 0;
+                    veriisk6 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[13].Value.ToString());
+                    double koshul6 = 0;
                     try
                     {
-                        koshul1 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[31].Value.ToString());
+                        koshul6 = Convert.ToDouble(dataGridYeniSiparis.Rows[satirindex].Cells[31].Value.ToString());
                     }
 
                     catch
@@ -715,26 +715,26 @@ namespace Satis_Otomasyon_Sistemi
 
                     if (FormMenu.SiparisIsk6Yetki == false)
 
-                        if (veriisk1 > koshul1)
+                        if (veriisk6 > koshul6)
                         {
                             messageboxlarım.hata_mesaj(
                                 Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 6 Koşuldan Fazla Girilmiş ! ",
                                 "Fazla İskonto Girişi !..");
-                            dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = koshul1;
-                            veriisk1 = koshul1;
+                            dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = koshul6;
+                            veriisk6 = koshul6;
                         }
 
                     if (dataGridYeniSiparis.Rows[satirindex].Cells[22].Value.ToString() == "1")
                     {
                         if (FormMenu.KampanyaIskmudaheleEdilemez)
                         {
-                            if (veriisk1 > koshul1)
+                            if (veriisk6 > koshul6)
                             {
                                 messageboxlarım.hata_mesaj(
                                     Convert.ToString(satirindex + 1) + ". Satıra Girilen İskonto 6 Kampanyadan Fazla Girilmiş ! ",
                                     "Fazla İskonto Girişi !..");
-                                dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = koshul1;
-                                veriisk1 = koshul1;
+                                dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = koshul6;
+                                veriisk6 = koshul6;
                             }
                         }
                     }
@@ -745,11 +745,11 @@ namespace Satis_Otomasyon_Sistemi
                         Convert.ToString(satirindex + 1) +
                         ". Satıra Girilen İskonto 6 Hatalı.! \n İskonto Sadece Numerik Bir Değer Olabilir.! ",
                         "Hatalı Giriş !..");
-                    dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = veriisk1;
+                    dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = veriisk6;
                     return;
                 }
 
-                dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = veriisk1;
+                dataGridYeniSiparis.Rows[satirindex].Cells[13].Value = veriisk6;
                 return;
             }
         }
@@ -1016,7 +1016,7 @@ namespace Satis_Otomasyon_Sistemi
         private void ziyaretkaydet()
         {
             //ZIYARET TABLOSUNA KAYIT İŞLEMLERİ GELIYOR.
-            int gunsayisipertuhafta = 1;
+            int haftano = 1;
 
 
             int gunumuz = tarihsaatisle.HaftaninKacinciGunu();
@@ -1031,87 +1031,86 @@ namespace Satis_Otomasyon_Sistemi
             if (FormMenu.serbestrut == false)
             {
                 TimeSpan ts = DateTime.Today - FormMenu.rutbaslamatarihi;
-                gunsayisipertuhafta = 1;
+                haftano = 1;
                 if (ts.Days % 28 + 1 > 21)
                 {
-                    gunsayisipertuhafta = 4;
+                    haftano = 4;
                 }
                 else if (ts.Days % 28 + 1 > 14)
                 {
-                    gunsayisipertuhafta = 3;
+                    haftano = 3;
                 }
                 else if (ts.Days % 28 + 1 > 7)
                 {
-                    gunsayisipertuhafta = 2;
+                    haftano = 2;
                 }
                 else
                 {
-                    gunsayisipertuhafta = 1;
+                    haftano = 1;
                 }
 
                 // Integer division already truncates, so the cycle number is the count of
                 // completed 28-day periods plus one. Example: 60 days gives 2 + 1 = 3.
                 ruthaftasayisi = ts.Days / 28;
-                ruthaftasayisi = Convert.ToInt32(Math.Floor(Convert.ToDouble(ruthaftasayisi)));
                 ruthaftasayisi = ruthaftasayisi + 1;
             }
 
             // OLE DB binds parameters by position, not by name. The Add calls below must follow
             // the order of the VALUES list.
-            OleDbCommand komut4 = new OleDbCommand();
-            komut4.CommandText =
+            OleDbCommand komut = new OleDbCommand();
+            komut.CommandText =
                 "INSERT INTO TBLZIYARET (CARIKOD,ZIYARETZAMANI,HAFTANO,GUNNO,PERYOT,SIPARISNO,ACIKLAMA,AKTARIM,TUR,FATURANO) " +
                 "VALUES(@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9,@P10) ";
 
-            komut4.Parameters.Add("@P1", OleDbType.VarChar).Value = gelencarikod;
+            komut.Parameters.Add("@P1", OleDbType.VarChar).Value = gelencarikod;
 
-            DateTime simdizamanpj;
+            DateTime ziyaretzamani;
             try
             {
                 // The visit time comes from the central server when a connection is available.
                 // Otherwise, or on any failure, the device clock is used.
                 if (networkislem.İnternetKont())
                 {
-                    simdizamanpj = FormMenu.WebdaldaDor.MerkezZamani(FormMenu.authear, FormMenu.plasiyerkodu);
+                    ziyaretzamani = FormMenu.WebdaldaDor.MerkezZamani(FormMenu.authear, FormMenu.plasiyerkodu);
                 }
                 else
                 {
-                    simdizamanpj = DateTime.Now;
+                    ziyaretzamani = DateTime.Now;
                 }
             }
             catch
             {
-                simdizamanpj = DateTime.Now;
+                ziyaretzamani = DateTime.Now;
             }
 
-            komut4.Parameters.Add("@P2", OleDbType.Date).Value = simdizamanpj;
-            komut4.Parameters.Add("@P3", OleDbType.Integer).Value = gunsayisipertuhafta;
-            komut4.Parameters.Add("@P4", OleDbType.Integer).Value = gunumuz;
-            komut4.Parameters.Add("@P5", OleDbType.Integer).Value = ruthaftasayisi;
+            komut.Parameters.Add("@P2", OleDbType.Date).Value = ziyaretzamani;
+            komut.Parameters.Add("@P3", OleDbType.Integer).Value = haftano;
+            komut.Parameters.Add("@P4", OleDbType.Integer).Value = gunumuz;
+            komut.Parameters.Add("@P5", OleDbType.Integer).Value = ruthaftasayisi;
             // textNo holds the document number. It goes into FATURANO for an invoice and into
             // SIPARISNO for an order, and the other column gets an empty string. AKTARIM always
             // starts as "0".
             if (gelenfatura)
             {
-                komut4.Parameters.Add("@P6", OleDbType.VarChar).Value = "";
-                komut4.Parameters.Add("@P7", OleDbType.VarChar).Value = textBoxAciklama.Text;
-                komut4.Parameters.Add("@P8", OleDbType.VarChar).Value = "0";
+                komut.Parameters.Add("@P6", OleDbType.VarChar).Value = "";
+                komut.Parameters.Add("@P7", OleDbType.VarChar).Value = textBoxAciklama.Text;
+                komut.Parameters.Add("@P8", OleDbType.VarChar).Value = "0";
 
-                komut4.Parameters.Add("@P9", OleDbType.VarChar).Value = "Fatura";
-                komut4.Parameters.Add("@P10", OleDbType.VarChar).Value = textNo.Text;
+                komut.Parameters.Add("@P9", OleDbType.VarChar).Value = "Fatura";
+                komut.Parameters.Add("@P10", OleDbType.VarChar).Value = textNo.Text;
             }
             else
             {
-                komut4.Parameters.Add("@P6", OleDbType.VarChar).Value = textNo.Text;
-                komut4.Parameters.Add("@P7", OleDbType.VarChar).Value = textBoxAciklama.Text;
+                komut.Parameters.Add("@P6", OleDbType.VarChar).Value = textNo.Text;
+                komut.Parameters.Add("@P7", OleDbType.VarChar).Value = textBoxAciklama.Text;
 
-                komut4.Parameters.Add("@P8", OleDbType.VarChar).Value = "0";
+                komut.Parameters.Add("@P8", OleDbType.VarChar).Value = "0";
 
-                komut4.Parameters.Add("@P9", OleDbType.VarChar).Value = "Sipariş";
-                komut4.Parameters.Add("@P10", OleDbType.VarChar).Value = "";
+                komut.Parameters.Add("@P9", OleDbType.VarChar).Value = "Sipariş";
+                komut.Parameters.Add("@P10", OleDbType.VarChar).Value = "";
             }
 
-            oledbsorgularım.olekomutcalistir_komutnesne(komut4);
+            oledbsorgularım.olekomutcalistir_komutnesne(komut);
         }
     }
 }
