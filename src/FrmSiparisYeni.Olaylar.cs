@@ -101,21 +101,21 @@ namespace Satis_Otomasyon_Sistemi
             }
             else
             {
-                double bot1 = 0;
+                double iskgenel1 = 0;
                 try
                 {
-                    bot1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
+                    iskgenel1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
                 }
                 catch { }
-                double bot2 = 0;
+                double iskgenel2 = 0;
                 try
                 {
-                    bot2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
+                    iskgenel2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
                 }
                 catch { }
                 // A general discount in either box marks a single-campaign order, so no other
                 // products may be added. Text that does not convert counts as 0.
-                if ((bot1 + bot2) > 0)
+                if ((iskgenel1 + iskgenel2) > 0)
                 {
                     Kutuphanem.messageboxlarım.hata_mesaj("Genel İskontolu Kampanyalarda Diğer Ürün Siparişe Dahil Edilemez!.", "Kampanya Tek Siparişte Girilmelidir.");
                 }
@@ -245,19 +245,19 @@ namespace Satis_Otomasyon_Sistemi
             }
             else
             {
-                double bot1 = 0;
+                double iskgenel1 = 0;
                 try
                 {
-                    bot1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
+                    iskgenel1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
                 }
                 catch { }
-                double bot2 = 0;
+                double iskgenel2 = 0;
                 try
                 {
-                    bot2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
+                    iskgenel2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
                 }
                 catch { }
-                if ((bot1 + bot2) > 0)
+                if ((iskgenel1 + iskgenel2) > 0)
                 {
                     Kutuphanem.messageboxlarım.hata_mesaj("Genel İskontolu Kampanyalarda Diğer Ürün Siparişe Dahil Edilemez!.", "Kampanya Tek Siparişte Girilmelidir.");
                 }
@@ -284,19 +284,19 @@ namespace Satis_Otomasyon_Sistemi
             }
             else
             {
-                double bot1 = 0;
+                double iskgenel1 = 0;
                 try
                 {
-                    bot1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
+                    iskgenel1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
                 }
                 catch { }
-                double bot2 = 0;
+                double iskgenel2 = 0;
                 try
                 {
-                    bot2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
+                    iskgenel2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
                 }
                 catch { }
-                if ((bot1 + bot2) > 0)
+                if ((iskgenel1 + iskgenel2) > 0)
                 {
                     Kutuphanem.messageboxlarım.hata_mesaj("Genel İskontolu Kampanyalarda Diğer Ürün Siparişe Dahil Edilemez!.", "Kampanya Tek Siparişte Girilmelidir.");
                 }
@@ -364,32 +364,32 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     try
                     {
-                        double birimiyat2 = 1;
+                        double yenibirimsayi = 1;
                         if (table.Rows.Count > 0)
                         {
                             if (comboBoxSelectedIndex == 1)
                             {
-                                birimiyat2 = Convert.ToDouble(table.Rows[0][0].ToString());
+                                yenibirimsayi = Convert.ToDouble(table.Rows[0][0].ToString());
                             }
                             if (comboBoxSelectedIndex == 2)
                             {
-                                birimiyat2 = Convert.ToDouble(table.Rows[0][1].ToString());
+                                yenibirimsayi = Convert.ToDouble(table.Rows[0][1].ToString());
                             }
                         }
                         // The unit number is stored 1-based, one above the combo index.
                         dataGridYeniSiparis.CurrentRow.Cells[4].Value = comboBoxSelectedIndex + 1;
                         if (FormMenu.SiparisKullanimKdvDahilYetki)
                         {
-                            dataGridYeniSiparis.CurrentRow.Cells[7].Value = (birimfiyat * birimiyat2);
+                            dataGridYeniSiparis.CurrentRow.Cells[7].Value = (birimfiyat * yenibirimsayi);
                         }
                         else
                         {
-                            dataGridYeniSiparis.CurrentRow.Cells[6].Value = (birimfiyat * birimiyat2);
+                            dataGridYeniSiparis.CurrentRow.Cells[6].Value = (birimfiyat * yenibirimsayi);
                         }
                         // The multiplier in cell 5 must be updated along with the price, because
                         // the next unit change and the budget divide by it.
-                        dataGridYeniSiparis.CurrentRow.Cells[5].Value = birimiyat2;
-                        satirhesapla(dataGridYeniSiparis.CurrentRow.Index,birimfiyat*birimiyat2);
+                        dataGridYeniSiparis.CurrentRow.Cells[5].Value = yenibirimsayi;
+                        satirhesapla(dataGridYeniSiparis.CurrentRow.Index,birimfiyat*yenibirimsayi);
                     }
                     catch
                     {
@@ -539,19 +539,19 @@ namespace Satis_Otomasyon_Sistemi
             }
             else
             {
-                double bot1 = 0;
+                double iskgenel1 = 0;
                 try
                 {
-                    bot1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
+                    iskgenel1 = Convert.ToDouble(currencyBoxGenelIsk1.Text);
                 }
                 catch { }
-                double bot2 = 0;
+                double iskgenel2 = 0;
                 try
                 {
-                    bot2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
+                    iskgenel2 = Convert.ToDouble(currencyBoxGenelIsk2.Text);
                 }
                 catch { }
-                if ((bot1 + bot2) > 0)
+                if ((iskgenel1 + iskgenel2) > 0)
                 {
                     Kutuphanem.messageboxlarım.hata_mesaj("Genel İskontolu Kampanyalarda Diğer Ürün Siparişe Dahil Edilemez!.", "Kampanya Tek Siparişte Girilmelidir.");
                 }
@@ -592,8 +592,6 @@ namespace Satis_Otomasyon_Sistemi
                 int row = e.RowIndex;
                 if (FormMenu.DokunmatikKullaniyor)
                 {
-                    Form frm = Application.OpenForms["FormMenu"];
-                    string ssss = frm.Text;
                     bool kampanya = false;
                     try
                     {
@@ -798,7 +796,7 @@ namespace Satis_Otomasyon_Sistemi
                 else
                 {
                     double stokmiktari = 0;
-                    double birimfiyat = 1;
+                    double birimsayi = 1;
                     double iskonto = 0;
                     double kdvkarisiz = 0;
                     double kdvkarisiztutar = 0;
@@ -816,7 +814,7 @@ namespace Satis_Otomasyon_Sistemi
                     { }
                     try
                     {
-                        birimfiyat = Convert.ToDouble(dataGridYeniSiparis.Rows[i].Cells[5].Value.ToString());
+                        birimsayi = Convert.ToDouble(dataGridYeniSiparis.Rows[i].Cells[5].Value.ToString());
                     }
                     catch
                     { }
@@ -840,7 +838,7 @@ namespace Satis_Otomasyon_Sistemi
                     // over quantity 10 and multiplier 6 gives 15. The multiplier defaults to 1
                     // when unreadable, so the division by it stays defined. A row with an empty
                     // or zero quantity sells nothing and adds 0.
-                    double birimsatis = stokmiktari == 0 ? 0 : kdvkarisiztutar / stokmiktari / birimfiyat;
+                    double birimsatis = stokmiktari == 0 ? 0 : kdvkarisiztutar / stokmiktari / birimsayi;
                     double maliyet = 0;
                     try
                     {
@@ -858,7 +856,7 @@ namespace Satis_Otomasyon_Sistemi
                     // The contribution is the amount above cost plus the minimum margin, scaled
                     // back up to base units. With cost 10, margin 20, price 15, quantity 10 and
                     // multiplier 6: (15 - 12) * 10 * 6 = 180.
-                    butce = butce + ((birimsatis - (maliyet + maliyet / 100 * FormMenu.SatisButcesiMinumumKarlilik))*stokmiktari*birimfiyat);
+                    butce = butce + ((birimsatis - (maliyet + maliyet / 100 * FormMenu.SatisButcesiMinumumKarlilik))*stokmiktari*birimsayi);
                 }
             }
             return butce;
