@@ -194,24 +194,24 @@ namespace Satis_Otomasyon_Sistemi
                         if (siparistenaktarim == true || kampanya == true)
                         {
                             DataTable vadebuluntablo = new DataTable();
-                            string vadebuluncusttablo = "";
-                            try { vadebuluncusttablo = oledbsorgularım.oleoku_hata_dondermeyen("OZELVADE", "TBLCARI", "KODU='" + gelencarikod.Replace("'", "''") + "'"); } catch  { }
+                            string vadegun = "";
+                            try { vadegun = oledbsorgularım.oleoku_hata_dondermeyen("OZELVADE", "TBLCARI", "KODU='" + gelencarikod.Replace("'", "''") + "'"); } catch  { }
                             // A customer-specific term wins unless it is empty, "0" or null. In
                             // those cases the product's LOGOVADEGUN is used, and "14" applies when
                             // the product row is not found.
-                            if (vadebuluncusttablo == "" || vadebuluncusttablo == "0" || vadebuluncusttablo == null)
+                            if (vadegun == "" || vadegun == "0" || vadegun == null)
                             {
                                 Datatable_islem.data_table_doldur_ole_d_source_met(vadebuluntablo, "select GRUPKOD,KOD1,KOD2,KOD3,KOD4,KOD5,KDV,LOGOVADEGUN from TBLURUN where KODU LIKE'" + stokkod.Replace("'", "''") + "'");
                                 try
                                 {
-                                    vadebuluncusttablo = vadebuluntablo.Rows[0][7].ToString();
+                                    vadegun = vadebuluntablo.Rows[0][7].ToString();
                                 }
                                 catch
                                 {
-                                    vadebuluncusttablo = "14";
+                                    vadegun = "14";
                                 }
                             }
-                            dataGridYeniSiparis.Rows[dataGridYeniSiparis.Rows.Count - 1].Cells[20].Value = vadebuluncusttablo;
+                            dataGridYeniSiparis.Rows[dataGridYeniSiparis.Rows.Count - 1].Cells[20].Value = vadegun;
 
                         }
 
