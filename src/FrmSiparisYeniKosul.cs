@@ -33,9 +33,9 @@ namespace Satis_Otomasyon_Sistemi
             string VADEGUN = "30";
             string KOSKOD;
             string ozelkosullariuygula;
-            double FIYAT = 1;
+            double CARPAN = 1;
             double CARIFIYATONZEL = 0;
-            double SATIRTUTAR = 1;
+            double SATIRMIKTAR = 1;
             // Quotes are doubled because the customer code is pasted directly into the filter
             // strings for TBLCARI, TBLKOSULCARILER and TBLKOSULHARICCARILER further down. A code
             // such as O'NEIL becomes O''NEIL there.
@@ -123,20 +123,20 @@ namespace Satis_Otomasyon_Sistemi
 
             try
             {
-                SATIRTUTAR = Convert.ToDouble(dataGridYeniSiparis.Rows[satir].Cells[2].Value.ToString());
+                SATIRMIKTAR = Convert.ToDouble(dataGridYeniSiparis.Rows[satir].Cells[2].Value.ToString());
             }
             catch { }
             
 
             try
             {
-                FIYAT = Convert.ToDouble(dataGridYeniSiparis.Rows[satir].Cells[5].Value.ToString());
+                CARPAN = Convert.ToDouble(dataGridYeniSiparis.Rows[satir].Cells[5].Value.ToString());
             }
             catch { }
 
-            // When the quantity or price cell fails to parse, that factor stays at 1. An empty
-            // price therefore leaves SATIRTUTAR equal to the quantity.
-            SATIRTUTAR = SATIRTUTAR * FIYAT;
+            // When the quantity or multiplier cell fails to parse, that factor stays at 1. An empty
+            // multiplier therefore leaves SATIRMIKTAR equal to the quantity.
+            SATIRMIKTAR = SATIRMIKTAR * CARPAN;
 
             try
             {
@@ -187,7 +187,7 @@ namespace Satis_Otomasyon_Sistemi
             for (int i = 0; i < kosultablo.Rows.Count; i++) //şartlarda döngü
             {
                 double ISK_GEC1 = 0, ISK_GEC2 = 0, ISK_GEC3 = 0, ISK_GEC4 = 0, ISK_GEC5 = 0, ISK_GEC6 = 0;
-                int FATSARALIK = 4;
+                int UYGULAMASEKLI = 4;
 
                 bool cariilıskikontrol = false;
                 int carikosulid = 0;
@@ -204,10 +204,10 @@ namespace Satis_Otomasyon_Sistemi
                     altsınır = Convert.ToDouble(kosultablo.Rows[i][23].ToString());
                 }
                 catch { }
-                // ALTSINIR is a minimum line amount, worked out as quantity times price. A blank
+                // ALTSINIR is a minimum line quantity, worked out as quantity times multiplier. A blank
                 // or unparsable value counts as 0, which means no minimum. Example: quantity 10 at
-                // price 2.5 gives 25, so a row with ALTSINIR 30 is skipped.
-                if (altsınır > 0 && SATIRTUTAR < altsınır) { continue; }
+                // multiplier 2.5 gives 25, so a row with ALTSINIR 30 is skipped.
+                if (altsınır > 0 && SATIRMIKTAR < altsınır) { continue; }
 
                 SART_STOKKOD = kosultablo.Rows[i][0].ToString();
                 SART_GRUPKOD = kosultablo.Rows[i][1].ToString();
@@ -218,9 +218,9 @@ namespace Satis_Otomasyon_Sistemi
                 SART_KOD5 = kosultablo.Rows[i][6].ToString();
                 try
                 {
-                    // When UYGULAMASEKLI is blank or unparsable, FATSARALIK keeps its default of
+                    // When column UYGULAMASEKLI is blank or unparsable, the variable keeps its default of
                     // 4, and no reset is done for this row.
-                    FATSARALIK = Convert.ToInt32(kosultablo.Rows[i][19].ToString());
+                    UYGULAMASEKLI = Convert.ToInt32(kosultablo.Rows[i][19].ToString());
                 }
                 catch
                 {
@@ -278,11 +278,11 @@ namespace Satis_Otomasyon_Sistemi
                         try
                         {
                             // Looks up the newest price valid today for the product in this row's
-                            // price group, then multiplies it by the line's price. If the row
+                            // price group, then multiplies it by the line's multiplier. If the row
                             // lacks a value or parsing fails, the result is 0. A later matching
                             // row overwrites an earlier one.
                             CARIFIYATONZEL = Convert.ToDouble(Kutuphanem.oledbsorgularım.oleoku_komut_nesne(fiyatalcommand));
-                            CARIFIYATONZEL = CARIFIYATONZEL * FIYAT;
+                            CARIFIYATONZEL = CARIFIYATONZEL * CARPAN;
                         }
                         catch
                         {
@@ -402,27 +402,27 @@ namespace Satis_Otomasyon_Sistemi
                 bool ayniKRLvarmi = false;
                 for (int y = 0; y < kosultablo.Rows.Count; y++)
                 {
-                    string ytbbir0 = kosultablo.Rows[y][0].ToString();
-                    string ytbbir1 = kosultablo.Rows[y][1].ToString();
-                    string ytbbir2 = kosultablo.Rows[y][2].ToString();
-                    string ytbbir3 = kosultablo.Rows[y][3].ToString();
-                    string ytbbir4 = kosultablo.Rows[y][4].ToString();
-                    string ytbbir5 = kosultablo.Rows[y][5].ToString();
-                    string ytbbir6 = kosultablo.Rows[y][6].ToString();
-                    string ytbbir16 = kosultablo.Rows[y][16].ToString();
-                    string ytbbir16gelen = kosultablo.Rows[i][16].ToString();
-                    string ytbbir17 = kosultablo.Rows[y][17].ToString();
-                    double ytbbir8 = 0;
-                    double ytbbir9 = 0;
-                    double ytbbir10 = 0;
-                    double ytbbir11 = 0;
-                    double ytbbir12 = 0;
-                    double ytbbir13 = 0;
+                    string DIGER_STOKKOD = kosultablo.Rows[y][0].ToString();
+                    string DIGER_GRUPKOD = kosultablo.Rows[y][1].ToString();
+                    string DIGER_KOD1 = kosultablo.Rows[y][2].ToString();
+                    string DIGER_KOD2 = kosultablo.Rows[y][3].ToString();
+                    string DIGER_KOD3 = kosultablo.Rows[y][4].ToString();
+                    string DIGER_KOD4 = kosultablo.Rows[y][5].ToString();
+                    string DIGER_KOD5 = kosultablo.Rows[y][6].ToString();
+                    string DIGER_KOSULKOD = kosultablo.Rows[y][16].ToString();
+                    string SART_KOSULKOD = kosultablo.Rows[i][16].ToString();
+                    string DIGER_ISARET = kosultablo.Rows[y][17].ToString();
+                    double DIGER_ISK1 = 0;
+                    double DIGER_ISK2 = 0;
+                    double DIGER_ISK3 = 0;
+                    double DIGER_ISK4 = 0;
+                    double DIGER_ISK5 = 0;
+                    double DIGER_ISK6 = 0;
                     // These parses run for every pair of outer and inner rows. One unparsable
                     // discount value therefore shows a message once per outer row.
                     try
                     {
-                        ytbbir8 = Convert.ToDouble(kosultablo.Rows[y][8].ToString());
+                        DIGER_ISK1 = Convert.ToDouble(kosultablo.Rows[y][8].ToString());
                     }
                     catch (Exception hata)
                     {
@@ -430,7 +430,7 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     try
                     {
-                        ytbbir9 = Convert.ToDouble(kosultablo.Rows[y][9].ToString());
+                        DIGER_ISK2 = Convert.ToDouble(kosultablo.Rows[y][9].ToString());
                     }
                     catch (Exception hata)
                     {
@@ -438,7 +438,7 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     try
                     {
-                        ytbbir10 = Convert.ToDouble(kosultablo.Rows[y][10].ToString());
+                        DIGER_ISK3 = Convert.ToDouble(kosultablo.Rows[y][10].ToString());
                     }
                     catch (Exception hata)
                     {
@@ -446,7 +446,7 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     try
                     {
-                        ytbbir11 = Convert.ToDouble(kosultablo.Rows[y][11].ToString());
+                        DIGER_ISK4 = Convert.ToDouble(kosultablo.Rows[y][11].ToString());
                     }
                     catch (Exception hata)
                     {
@@ -454,7 +454,7 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     try
                     {
-                        ytbbir12 = Convert.ToDouble(kosultablo.Rows[y][12].ToString());
+                        DIGER_ISK5 = Convert.ToDouble(kosultablo.Rows[y][12].ToString());
                     }
                     catch (Exception hata)
                     {
@@ -462,7 +462,7 @@ namespace Satis_Otomasyon_Sistemi
                     }
                     try
                     {
-                        ytbbir13 = Convert.ToDouble(kosultablo.Rows[y][13].ToString());
+                        DIGER_ISK6 = Convert.ToDouble(kosultablo.Rows[y][13].ToString());
                     }
                     catch (Exception hata)
                     {
@@ -476,7 +476,7 @@ namespace Satis_Otomasyon_Sistemi
                     // Column 17 is the empty literal selected as a scratch marker. It is set to
                     // "ok" once a row has contributed a discount. Only rows already marked that
                     // way count as duplicates of the current row.
-                    if (ytbbir17 != "ok")
+                    if (DIGER_ISARET != "ok")
                     {
                         continue;
                     }
@@ -484,7 +484,7 @@ namespace Satis_Otomasyon_Sistemi
                     // Two rows count as the same condition when the stock, group and KOD1 to KOD5
                     // keys match, KOSULKOD matches, and ISK1 to ISK4 are equal. ISK5 and ISK6 are
                     // not compared. If a match is found, the current row adds nothing.
-                    if (ytbbir0 == SART_STOKKOD && ytbbir1 == SART_GRUPKOD && ytbbir2 == SART_KOD1 && ytbbir3 == SART_KOD2 && ytbbir4 == SART_KOD3 && ytbbir5 == SART_KOD4 && ytbbir6 == SART_KOD5 && ytbbir16 == ytbbir16gelen && ytbbir8 == ISK_GEC1 && ytbbir9 == ISK_GEC2 && ytbbir10 == ISK_GEC3 && ytbbir11 == ISK_GEC4)
+                    if (DIGER_STOKKOD == SART_STOKKOD && DIGER_GRUPKOD == SART_GRUPKOD && DIGER_KOD1 == SART_KOD1 && DIGER_KOD2 == SART_KOD2 && DIGER_KOD3 == SART_KOD3 && DIGER_KOD4 == SART_KOD4 && DIGER_KOD5 == SART_KOD5 && DIGER_KOSULKOD == SART_KOSULKOD && DIGER_ISK1 == ISK_GEC1 && DIGER_ISK2 == ISK_GEC2 && DIGER_ISK3 == ISK_GEC3 && DIGER_ISK4 == ISK_GEC4)
                     {
                         ayniKRLvarmi = true;
                     }
@@ -493,10 +493,10 @@ namespace Satis_Otomasyon_Sistemi
 
                 if (ayniKRLvarmi == false)
                 {
-                    // With FATSARALIK 1, any slot this row fills starts again from 0 before the
+                    // With UYGULAMASEKLI 1, any slot this row fills starts again from 0 before the
                     // additions below, so this row replaces the earlier total instead of adding to
                     // it.
-                    if (FATSARALIK == 1)
+                    if (UYGULAMASEKLI == 1)
                     {
                         if (ISK_GEC1 != 0)
                         {
@@ -668,17 +668,17 @@ namespace Satis_Otomasyon_Sistemi
                     // this point, so slot 5 can grow more than once.
                     if (checkBoxTanimliVade.Checked)
                     {
-                        DataTable tada = new DataTable();
+                        DataTable pesintablo = new DataTable();
                         System.Data.OleDb.OleDbCommand pesinkomut = new System.Data.OleDb.OleDbCommand();
                         pesinkomut.CommandText = "SELECT GUN,ISK FROM TBLKOSULPESIN WHERE KODU LIKE @P1 ORDER BY GUN";
                         pesinkomut.Parameters.Add("@P1", System.Data.OleDb.OleDbType.VarChar).Value = ozelkosullariuygula;
-                        Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met_command(tada, pesinkomut);
-                        for (int p = 0; p < tada.Rows.Count; p++)
+                        Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met_command(pesintablo, pesinkomut);
+                        for (int p = 0; p < pesintablo.Rows.Count; p++)
                         {
                             int pesingun = 0;
                             try
                             {
-                                pesingun = Convert.ToInt32(tada.Rows[p][0].ToString());
+                                pesingun = Convert.ToInt32(pesintablo.Rows[p][0].ToString());
                             }
                             catch (Exception hata)
                             {
@@ -689,7 +689,7 @@ namespace Satis_Otomasyon_Sistemi
                             {
                                 try
                                 {
-                                    KOS_ISK5 += Convert.ToDouble(tada.Rows[p][1].ToString());
+                                    KOS_ISK5 += Convert.ToDouble(pesintablo.Rows[p][1].ToString());
                                     break;
                                 }
                                 catch (Exception hata)
