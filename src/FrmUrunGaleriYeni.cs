@@ -33,7 +33,6 @@ namespace Satis_Otomasyon_Sistemi
         public static bool siparistenac;
         DataTable tablosiparis;
         public int UrunAramaModu;
-        bool mesajgosterildi;
 
         /// <summary>
         /// Doubles each single quote so a value can sit inside a quoted SQL literal in the strings
@@ -58,7 +57,7 @@ namespace Satis_Otomasyon_Sistemi
             marka = SorguMetni(marka);
             // The tree uses "/" as its PathSeparator, so the segments are category, KATEGORI1 and
             // KATEGORI2. Only the first three segments are used.
-            string[] kelime = arananpath.Split(Convert.ToChar("/"));
+            string[] kelime = arananpath.Split('/');
             for (int i = 0; i < kelime.Length; i++)
             {
                 if (i == 0)
@@ -177,14 +176,14 @@ namespace Satis_Otomasyon_Sistemi
 
                 }
 
-                DataTable tablo2 = new DataTable();
+                DataTable resimtablo = new DataTable();
                 // One picture lookup runs per listed product. Only the first picture row is shown.
-                Datatable_islem.data_table_doldur_ole_d_source_met(tablo2, "SELECT RESIM FROM TBLURUNRESIM WHERE KODU ='" + SorguMetni(kod) + "'");
-                if (tablo2.Rows.Count > 0)
+                Datatable_islem.data_table_doldur_ole_d_source_met(resimtablo, "SELECT RESIM FROM TBLURUNRESIM WHERE KODU ='" + SorguMetni(kod) + "'");
+                if (resimtablo.Rows.Count > 0)
                 {
                     try
                     {
-                        byte[] bild = (byte[])tablo2.Rows[0]["RESIM"];
+                        byte[] bild = (byte[])resimtablo.Rows[0]["RESIM"];
                         var stream = new System.IO.MemoryStream(bild);
                         Image im = Image.FromStream(stream);
                         
@@ -237,7 +236,7 @@ namespace Satis_Otomasyon_Sistemi
                 // equals tablosiparis.Rows.Count, so it has no table row behind it.
                 dataGridViewSiparisOnizleme.Rows.Add();
                 dataGridViewSiparisOnizleme.Rows[dataGridViewSiparisOnizleme.Rows.Count - 1].Cells[1].Value = "Kalem Sayısı : " + tablosiparis.Rows.Count.ToString() + " , Toplam Brüt Tutar ";
-                datagridislem.datagrid_enson_satira_git_sutunsec(dataGridViewSiparisOnizleme, (2));
+                datagridislem.datagrid_enson_satira_git_sutunsec(dataGridViewSiparisOnizleme, 2);
             }
         }
 
@@ -287,7 +286,6 @@ namespace Satis_Otomasyon_Sistemi
             }
 
 
-            mesajgosterildi = false;
             this.WindowState = FormWindowState.Maximized;
             // When the form is not opened from an order, there is no basket: the preview and
             // context buttons are hidden, and tablosiparis is never created.
@@ -388,34 +386,33 @@ namespace Satis_Otomasyon_Sistemi
             buttonTamam.Font = FormMenu.Yenifont;
             buttonMalzemeHareketleri.Font = FormMenu.Yenifont;
             checkBoxSiparisOnizileme.Font = FormMenu.Yenifont;
-            int rowfontsize = Convert.ToInt32(FormMenu.Yenifont.Size) - 8;
 
 
             // Node 0 is the all-products root, so each category i from the query sits at node
             // index i + 1.
             treeView1.Nodes.Add("TÜM ÜRÜNLER");
             treeView1.ImageList = ımageList1;
-            DataTable tablo1 = new DataTable();
-            Datatable_islem.data_table_doldur_ole_d_source_met(tablo1, "SELECT KATEGORI FROM TBLURUN GROUP BY KATEGORI");
-            for (int i = 0; i < tablo1.Rows.Count; i++)
+            DataTable kategoritablo = new DataTable();
+            Datatable_islem.data_table_doldur_ole_d_source_met(kategoritablo, "SELECT KATEGORI FROM TBLURUN GROUP BY KATEGORI");
+            for (int i = 0; i < kategoritablo.Rows.Count; i++)
             {
-                treeView1.Nodes.Add(tablo1.Rows[i][0].ToString());
+                treeView1.Nodes.Add(kategoritablo.Rows[i][0].ToString());
                 // Image indices 5, 8 and 9 mark the category, KATEGORI1 and KATEGORI2 levels of
                 // the tree.
                 treeView1.Nodes[i + 1].ImageIndex = 5;
 
-                DataTable tablo2 = new DataTable();
-                Datatable_islem.data_table_doldur_ole_d_source_met(tablo2, "SELECT KATEGORI1 FROM TBLURUN WHERE KATEGORI LIKE'" + SorguMetni(tablo1.Rows[i][0].ToString()) + "' GROUP BY KATEGORI1");
-                for (int j = 0; j < tablo2.Rows.Count; j++)
+                DataTable kategori1tablo = new DataTable();
+                Datatable_islem.data_table_doldur_ole_d_source_met(kategori1tablo, "SELECT KATEGORI1 FROM TBLURUN WHERE KATEGORI LIKE'" + SorguMetni(kategoritablo.Rows[i][0].ToString()) + "' GROUP BY KATEGORI1");
+                for (int j = 0; j < kategori1tablo.Rows.Count; j++)
                 {
-                    treeView1.Nodes[i + 1].Nodes.Add(tablo2.Rows[j][0].ToString());
+                    treeView1.Nodes[i + 1].Nodes.Add(kategori1tablo.Rows[j][0].ToString());
                     treeView1.Nodes[i + 1].Nodes[j].ImageIndex = 8;
 
-                    DataTable tablo3 = new DataTable();
-                    Datatable_islem.data_table_doldur_ole_d_source_met(tablo3, "SELECT KATEGORI2 FROM TBLURUN WHERE KATEGORI LIKE'" + SorguMetni(tablo1.Rows[i][0].ToString()) + "' AND KATEGORI1 LIKE'" + SorguMetni(tablo2.Rows[j][0].ToString()) + "' GROUP BY KATEGORI2");
-                    for (int k = 0; k < tablo3.Rows.Count; k++)
+                    DataTable kategori2tablo = new DataTable();
+                    Datatable_islem.data_table_doldur_ole_d_source_met(kategori2tablo, "SELECT KATEGORI2 FROM TBLURUN WHERE KATEGORI LIKE'" + SorguMetni(kategoritablo.Rows[i][0].ToString()) + "' AND KATEGORI1 LIKE'" + SorguMetni(kategori1tablo.Rows[j][0].ToString()) + "' GROUP BY KATEGORI2");
+                    for (int k = 0; k < kategori2tablo.Rows.Count; k++)
                     {
-                        treeView1.Nodes[i + 1].Nodes[j].Nodes.Add(tablo3.Rows[k][0].ToString());
+                        treeView1.Nodes[i + 1].Nodes[j].Nodes.Add(kategori2tablo.Rows[k][0].ToString());
                         treeView1.Nodes[i + 1].Nodes[j].Nodes[k].ImageIndex = 9;
                     }
                 }
@@ -453,8 +450,8 @@ namespace Satis_Otomasyon_Sistemi
             }
             //markalar oluşturuluyor
 
-            DataTable tablo4 = new DataTable();
-            Datatable_islem.data_table_doldur_ole_d_source_met(tablo4, "SELECT KATEGORI3 FROM TBLURUN GROUP BY KATEGORI3");
+            DataTable markatablo = new DataTable();
+            Datatable_islem.data_table_doldur_ole_d_source_met(markatablo, "SELECT KATEGORI3 FROM TBLURUN GROUP BY KATEGORI3");
             this.galleryControl.Gallery.Groups.Clear();
             DevExpress.XtraBars.Ribbon.GalleryItemGroup itemGroup1 = new DevExpress.XtraBars.Ribbon.GalleryItemGroup();
             itemGroup1.Caption = "Markalar";
@@ -463,15 +460,15 @@ namespace Satis_Otomasyon_Sistemi
             // Each brand gets one gallery item per stored picture, or one item captioned "Resim
             // Yok" if it has none. The Caption is the brand name that the item click passes on as
             // the brand filter.
-            for (int i = 0; i < tablo4.Rows.Count; i++)
+            for (int i = 0; i < markatablo.Rows.Count; i++)
             {
-                DataTable tablo5 = new DataTable();
+                DataTable resimtablo = new DataTable();
                 String kumut;
-                kumut = "Select RESIM,RESIMYAZI  From TBLURUNMARKARESIM where MARKAADI='" + SorguMetni(tablo4.Rows[i][0].ToString()) + "'  ";
-                Datatable_islem.data_table_doldur_ole_d_source_met(tablo5, kumut);
-                if (tablo5.Rows.Count > 0)
+                kumut = "Select RESIM,RESIMYAZI  From TBLURUNMARKARESIM where MARKAADI='" + SorguMetni(markatablo.Rows[i][0].ToString()) + "'  ";
+                Datatable_islem.data_table_doldur_ole_d_source_met(resimtablo, kumut);
+                if (resimtablo.Rows.Count > 0)
                 {
-                    foreach (DataRow row in tablo5.Rows)
+                    foreach (DataRow row in resimtablo.Rows)
                     {
 
 
@@ -492,17 +489,17 @@ namespace Satis_Otomasyon_Sistemi
 
                             var stream = new System.IO.MemoryStream(bild);
                             Image im = Image.FromStream(stream);
-                            itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(im, tablo4.Rows[i][0].ToString(), resimyaz));
+                            itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(im, markatablo.Rows[i][0].ToString(), resimyaz));
                         }
                         catch (Exception)
                         {
-                            itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(null, tablo4.Rows[i][0].ToString(), "Resim Yok"));
+                            itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(null, markatablo.Rows[i][0].ToString(), "Resim Yok"));
                         }
                     }
                 }
                 else
                 {
-                    itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(null, tablo4.Rows[i][0].ToString(), "Resim Yok"));
+                    itemGroup1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(null, markatablo.Rows[i][0].ToString(), "Resim Yok"));
 
                 }
 
@@ -622,41 +619,41 @@ namespace Satis_Otomasyon_Sistemi
                     {
                         string adi = roww.Caption;
                         string kod = roww.Description;
-                        DataTable tabloa = new DataTable();
-                        string sqlstra = " SELECT KODU,ADI,ANABRM,BRM1,CARPAN1,BRM2,CARPAN2,STOKANABRM,FIYAT1,FIYAT1+(FIYAT1/100*KDV),KDV,BARKOD,TURKATEGORISI FROM TBLURUN WHERE KODU='" + SorguMetni(kod) + "'";
-                        Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met(tabloa, sqlstra);
-                        if (tabloa.Rows.Count > 0)
+                        DataTable uruntablo = new DataTable();
+                        string sqlstr = " SELECT KODU,ADI,ANABRM,BRM1,CARPAN1,BRM2,CARPAN2,STOKANABRM,FIYAT1,FIYAT1+(FIYAT1/100*KDV),KDV,BARKOD,TURKATEGORISI FROM TBLURUN WHERE KODU='" + SorguMetni(kod) + "'";
+                        Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met(uruntablo, sqlstr);
+                        if (uruntablo.Rows.Count > 0)
                         {
-                            string mybrim = tabloa.Rows[0][2].ToString();
+                            string mybrim = uruntablo.Rows[0][2].ToString();
 
                             Double fiyat = 0;
                             try
                             {
-                                fiyat = Convert.ToDouble(tabloa.Rows[0][8].ToString());
+                                fiyat = Convert.ToDouble(uruntablo.Rows[0][8].ToString());
 
                             }
                             catch
                             {
                                 fiyat = 0;
                             }
-                            Double fiyatsiz = 0;
+                            Double kdvlifiyat = 0;
                             try
                             {
-                                fiyatsiz = Convert.ToDouble(tabloa.Rows[0][9].ToString());
+                                kdvlifiyat = Convert.ToDouble(uruntablo.Rows[0][9].ToString());
 
                             }
                             catch
                             {
-                                fiyatsiz = 0;
+                                kdvlifiyat = 0;
                             }
 
                             // If the net price is zero, the gross price is used instead. If both
                             // are zero, no order line is added.
                             if (fiyat == 0)
                             {
-                                if (fiyatsiz != 0)
+                                if (kdvlifiyat != 0)
                                 {
-                                    fiyat = fiyatsiz;
+                                    fiyat = kdvlifiyat;
                                 }
                             }
                             if (fiyat == 0)
@@ -664,15 +661,15 @@ namespace Satis_Otomasyon_Sistemi
                                 messageboxlarım.hata_mesaj("Ürün Fiyatı Bulunamadı!.!", "Sipariş Girilemez!.");
                                 return;
                             }
-                            Double tutars = 0;
+                            Double kdvoran = 0;
 
                             try
                             {
-                                tutars = Convert.ToDouble(tabloa.Rows[0][10].ToString());
+                                kdvoran = Convert.ToDouble(uruntablo.Rows[0][10].ToString());
                             }
                             catch
                             {
-                                tutars = 0;
+                                kdvoran = 0;
                             }
 
                             //tablo hareketlerinin kaydı
@@ -697,7 +694,7 @@ namespace Satis_Otomasyon_Sistemi
                             tablosiparis.Rows[tablosiparis.Rows.Count - 1][4] = mybrim;
                             tablosiparis.Rows[tablosiparis.Rows.Count - 1][5] = 1;
                             tablosiparis.Rows[tablosiparis.Rows.Count - 1][6] = fiyat;
-                            tablosiparis.Rows[tablosiparis.Rows.Count - 1][7] = tutars;
+                            tablosiparis.Rows[tablosiparis.Rows.Count - 1][7] = kdvoran;
                             tablosiparis.Rows[tablosiparis.Rows.Count - 1][9] = 0;
                             tablosiparis.Rows[tablosiparis.Rows.Count - 1][10] = 0;
                             tablosiparis.Rows[tablosiparis.Rows.Count - 1][11] = 0;
@@ -719,7 +716,7 @@ namespace Satis_Otomasyon_Sistemi
                             kumut.Parameters.Add("@P7", OleDbType.Integer).Value = 1;
                             kumut.Parameters.Add("@P8", OleDbType.Double).Value = 1;
                             kumut.Parameters.Add("@P9", OleDbType.Double).Value = fiyat;
-                            kumut.Parameters.Add("@P10", OleDbType.Double).Value = tutars;
+                            kumut.Parameters.Add("@P10", OleDbType.Double).Value = kdvoran;
                             oledbsorgularım.olekomutcalistir_komutnesne_durum(kumut, true);
 
                             OnizlemeListele();
