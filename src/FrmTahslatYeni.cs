@@ -1365,8 +1365,6 @@ namespace Satis_Otomasyon_Sistemi
         /// </summary>
         private void textTutar_Enter(object sender, EventArgs e)
         {
-            Form form = Application.OpenForms["FormMenu"];
-            string text = form.Text;
             if (FormMenu.DokunmatikKullaniyor)
             {
                 try
