@@ -33,22 +33,22 @@ namespace Satis_Otomasyon_Sistemi
 
                 // Only the first argument is used. Extension keeps its leading dot and is empty
                 // when the name has none.
-                FileInfo file = new FileInfo(@args[0]); string s1 = file.Extension;
+                string uzanti = new FileInfo(@args[0]).Extension;
 
 
                 // Matching is exact, so only all-lowercase or all-uppercase extensions are
                 // accepted; a mixed-case name such as ".Xlsx" goes to the message below.
-                if (s1 == ".xls" || s1 == ".xlsx" || s1 == ".XLS" || s1 == ".XLSX")
+                if (uzanti == ".xls" || uzanti == ".xlsx" || uzanti == ".XLS" || uzanti == ".XLSX")
 
                 {
                     Application.Run(new FormExcel(args[0])); }
-                else if (s1 == ".pdf" || s1 == ".PDF")
+                else if (uzanti == ".pdf" || uzanti == ".PDF")
                 {
                     Application.Run(new FormPdf(args[0]));
                 }
                 else
                 {
-                    MessageBox.Show("Yalnızca Excel ve Pdf  Dosyaları Desteklenir! Sizin Uzantınız : " + s1);
+                    MessageBox.Show("Yalnızca Excel ve Pdf  Dosyaları Desteklenir! Sizin Uzantınız : " + uzanti);
                     Application.Exit();
                 }
 
