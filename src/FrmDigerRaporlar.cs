@@ -240,30 +240,30 @@ namespace Satis_Otomasyon_Sistemi
                 // service returns, and it must match exactly, Turkish letters included. The
                 // Caption is only the header text. In this layout, İl, İlçe, CariKodu and CariAna
                 // are row fields and the six amounts are data fields.
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.RowArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.RowArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.RowArea);
                 field.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Adı";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Adı";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
                 // Tarih values in the pivot read as day-month-year, with a two-digit day and month
                 // and a four-digit year.
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
                 fieldKategori.Caption = "Kategori";
@@ -272,18 +272,18 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.RowArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adi";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.RowArea);
+                fieldCariAna.Caption = "Cari Adi";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.RowArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.RowArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
                 // Adet shows with no decimals. For example, 1234.6 shows as 1,235 in the current
                 // culture's grouping.
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -333,19 +333,19 @@ namespace Satis_Otomasyon_Sistemi
                 // lines below choose fields by index, so adding, removing or moving an entry here
                 // changes which fields they hit.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
-            fieldBEARKAYUZEYPOZISYONU,
+            fieldIlce,
+            fieldCariKodu,
+            fieldCariAna,
              fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldBEIYAZRENK,
-            fieldTCKIMLIKONO,
+            fieldUrun,
+            fieldAdet,
             field2,
             field3,
             field4,
@@ -405,28 +405,28 @@ namespace Satis_Otomasyon_Sistemi
 
                 // Product layout. Kategori, AltKategori, Stokkod and Ürün are the row fields.
                 // Geography and customer stay in the filter area.
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
                 field.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.RowArea);
-                fieldBEIYAZRENK.Caption = "Ürün Adı";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.RowArea);
+                fieldUrun.Caption = "Ürün Adı";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.RowArea);
@@ -437,16 +437,16 @@ namespace Satis_Otomasyon_Sistemi
 
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.FilterArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adi";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.FilterArea);
+                fieldCariAna.Caption = "Cari Adi";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -491,19 +491,19 @@ namespace Satis_Otomasyon_Sistemi
                 // indexes apply. Only the last two entries, Plasiyer and Yil, are swapped, and
                 // those indexes get no SummaryType here.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
-            fieldBEARKAYUZEYPOZISYONU,
+            fieldIlce,
+            fieldCariKodu,
+            fieldCariAna,
              fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldBEIYAZRENK,
-            fieldTCKIMLIKONO,
+            fieldUrun,
+            fieldAdet,
             field2,
             field3,
             field4,
@@ -556,30 +556,30 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
                 field.Caption = "İl";
 
                 // Ürün is a data field here with a Custom summary, so its cell shows how many
                 // distinct products fall in that row, not a sum.
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.DataArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.DataArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 // Kategori and AltKategori are the rows. Each row shows the amounts and the two
@@ -593,16 +593,16 @@ namespace Satis_Otomasyon_Sistemi
 
                 // CariAna is also a Custom data field, so "Nokta" is the number of distinct
                 // customer names in the row.
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.DataArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Nokta";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.DataArea);
+                fieldCariAna.Caption = "Nokta";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -647,24 +647,24 @@ namespace Satis_Otomasyon_Sistemi
                 // are Tür through Stokkod, 10 to 15 are the amounts, 16 is CariAna, 17 is Ürün and
                 // 18 is Aciklama.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
+            fieldAdet,
             field2,
             field3,
             field4,
             field5,
             field6,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIYAZRENK,
+            fieldCariAna,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -717,28 +717,28 @@ namespace Satis_Otomasyon_Sistemi
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
                 // Same data fields as report type 3, grouped by İl and İlçe in place of category.
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.RowArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.RowArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.RowArea);
                 field.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.DataArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.DataArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
@@ -748,16 +748,16 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.DataArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Nokta";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.DataArea);
+                fieldCariAna.Caption = "Nokta";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -799,24 +799,24 @@ namespace Satis_Otomasyon_Sistemi
                 pivotGridControl1.Fields.Clear();
 
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
+            fieldAdet,
             field2,
             field3,
             field4,
             field5,
             field6,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIYAZRENK,
+            fieldCariAna,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -868,28 +868,28 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
                 field.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 // Kategori is the column area. Each customer row gets one Net cell per category.
@@ -900,16 +900,16 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.RowArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adı";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.RowArea);
+                fieldCariAna.Caption = "Cari Adı";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.FilterArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.FilterArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.FilterArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -953,24 +953,24 @@ namespace Satis_Otomasyon_Sistemi
                 pivotGridControl1.Fields.Clear();
 
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
+            fieldAdet,
             field2,
             field3,
             field4,
             field5,
             field6,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIYAZRENK,
+            fieldCariAna,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -1022,30 +1022,30 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
                 field.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
                 // Rows nest by slip type, date, customer name and slip number, so each sales slip
                 // gets its own row with its Koli, Net, KdvTut and GenelTut.
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.RowArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.RowArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.RowArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.RowArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.RowArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.RowArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
@@ -1055,16 +1055,16 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.RowArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adı";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.RowArea);
+                fieldCariAna.Caption = "Cari Adı";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.FilterArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.FilterArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -1109,24 +1109,24 @@ namespace Satis_Otomasyon_Sistemi
                 // indexes 4 to 10. Adet through GenelTut move to 11 to 16, Ürün to 17 and Aciklama
                 // to 18.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldCariAna,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
+            fieldAdet,
             field2,
             field3,
             field4,
             field5,
             field6,
-            fieldBEIYAZRENK,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -1177,30 +1177,30 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
                 PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
                 field.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
                 // Ay and Tarih are the row fields, and Tür is the column area. Each cell holds the
                 // Koli, Net or GenelTut total of one slip type on one day.
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.RowArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.RowArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.ColumnArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.ColumnArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.RowArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.RowArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
@@ -1210,16 +1210,16 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.FilterArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adı";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.FilterArea);
+                fieldCariAna.Caption = "Cari Adı";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.FilterArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.FilterArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
                 PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
                 field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -1261,24 +1261,24 @@ namespace Satis_Otomasyon_Sistemi
                 pivotGridControl1.Fields.Clear();
 
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIBOY,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldCariAna,
+            fieldFisno,
             field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
+            fieldAdet,
             field2,
             field3,
             field4,
             field5,
             field6,
-            fieldBEIYAZRENK,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
