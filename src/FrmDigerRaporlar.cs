@@ -243,8 +243,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.RowArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.RowArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.RowArea);
+                fieldIl.Caption = "İl";
 
                 PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
                 fieldUrun.Caption = "Ürün Adı";
@@ -285,29 +285,29 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 // Koli keeps one decimal. For example, 12.34 shows as 12.3.
-                field2.CellFormat.FormatString = "N1";
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 // "C" formats with the current culture's currency symbol and decimals.
-                field3.CellFormat.FormatString = "C";
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -337,7 +337,7 @@ namespace Satis_Otomasyon_Sistemi
             fieldAy,
             fieldTarih,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldCariAna,
@@ -346,11 +346,11 @@ namespace Satis_Otomasyon_Sistemi
             fieldStokkod,
             fieldUrun,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldAciklama,
             fieldYil,
             fieldPlasiyer});
@@ -408,8 +408,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
                 PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.RowArea);
                 fieldUrun.Caption = "Ürün Adı";
@@ -448,27 +448,27 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.RowArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -495,7 +495,7 @@ namespace Satis_Otomasyon_Sistemi
             fieldAy,
             fieldTarih,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldCariAna,
@@ -504,11 +504,11 @@ namespace Satis_Otomasyon_Sistemi
             fieldStokkod,
             fieldUrun,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -559,8 +559,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
                 // Ürün is a data field here with a Custom summary, so its cell shows how many
                 // distinct products fall in that row, not a sum.
@@ -604,27 +604,27 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -651,18 +651,18 @@ namespace Satis_Otomasyon_Sistemi
             fieldAy,
             fieldTarih,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldCariAna,
             fieldUrun,
             fieldAciklama,
@@ -720,8 +720,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.RowArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.RowArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.RowArea);
+                fieldIl.Caption = "İl";
 
                 PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.DataArea);
                 fieldUrun.Caption = "Ürün Çeş.";
@@ -759,27 +759,27 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -803,18 +803,18 @@ namespace Satis_Otomasyon_Sistemi
             fieldAy,
             fieldTarih,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldCariAna,
             fieldUrun,
             fieldAciklama,
@@ -871,8 +871,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
                 PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
                 fieldUrun.Caption = "Ürün Çeş.";
@@ -911,29 +911,29 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.FilterArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.FilterArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.FilterArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.FilterArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
                 // Net is the only data field, so each cell is the customer's net sales in one
                 // category.
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.FilterArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.FilterArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.FilterArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.FilterArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -957,18 +957,18 @@ namespace Satis_Otomasyon_Sistemi
             fieldAy,
             fieldTarih,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldCariAna,
             fieldUrun,
             fieldAciklama,
@@ -1025,8 +1025,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
                 PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
                 fieldUrun.Caption = "Ürün Çeş.";
@@ -1066,27 +1066,27 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.FilterArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.FilterArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -1114,18 +1114,18 @@ namespace Satis_Otomasyon_Sistemi
             fieldTarih,
             fieldCariAna,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
@@ -1180,8 +1180,8 @@ namespace Satis_Otomasyon_Sistemi
                 PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
                 fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
                 PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
                 fieldUrun.Caption = "Ürün Çeş.";
@@ -1221,27 +1221,27 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.FilterArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.FilterArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.FilterArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.FilterArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -1266,18 +1266,18 @@ namespace Satis_Otomasyon_Sistemi
             fieldTarih,
             fieldCariAna,
             fieldFisno,
-            field,
+            fieldIl,
             fieldIlce,
             fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
             fieldAdet,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
