@@ -469,7 +469,7 @@ namespace Satis_Otomasyon_Sistemi
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FrmDigerRaporlar";
             this.Text = "Diğer Raporlar";
-            this.Load += new System.EventHandler(this.FrmYeniMesaj_Load);
+            this.Load += new System.EventHandler(this.FrmDigerRaporlar_Load);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).EndInit();
             this.groupControl2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pivotGridControl1)).EndInit();

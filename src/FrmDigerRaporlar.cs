@@ -28,7 +28,7 @@ namespace Satis_Otomasyon_Sistemi
         /// picks a default report type and applies the shared font. This must run before any
         /// report, because every report reads the lookup box's value.
         /// </summary>
-        private void FrmYeniMesaj_Load(object sender, EventArgs e)
+        private void FrmDigerRaporlar_Load(object sender, EventArgs e)
         {
             // The lookup box queries through the OLE connection held in mytype. The titles and
             // column names set here replace the ones set in the designer.
