@@ -72,33 +72,33 @@ namespace Satis_Otomasyon_Sistemi
 			this.tablofisyazbaslik.Columns.Add("plasiyerkod");
 			this.tablofisyazbaslik.Columns.Add("plasiyerad");
 			// Single header row. buttonFisYaz_Click reads only Rows[0].
-			this.tablofisyazbaslik.Rows.Add(new object[0]);
+			this.tablofisyazbaslik.Rows.Add();
 			this.tablofisyazbaslik.Rows[this.tablofisyazbaslik.Rows.Count - 1][0] = FrmCariExtre.gelencarikod;
 			this.tablofisyazbaslik.Rows[this.tablofisyazbaslik.Rows.Count - 1][1] = FrmCariExtre.gelencariad;
 			this.tablofisyazbaslik.Rows[this.tablofisyazbaslik.Rows.Count - 1][2] = "";
 			this.tablofisyazbaslik.Rows[this.tablofisyazbaslik.Rows.Count - 1][3] = FormMenu.plasiyerkodu;
 			this.tablofisyazbaslik.Rows[this.tablofisyazbaslik.Rows.Count - 1][4] = FormMenu.plasiyeradi;
-			DataTable dataTable = new DataTable("tablo");
-			DataTable dataTable2 = new DataTable("");
-			dataTable2.Columns.Add("Tarih", Type.GetType("System.DateTime"));
-			dataTable2.Columns.Add("Fis No");
-			dataTable2.Columns.Add("Tür");
-			dataTable2.Columns.Add("Vade", Type.GetType("System.DateTime"));
-			dataTable2.Columns.Add("Borç", Type.GetType("System.Double"));
-			dataTable2.Columns.Add("Alacak", Type.GetType("System.Double"));
-			dataTable2.Columns.Add("Bakiye", Type.GetType("System.Double"));
-			dataTable2.Columns.Add("Açık Tutar", Type.GetType("System.Double"));
+			DataTable tablohareket = new DataTable("tablo");
+			DataTable tabloextre = new DataTable("");
+			tabloextre.Columns.Add("Tarih", Type.GetType("System.DateTime"));
+			tabloextre.Columns.Add("Fis No");
+			tabloextre.Columns.Add("Tür");
+			tabloextre.Columns.Add("Vade", Type.GetType("System.DateTime"));
+			tabloextre.Columns.Add("Borç", Type.GetType("System.Double"));
+			tabloextre.Columns.Add("Alacak", Type.GetType("System.Double"));
+			tabloextre.Columns.Add("Bakiye", Type.GetType("System.Double"));
+			tabloextre.Columns.Add("Açık Tutar", Type.GetType("System.Double"));
 			// These three info rows sit above the movements with no date or amounts. Columns 1 and
 			// 2 hold label and value here, not slip number and type.
-			dataTable2.Rows.Add(new object[0]);
-			dataTable2.Rows[dataTable2.Rows.Count - 1][1] = "Plasiyer";
-			dataTable2.Rows[dataTable2.Rows.Count - 1][2] = FormMenu.plasiyeradi;
-			dataTable2.Rows.Add(new object[0]);
-			dataTable2.Rows[dataTable2.Rows.Count - 1][1] = "Cari Kodu ";
-			dataTable2.Rows[dataTable2.Rows.Count - 1][2] = FrmCariExtre.gelencarikod;
-			dataTable2.Rows.Add(new object[0]);
-			dataTable2.Rows[dataTable2.Rows.Count - 1][1] = "Cari Adı";
-			dataTable2.Rows[dataTable2.Rows.Count - 1][2] = FrmCariExtre.gelencariad;
+			tabloextre.Rows.Add();
+			tabloextre.Rows[tabloextre.Rows.Count - 1][1] = "Plasiyer";
+			tabloextre.Rows[tabloextre.Rows.Count - 1][2] = FormMenu.plasiyeradi;
+			tabloextre.Rows.Add();
+			tabloextre.Rows[tabloextre.Rows.Count - 1][1] = "Cari Kodu ";
+			tabloextre.Rows[tabloextre.Rows.Count - 1][2] = FrmCariExtre.gelencarikod;
+			tabloextre.Rows.Add();
+			tabloextre.Rows[tabloextre.Rows.Count - 1][1] = "Cari Adı";
+			tabloextre.Rows[tabloextre.Rows.Count - 1][2] = FrmCariExtre.gelencariad;
 			if (!FormMenu.Cevrimici)
 			{
 				// Last year's data only exists on the web service, so offline this returns before
@@ -108,7 +108,7 @@ namespace Satis_Otomasyon_Sistemi
 					messageboxlarım.hata_mesaj("Geçen Yıl Şirketi Hesap Extresi Offline Gösterilemez Online olunuz!", "Dikkat!");
 					return;
 				}
-				dataTable = this.OflineExtreGetir();
+				tablohareket = this.OflineExtreGetir();
 				this.labelonlineoffline.BackColor = Color.Red;
 				this.labelonlineoffline.Text = "Offline Extre Bilgisi Görüntüleniyor..";
 			}
@@ -121,11 +121,11 @@ namespace Satis_Otomasyon_Sistemi
 					FormMenu.WebdaldaDor.OturumAc(FormMenu.authear);
 					if (this.radioButtonMevcut.Checked)
 					{
-						dataTable = FormMenu.WebdaldaDor.carihareketgetir(FormMenu.authear, FrmCariExtre.gelencarikod, FormMenu.plasiyerkodu, FormMenu.logo , false);
+						tablohareket = FormMenu.WebdaldaDor.carihareketgetir(FormMenu.authear, FrmCariExtre.gelencarikod, FormMenu.plasiyerkodu, FormMenu.logo , false);
 					}
 					else
 					{
-						dataTable = FormMenu.WebdaldaDor.carihareketgetirGecenYil(FormMenu.authear, FrmCariExtre.gelencarikod, FormMenu.plasiyerkodu, FormMenu.logo);
+						tablohareket = FormMenu.WebdaldaDor.carihareketgetirGecenYil(FormMenu.authear, FrmCariExtre.gelencarikod, FormMenu.plasiyerkodu, FormMenu.logo);
 					}
 					this.labelonlineoffline.BackColor = Color.Green;
 					this.labelonlineoffline.Text = "Online Extre Bilgisi Alındı.";
@@ -137,101 +137,101 @@ namespace Satis_Otomasyon_Sistemi
 						messageboxlarım.hata_mesaj("Geçen Yıl Şirketi Hesap Extresi Offline Gösterilemez Online olunuz!", "Dikkat!");
 						return;
 					}
-					dataTable = this.OflineExtreGetir();
+					tablohareket = this.OflineExtreGetir();
 					this.labelonlineoffline.BackColor = Color.Red;
 					this.labelonlineoffline.Text = "Offline Extre Bilgisi Görüntüleniyor..";
 				}
 			}
 			// Running balance is debit minus credit, summed in row order. Example: debit 100, then
 			// credit 30, then credit 50 gives 100, 70, 20.
-			double num = 0.0;
-			for (int i = 0; i < dataTable.Rows.Count; i++)
+			double bakiye = 0.0;
+			for (int i = 0; i < tablohareket.Rows.Count; i++)
 			{
-				dataTable2.Rows.Add(new object[0]);
-				this.tablofisyaz.Rows.Add(new object[0]);
+				tabloextre.Rows.Add();
+				this.tablofisyaz.Rows.Add();
 				// The slip table uses a different column order from the grid. Debit, credit and
 				// balance go to 3, 4 and 5, and the due date goes to 6. buttonFisYaz_Click copies
 				// by these indexes.
-				dataTable2.Rows[dataTable2.Rows.Count - 1][0] = dataTable.Rows[i][0];
-				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][0] = dataTable.Rows[i][0];
-				dataTable2.Rows[dataTable2.Rows.Count - 1][1] = dataTable.Rows[i][1];
-				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][1] = dataTable.Rows[i][1];
-				dataTable2.Rows[dataTable2.Rows.Count - 1][2] = dataTable.Rows[i][2];
-				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][2] = dataTable.Rows[i][2];
+				tabloextre.Rows[tabloextre.Rows.Count - 1][0] = tablohareket.Rows[i][0];
+				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][0] = tablohareket.Rows[i][0];
+				tabloextre.Rows[tabloextre.Rows.Count - 1][1] = tablohareket.Rows[i][1];
+				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][1] = tablohareket.Rows[i][1];
+				tabloextre.Rows[tabloextre.Rows.Count - 1][2] = tablohareket.Rows[i][2];
+				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][2] = tablohareket.Rows[i][2];
 				// A due date that cannot be stored in a DateTime column is skipped and left empty
 				// in both tables.
 				try
 				{
-					dataTable2.Rows[dataTable2.Rows.Count - 1][3] = dataTable.Rows[i][3];
-					this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][6] = dataTable.Rows[i][3];
+					tabloextre.Rows[tabloextre.Rows.Count - 1][3] = tablohareket.Rows[i][3];
+					this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][6] = tablohareket.Rows[i][3];
 				}
 				catch
 				{
 				}
-				dataTable2.Rows[dataTable2.Rows.Count - 1][4] = dataTable.Rows[i][4];
-				dataTable2.Rows[dataTable2.Rows.Count - 1][5] = dataTable.Rows[i][5];
-				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][3] = dataTable.Rows[i][4];
-				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][4] = dataTable.Rows[i][5];
+				tabloextre.Rows[tabloextre.Rows.Count - 1][4] = tablohareket.Rows[i][4];
+				tabloextre.Rows[tabloextre.Rows.Count - 1][5] = tablohareket.Rows[i][5];
+				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][3] = tablohareket.Rows[i][4];
+				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][4] = tablohareket.Rows[i][5];
 				// Empty or non-numeric amounts count as 0, so one bad row does not stop the
 				// statement. Parsing uses the current culture.
-				double val;
+				double borc;
 				try
 				{
-					val = Convert.ToDouble(dataTable.Rows[i][4].ToString());
+					borc = Convert.ToDouble(tablohareket.Rows[i][4].ToString());
 				}
 				catch
 				{
-					val = 0.0;
+					borc = 0.0;
 				}
-				double val2;
+				double alacak;
 				try
 				{
-					val2 = Convert.ToDouble(dataTable.Rows[i][5].ToString());
+					alacak = Convert.ToDouble(tablohareket.Rows[i][5].ToString());
 				}
 				catch
 				{
-					val2 = 0.0;
+					alacak = 0.0;
 				}
-				double val3;
+				double aciktutar;
 				try
 				{
-					val3 = Convert.ToDouble(dataTable.Rows[i][6].ToString());
+					aciktutar = Convert.ToDouble(tablohareket.Rows[i][6].ToString());
 				}
 				catch
 				{
-					val3 = 0.0;
+					aciktutar = 0.0;
 				}
-				num += val - val2;
-				dataTable2.Rows[dataTable2.Rows.Count - 1][6] = num;
-				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][5] = num;
-				dataTable2.Rows[dataTable2.Rows.Count - 1][7] = val3;
+				bakiye += borc - alacak;
+				tabloextre.Rows[tabloextre.Rows.Count - 1][6] = bakiye;
+				this.tablofisyaz.Rows[this.tablofisyaz.Rows.Count - 1][5] = bakiye;
+				tabloextre.Rows[tabloextre.Rows.Count - 1][7] = aciktutar;
 			}
-			double num2;
+			double sonbakiye;
 			try
 			{
 				// This reads the Bakiye of the last grid row. With no movements, that row is the
 				// "Cari Adı" info row, whose empty cell fails conversion, so the final balance is
 				// 0.
-				num2 = Convert.ToDouble(dataTable2.Rows[dataTable2.Rows.Count - 1][6].ToString());
+				sonbakiye = Convert.ToDouble(tabloextre.Rows[tabloextre.Rows.Count - 1][6].ToString());
 			}
 			catch
 			{
-				num2 = 0.0;
+				sonbakiye = 0.0;
 			}
-			dataTable2.Rows.Add(new object[0]);
-			dataTable2.Rows[dataTable2.Rows.Count - 1][1] = "Son Bakiye : ";
+			tabloextre.Rows.Add();
+			tabloextre.Rows[tabloextre.Rows.Count - 1][1] = "Son Bakiye : ";
 			// Zero counts as debit. A negative balance is reported as credit and keeps its sign in
 			// the C2 text.
-			if (num2 >= 0.0)
+			if (sonbakiye >= 0.0)
 			{
-				dataTable2.Rows[dataTable2.Rows.Count - 1][2] = num2.ToString("C2") + " Borç Göstermektedir.";
+				tabloextre.Rows[tabloextre.Rows.Count - 1][2] = sonbakiye.ToString("C2") + " Borç Göstermektedir.";
 			}
 			else
 			{
-				dataTable2.Rows[dataTable2.Rows.Count - 1][2] = num2.ToString("C2") + " Alacak Göstermektedir.";
+				tabloextre.Rows[tabloextre.Rows.Count - 1][2] = sonbakiye.ToString("C2") + " Alacak Göstermektedir.";
 			}
-			// Column indexes below follow the order in which dataTable2's columns were added.
-			this.gridControl1.DataSource = dataTable2;
+			// Column indexes below follow the order in which tabloextre's columns were added.
+			this.gridControl1.DataSource = tabloextre;
 			this.gridView1.Columns[0].Width = 150;
 			this.gridView1.Columns[1].Width = 200;
 			this.gridView1.Columns[2].Width = 350;
@@ -266,12 +266,11 @@ namespace Satis_Otomasyon_Sistemi
 			smtpClient.Credentials = new NetworkCredential(FormMenu.mail_kulad, FormMenu.mail_pass);
 			smtpClient.EnableSsl = FormMenu.mail_enabless;
 			MailMessage mailMessage = new MailMessage();
-			MailAddress from = new MailAddress(FormMenu.mail_gonderici);
-			mailMessage.From = from;
-			string text;
-			string text2 = Interaction.InputBox("Lütfen Alıcının Mail Adresini Giriniz.", "Alıcı Email Adresi Giriniz!", "", -1, -1);
+			mailMessage.From = new MailAddress(FormMenu.mail_gonderici);
+			string icerik;
+			string alici = Interaction.InputBox("Lütfen Alıcının Mail Adresini Giriniz.", "Alıcı Email Adresi Giriniz!", "", -1, -1);
 			// Interaction.InputBox returns an empty string on Cancel, so Cancel also ends up here.
-			if (text2 == "")
+			if (alici == "")
 			{
 				messageboxlarım.hata_mesaj("Mail Gönderimi İptal Edildi.", "");
 			}
@@ -281,23 +280,23 @@ namespace Satis_Otomasyon_Sistemi
 				// failure nothing is sent.
 				try
 				{
-					mailMessage.To.Add(text2);
+					mailMessage.To.Add(alici);
 				}
 				catch
 				{
 					messageboxlarım.hata_mesaj("Alıcı Adresi Geçersiz!", "Mail Alıcı Hatası");
-					text2 = Interaction.InputBox("Sistemde Kayıtlı Adres Yok Lütfen Mail Gönderilecek Alıcının Mail Adresini Giriniz.", "Alıcı Email Adresi Giriniz!", "", -1, -1);
+					alici = Interaction.InputBox("Sistemde Kayıtlı Adres Yok Lütfen Mail Gönderilecek Alıcının Mail Adresini Giriniz.", "Alıcı Email Adresi Giriniz!", "", -1, -1);
 					try
 					{
-						mailMessage.To.Add(text2);
+						mailMessage.To.Add(alici);
 					}
 					catch
 					{
 						messageboxlarım.hata_mesaj("Alıcı Adresi Geçersiz!", "Mail Alıcı Hatası");
-						text2 = Interaction.InputBox("Sistemde Kayıtlı Adres Yok Lütfen Mail Gönderilecek Alıcının Mail Adresini Giriniz.", "Alıcı Email Adresi Giriniz!", "", -1, -1);
+						alici = Interaction.InputBox("Sistemde Kayıtlı Adres Yok Lütfen Mail Gönderilecek Alıcının Mail Adresini Giriniz.", "Alıcı Email Adresi Giriniz!", "", -1, -1);
 						try
 						{
-							mailMessage.To.Add(text2);
+							mailMessage.To.Add(alici);
 						}
 						catch
 						{
@@ -312,12 +311,12 @@ namespace Satis_Otomasyon_Sistemi
 				// not show.
 				LinkedResource linkedResource = new LinkedResource(Application.StartupPath + "\\Data\\img\\maillogo.png");
 				linkedResource.ContentId = "logo";
-				text = "<img src= cid:logo />";
-				text += "<br />";
-				text += "<p class=style2 align=center><b>SATI&#350; OTOMASYON S&#304;STEM&#304;<b></p>";
-				text += "<br />";
-				text += "<p class=style2 align=center ><b>CARI HESAP EXTRESI<b></p>";
-				text += "<br />";
+				icerik = "<img src= cid:logo />";
+				icerik += "<br />";
+				icerik += "<p class=style2 align=center><b>SATI&#350; OTOMASYON S&#304;STEM&#304;<b></p>";
+				icerik += "<br />";
+				icerik += "<p class=style2 align=center ><b>CARI HESAP EXTRESI<b></p>";
+				icerik += "<br />";
 				if (excel)
 				{
 					// If the file cannot be attached, the error is shown and the mail is still
@@ -330,7 +329,7 @@ namespace Satis_Otomasyon_Sistemi
 					{
 						messageboxlarım.hata_mesaj("Hata Oluştu : \n " + ex.Message, "Excel Dosyası Oluşturulamamış!");
 					}
-					text += "Cari Hesap Extreniz.Excel Dosyası Olarak Mail'e Eklenmiştir.";
+					icerik += "Cari Hesap Extreniz.Excel Dosyası Olarak Mail'e Eklenmiştir.";
 				}
 				else if (pdf)
 				{
@@ -338,11 +337,11 @@ namespace Satis_Otomasyon_Sistemi
 					{
 						mailMessage.Attachments.Add(new Attachment(yol));
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						messageboxlarım.hata_mesaj("Hata Oluştu : \n " + ex2.Message, "Pdf Dosyası Oluşturulamamış!");
+						messageboxlarım.hata_mesaj("Hata Oluştu : \n " + ex.Message, "Pdf Dosyası Oluşturulamamış!");
 					}
-					text += "Cari Hesap Extreniz.Pdf (Adobe Reader File) Dosyası Olarak Mail'e Eklenmiştir.";
+					icerik += "Cari Hesap Extreniz.Pdf (Adobe Reader File) Dosyası Olarak Mail'e Eklenmiştir.";
 				}
 				else
 				{
@@ -350,22 +349,22 @@ namespace Satis_Otomasyon_Sistemi
 					// instead of attached.
 					using (StreamReader streamReader = File.OpenText(yol))
 					{
-						text += streamReader.ReadToEnd();
+						icerik += streamReader.ReadToEnd();
 					}
 				}
-				AlternateView item = AlternateView.CreateAlternateViewFromString(text, null, "text/html");
+				AlternateView item = AlternateView.CreateAlternateViewFromString(icerik, null, "text/html");
 				item.LinkedResources.Add(linkedResource);
 				mailMessage.AlternateViews.Add(item);
-				item = AlternateView.CreateAlternateViewFromString(text, null, "text/html");
+				item = AlternateView.CreateAlternateViewFromString(icerik, null, "text/html");
 				item.LinkedResources.Add(linkedResource);
 				mailMessage.AlternateViews.Add(item);
 				try
 				{
 					smtpClient.Send(mailMessage);
 				}
-				catch (Exception ex3)
+				catch (Exception ex)
 				{
-					messageboxlarım.hata_mesaj("İnternet Bağlantısı Yok Yada Mail Ayarlarınız Kontrol Ediniz. \n Hata Detayı : " + ex3.Message, "Mail Gönderme Hatası!");
+					messageboxlarım.hata_mesaj("İnternet Bağlantısı Yok Yada Mail Ayarlarınız Kontrol Ediniz. \n Hata Detayı : " + ex.Message, "Mail Gönderme Hatası!");
 				}
 				mailMessage.Dispose();
 				smtpClient.Dispose();
@@ -376,23 +375,23 @@ namespace Satis_Otomasyon_Sistemi
 		{
 			// The path depends only on the time of day. Two exports in the same second write to
 			// the same file.
-			string text = Application.StartupPath + "\\Data\\temp\\cariextre" + stringislem.Sagdan("000" + DateTime.Now.Hour.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Minute.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Second.ToString(), 2) + ".html";
-			this.gridControl1.ExportToHtml(text);
-			this.mailgoncer(false, false, text);
+			string yol = Application.StartupPath + "\\Data\\temp\\cariextre" + stringislem.Sagdan("000" + DateTime.Now.Hour.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Minute.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Second.ToString(), 2) + ".html";
+			this.gridControl1.ExportToHtml(yol);
+			this.mailgoncer(false, false, yol);
 		}
 
 		private void buttonMailgonderexcel_Click(object sender, EventArgs e)
 		{
-			string text = Application.StartupPath + "\\Data\\temp\\cariextre" + stringislem.Sagdan("000" + DateTime.Now.Hour.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Minute.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Second.ToString(), 2) + ".xls";
-			this.gridControl1.ExportToXls(text);
-			this.mailgoncer(true, false, text);
+			string yol = Application.StartupPath + "\\Data\\temp\\cariextre" + stringislem.Sagdan("000" + DateTime.Now.Hour.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Minute.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Second.ToString(), 2) + ".xls";
+			this.gridControl1.ExportToXls(yol);
+			this.mailgoncer(true, false, yol);
 		}
 
 		private void buttonMailgonderPdf_Click(object sender, EventArgs e)
 		{
-			string text = Application.StartupPath + "\\Data\\temp\\cariextre" + stringislem.Sagdan("000" + DateTime.Now.Hour.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Minute.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Second.ToString(), 2) + ".pdf";
-			this.gridControl1.ExportToPdf(text);
-			this.mailgoncer(false, true, text);
+			string yol = Application.StartupPath + "\\Data\\temp\\cariextre" + stringislem.Sagdan("000" + DateTime.Now.Hour.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Minute.ToString(), 2) + stringislem.Sagdan("000" + DateTime.Now.Second.ToString(), 2) + ".pdf";
+			this.gridControl1.ExportToPdf(yol);
+			this.mailgoncer(false, true, yol);
 		}
 
 		private void buttonFisYaz_Click(object sender, EventArgs e)
@@ -409,24 +408,24 @@ namespace Satis_Otomasyon_Sistemi
 			}
 			// Values are copied by position. The Extrebaslik and Extredetay column order must
 			// match tablofisyazbaslik and tablofisyaz.
-			DataRow dataRow = cariextreFis.dataset1.Extrebaslik.NewExtrebaslikRow();
-			dataRow[0] = this.tablofisyazbaslik.Rows[0][0];
-			dataRow[1] = this.tablofisyazbaslik.Rows[0][1];
-			dataRow[2] = this.tablofisyazbaslik.Rows[0][2];
-			dataRow[3] = this.tablofisyazbaslik.Rows[0][3];
-			dataRow[4] = this.tablofisyazbaslik.Rows[0][4];
-			cariextreFis.dataset1.Extrebaslik.Rows.Add(dataRow);
+			DataRow basliksatir = cariextreFis.dataset1.Extrebaslik.NewExtrebaslikRow();
+			basliksatir[0] = this.tablofisyazbaslik.Rows[0][0];
+			basliksatir[1] = this.tablofisyazbaslik.Rows[0][1];
+			basliksatir[2] = this.tablofisyazbaslik.Rows[0][2];
+			basliksatir[3] = this.tablofisyazbaslik.Rows[0][3];
+			basliksatir[4] = this.tablofisyazbaslik.Rows[0][4];
+			cariextreFis.dataset1.Extrebaslik.Rows.Add(basliksatir);
 			for (int i = 0; i < this.tablofisyaz.Rows.Count; i++)
 			{
-				DataRow dataRow2 = cariextreFis.dataset1.Extredetay.NewExtredetayRow();
-				dataRow2[0] = this.tablofisyaz.Rows[i][0];
-				dataRow2[1] = this.tablofisyaz.Rows[i][1];
-				dataRow2[2] = this.tablofisyaz.Rows[i][2];
-				dataRow2[3] = this.tablofisyaz.Rows[i][3];
-				dataRow2[4] = this.tablofisyaz.Rows[i][4];
-				dataRow2[5] = this.tablofisyaz.Rows[i][5];
-				dataRow2[6] = this.tablofisyaz.Rows[i][6];
-				cariextreFis.dataset1.Extredetay.Rows.Add(dataRow2);
+				DataRow detaysatir = cariextreFis.dataset1.Extredetay.NewExtredetayRow();
+				detaysatir[0] = this.tablofisyaz.Rows[i][0];
+				detaysatir[1] = this.tablofisyaz.Rows[i][1];
+				detaysatir[2] = this.tablofisyaz.Rows[i][2];
+				detaysatir[3] = this.tablofisyaz.Rows[i][3];
+				detaysatir[4] = this.tablofisyaz.Rows[i][4];
+				detaysatir[5] = this.tablofisyaz.Rows[i][5];
+				detaysatir[6] = this.tablofisyaz.Rows[i][6];
+				cariextreFis.dataset1.Extredetay.Rows.Add(detaysatir);
 			}
 			// Detail rows drive the report body, and the header table is read separately.
 			cariextreFis.DataMember = "Extredetay";
