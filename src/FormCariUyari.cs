@@ -71,176 +71,176 @@ namespace Satis_Otomasyon_Sistemi
 				return;
 			}
 
-			DataTable i=new DataTable();
+			DataTable tablocari=new DataTable();
 			// Column 4 is RISKLIMITI and column 7 is the total BAKIYE+CEKRISKI+SENETRISKI, which
 			// the remaining risk below is built from.
-			string text="SELECT KODU,ADI,ADRES+' '+ILCE+' / '+IL,BAKIYE,RISKLIMITI,CEKRISKI,SENETRISKI,(BAKIYE+CEKRISKI+SENETRISKI) ";
-			text+=",SQLZAMAN,FIYATGRUBU,VD,VNO,TCKNO,ISLEMTARIHIGECTUTARI,VADETARIHIGECTUTARI FROM TBLCARI WHERE KODU='"
+			string sorgu="SELECT KODU,ADI,ADRES+' '+ILCE+' / '+IL,BAKIYE,RISKLIMITI,CEKRISKI,SENETRISKI,(BAKIYE+CEKRISKI+SENETRISKI) ";
+			sorgu+=",SQLZAMAN,FIYATGRUBU,VD,VNO,TCKNO,ISLEMTARIHIGECTUTARI,VADETARIHIGECTUTARI FROM TBLCARI WHERE KODU='"
 				+(gelencarikod==null ? null : gelencarikod.Replace("'","''"))+"'";
-			Datatable_islem.data_table_doldur_ole_d_source_met(i,text);
+			Datatable_islem.data_table_doldur_ole_d_source_met(tablocari,sorgu);
 			textBoxCariKod.Text=gelencarikod;
 			// This assumes the code matched at least one row.
-			textBoxCariAd.Text=i.Rows[0][1].ToString();
-			double num=0.0;
+			textBoxCariAd.Text=tablocari.Rows[0][1].ToString();
+			double kalanrisk=0.0;
 			// A value that does not convert is counted as zero.
 			try
 			{
-				num+=Convert.ToDouble(i.Rows[0][4].ToString());
+				kalanrisk+=Convert.ToDouble(tablocari.Rows[0][4].ToString());
 			}
 			catch
 			{
 			}
 			try
 			{
-				num-=Convert.ToDouble(i.Rows[0][7].ToString());
+				kalanrisk-=Convert.ToDouble(tablocari.Rows[0][7].ToString());
 			}
 			catch
 			{
 			}
-			DataTable dataTable=new DataTable();
-			dataTable.Columns.Add("TUR");
-			dataTable.Columns.Add("SONUC");
-			dataTable.Columns.Add("NOT",Type.GetType("System.Double"));
-			dataTable.Rows.Add();
-			dataTable.Rows[dataTable.Rows.Count-1][0]="Risk Limiti";
-			dataTable.Rows[dataTable.Rows.Count-1][1]="Kalan Riski:"+num.ToString("C2");
+			DataTable tablo=new DataTable();
+			tablo.Columns.Add("TUR");
+			tablo.Columns.Add("SONUC");
+			tablo.Columns.Add("NOT",Type.GetType("System.Double"));
+			tablo.Rows.Add();
+			tablo.Rows[tablo.Rows.Count-1][0]="Risk Limiti";
+			tablo.Rows[tablo.Rows.Count-1][1]="Kalan Riski:"+kalanrisk.ToString("C2");
 			// These ifs are not chained, so each smaller threshold overrides the one before, and
 			// they must stay in descending order. For example, a limit of 10000 less 6000+1000+500
 			// leaves 2500, which scores 85. A remaining risk of 120 ends at 35.
-			double num2=100.0;
-			if(num<5000.0)
+			double risknotu=100.0;
+			if(kalanrisk<5000.0)
 			{
-				num2=85.0;
+				risknotu=85.0;
 			}
-			if(num<2500.0)
+			if(kalanrisk<2500.0)
 			{
-				num2=75.0;
+				risknotu=75.0;
 			}
-			if(num<1500.0)
+			if(kalanrisk<1500.0)
 			{
-				num2=65.0;
+				risknotu=65.0;
 			}
-			if(num<1000.0)
+			if(kalanrisk<1000.0)
 			{
-				num2=55.0;
+				risknotu=55.0;
 			}
-			if(num<500.0)
+			if(kalanrisk<500.0)
 			{
-				num2=45.0;
+				risknotu=45.0;
 			}
-			if(num<250.0)
+			if(kalanrisk<250.0)
 			{
-				num2=40.0;
+				risknotu=40.0;
 			}
-			if(num<150.0)
+			if(kalanrisk<150.0)
 			{
-				num2=35.0;
+				risknotu=35.0;
 			}
-			if(num<50.0)
+			if(kalanrisk<50.0)
 			{
-				num2=15.0;
+				risknotu=15.0;
 			}
-			if(num<10.0)
+			if(kalanrisk<10.0)
 			{
-				num2=0.0;
+				risknotu=0.0;
 			}
-			dataTable.Rows[dataTable.Rows.Count-1][2]=num2;
-			dataTable.Rows.Add();
-			dataTable.Rows[dataTable.Rows.Count-1][0]=FormMenu.SiparistIslemTarihiGecmisOdemeKontrolGunSayisi+" Günlük Kapanmamış Hesap";
-			dataTable.Rows[dataTable.Rows.Count-1][1]=FormMenu.SiparistIslemTarihiGecmisOdemeKontrolGunSayisi+" Günlük Kapanmamış Hesaplar Toplamı  :"+islemtarihigectutartop.ToString("C2");
+			tablo.Rows[tablo.Rows.Count-1][2]=risknotu;
+			tablo.Rows.Add();
+			tablo.Rows[tablo.Rows.Count-1][0]=FormMenu.SiparistIslemTarihiGecmisOdemeKontrolGunSayisi+" Günlük Kapanmamış Hesap";
+			tablo.Rows[tablo.Rows.Count-1][1]=FormMenu.SiparistIslemTarihiGecmisOdemeKontrolGunSayisi+" Günlük Kapanmamış Hesaplar Toplamı  :"+islemtarihigectutartop.ToString("C2");
 			// Exactly one branch applies, checked from the largest total down. For example, 600
 			// scores 40.
-			double num3=100.0;
+			double kapanmamisnotu=100.0;
 			if(islemtarihigectutartop>5000.0)
 			{
-				num3=5.0;
+				kapanmamisnotu=5.0;
 			}
 			else if(islemtarihigectutartop>2500.0)
 			{
-				num3=15.0;
+				kapanmamisnotu=15.0;
 			}
 			else if(islemtarihigectutartop>1500.0)
 			{
-				num3=25.0;
+				kapanmamisnotu=25.0;
 			}
 			else if(islemtarihigectutartop>1000.0)
 			{
-				num3=35.0;
+				kapanmamisnotu=35.0;
 			}
 			else if(islemtarihigectutartop>500.0)
 			{
-				num3=40.0;
+				kapanmamisnotu=40.0;
 			}
 			else if(islemtarihigectutartop>250.0)
 			{
-				num3=45.0;
+				kapanmamisnotu=45.0;
 			}
 			else if(islemtarihigectutartop>150.0)
 			{
-				num3=55.0;
+				kapanmamisnotu=55.0;
 			}
 			else if(islemtarihigectutartop>50.0)
 			{
-				num3=65.0;
+				kapanmamisnotu=65.0;
 			}
 			else if(islemtarihigectutartop>10.0)
 			{
-				num3=70.0;
+				kapanmamisnotu=70.0;
 			}
 			else
 			{
-					num3=100.0;
+					kapanmamisnotu=100.0;
 			}
 
-			dataTable.Rows[dataTable.Rows.Count-1][2]=num3;
-			dataTable.Rows.Add();
-			dataTable.Rows[dataTable.Rows.Count-1][0]="Günü Geçmiş Hesap";
-			dataTable.Rows[dataTable.Rows.Count-1][1]="Günü Geçmiş Hesaplar Toplamı : "+gunugectutar.ToString("C2");
+			tablo.Rows[tablo.Rows.Count-1][2]=kapanmamisnotu;
+			tablo.Rows.Add();
+			tablo.Rows[tablo.Rows.Count-1][0]="Günü Geçmiş Hesap";
+			tablo.Rows[tablo.Rows.Count-1][1]="Günü Geçmiş Hesaplar Toplamı : "+gunugectutar.ToString("C2");
 			// Any total above 1000 scores 0.
-			double value=100.0;
+			double gunugecnotu=100.0;
 			if(gunugectutar>5000.0)
 			{
-				value=0.0;
+				gunugecnotu=0.0;
 			}
 			else if(gunugectutar>2500.0)
 			{
-				value=0.0;
+				gunugecnotu=0.0;
 			}
 			else if(gunugectutar>1500.0)
 			{
-				value=0.0;
+				gunugecnotu=0.0;
 			}
 			else if(gunugectutar>1000.0)
 			{
-				value=0.0;
+				gunugecnotu=0.0;
 			}
 			else if(gunugectutar>500.0)
 			{
-				value=5.0;
+				gunugecnotu=5.0;
 			}
 			else if(gunugectutar>250.0)
 			{
-				value=10.0;
+				gunugecnotu=10.0;
 			}
 			else if(gunugectutar>150.0)
 			{
-				value=15.0;
+				gunugecnotu=15.0;
 			}
 			else if(gunugectutar>50.0)
 			{
-				value=25.0;
+				gunugecnotu=25.0;
 			}
 			else if(gunugectutar>10.0)
 			{
-				value=60.0;
+				gunugecnotu=60.0;
 			}
 			else
 			{
-					value=100.0;
+					gunugecnotu=100.0;
 			}
 
-			dataTable.Rows[dataTable.Rows.Count-1][2]=value;
-			gridControl1.DataSource=dataTable;
+			tablo.Rows[tablo.Rows.Count-1][2]=gunugecnotu;
+			gridControl1.DataSource=tablo;
 		}
 
 		public static void ShowBox(string carikod,double islemtarihigeci,double vadegeci)
@@ -268,22 +268,21 @@ namespace Satis_Otomasyon_Sistemi
 			GridView gridView=sender as GridView;
 			if(e.RowHandle>=0)
 			{
-				object rowCellValue=gridView.GetRowCellValue(e.RowHandle,"NOT");
 				// The cast relies on NOT being typed Double and set on every row.
-				double num=(double)rowCellValue;
+				double notu=(double)gridView.GetRowCellValue(e.RowHandle,"NOT");
 				// Below 5 the row is red, below 25 orange, below 50 yellow, and 50 or more keeps
 				// the default colours.
-				if(num<5.0)
+				if(notu<5.0)
 				{
 					e.Appearance.BackColor=Color.IndianRed;
 					e.Appearance.BackColor2=Color.Red;
 				}
-				else if(num<25.0)
+				else if(notu<25.0)
 				{
 					e.Appearance.BackColor=Color.IndianRed;
 					e.Appearance.BackColor2=Color.Orange;
 				}
-				else if(num<50.0)
+				else if(notu<50.0)
 				{
 					e.Appearance.BackColor=Color.LightYellow;
 					e.Appearance.BackColor2=Color.Orange;
