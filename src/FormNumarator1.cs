@@ -82,75 +82,63 @@ namespace Satis_Otomasyon_Sistemi
 
 		private void simpleButton1_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "1";
+			this.textEditToplam.Text += "1";
 		}
 
 		private void simpleButton2_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "2";
+			this.textEditToplam.Text += "2";
 		}
 
 		private void simpleButton3_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "3";
+			this.textEditToplam.Text += "3";
 		}
 
 		private void simpleButton4_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "4";
+			this.textEditToplam.Text += "4";
 		}
 
 		private void simpleButton5_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "5";
+			this.textEditToplam.Text += "5";
 		}
 
 		private void simpleButton6_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "6";
+			this.textEditToplam.Text += "6";
 		}
 
 		private void simpleButton7_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "7";
+			this.textEditToplam.Text += "7";
 		}
 
 		private void simpleButton8_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "8";
+			this.textEditToplam.Text += "8";
 		}
 
 		private void simpleButton9_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += "9";
+			this.textEditToplam.Text += "9";
 		}
 
 		private void simpleButtonvirgul_Click(object sender, EventArgs e)
 		{
-			Control textBox = this.textEditToplam;
-			textBox.Text += ",";
+			this.textEditToplam.Text += ",";
 		}
 
 		private void simpleButton10_Click(object sender, EventArgs e)
 		{
 			if (this.textEditToplam.Text != "" && this.textEditToplam.Text != "0")
 			{
-				Control textBox = this.textEditToplam;
-				textBox.Text += "0";
+				this.textEditToplam.Text += "0";
 			}
 			else if (this.textEditToplam.Text != "0")
 			{
-				Control textBox = this.textEditToplam;
-				textBox.Text += "0";
+				this.textEditToplam.Text += "0";
 			}
 		}
 
