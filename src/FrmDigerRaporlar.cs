@@ -28,7 +28,7 @@ namespace Satis_Otomasyon_Sistemi
         /// picks a default report type and applies the shared font. This must run before any
         /// report, because every report reads the lookup box's value.
         /// </summary>
-        private void FrmYeniMesaj_Load(object sender, EventArgs e)
+        private void FrmDigerRaporlar_Load(object sender, EventArgs e)
         {
             // The lookup box queries through the OLE connection held in mytype. The titles and
             // column names set here replace the ones set in the designer.
@@ -240,30 +240,30 @@ namespace Satis_Otomasyon_Sistemi
                 // service returns, and it must match exactly, Turkish letters included. The
                 // Caption is only the header text. In this layout, İl, İlçe, CariKodu and CariAna
                 // are row fields and the six amounts are data fields.
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.RowArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.RowArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.RowArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.RowArea);
+                fieldIl.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Adı";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Adı";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
                 // Tarih values in the pivot read as day-month-year, with a two-digit day and month
                 // and a four-digit year.
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
                 fieldKategori.Caption = "Kategori";
@@ -272,42 +272,42 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.RowArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adi";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.RowArea);
+                fieldCariAna.Caption = "Cari Adi";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.RowArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.RowArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
                 // Adet shows with no decimals. For example, 1234.6 shows as 1,235 in the current
                 // culture's grouping.
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 // Koli keeps one decimal. For example, 12.34 shows as 12.3.
-                field2.CellFormat.FormatString = "N1";
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 // "C" formats with the current culture's currency symbol and decimals.
-                field3.CellFormat.FormatString = "C";
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -333,24 +333,24 @@ namespace Satis_Otomasyon_Sistemi
                 // lines below choose fields by index, so adding, removing or moving an entry here
                 // changes which fields they hit.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
-            fieldBEARKAYUZEYPOZISYONU,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
+            fieldCariAna,
              fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldBEIYAZRENK,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldUrun,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldAciklama,
             fieldYil,
             fieldPlasiyer});
@@ -405,28 +405,28 @@ namespace Satis_Otomasyon_Sistemi
 
                 // Product layout. Kategori, AltKategori, Stokkod and Ürün are the row fields.
                 // Geography and customer stay in the filter area.
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.RowArea);
-                fieldBEIYAZRENK.Caption = "Ürün Adı";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.RowArea);
+                fieldUrun.Caption = "Ürün Adı";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.RowArea);
@@ -437,38 +437,38 @@ namespace Satis_Otomasyon_Sistemi
 
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.FilterArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adi";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.FilterArea);
+                fieldCariAna.Caption = "Cari Adi";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.RowArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -491,24 +491,24 @@ namespace Satis_Otomasyon_Sistemi
                 // indexes apply. Only the last two entries, Plasiyer and Yil, are swapped, and
                 // those indexes get no SummaryType here.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
-            fieldBEARKAYUZEYPOZISYONU,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
+            fieldCariAna,
              fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldBEIYAZRENK,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
+            fieldUrun,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -556,30 +556,30 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
                 // Ürün is a data field here with a Custom summary, so its cell shows how many
                 // distinct products fall in that row, not a sum.
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.DataArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.DataArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 // Kategori and AltKategori are the rows. Each row shows the amounts and the two
@@ -593,38 +593,38 @@ namespace Satis_Otomasyon_Sistemi
 
                 // CariAna is also a Custom data field, so "Nokta" is the number of distinct
                 // customer names in the row.
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.DataArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Nokta";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.DataArea);
+                fieldCariAna.Caption = "Nokta";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -647,24 +647,24 @@ namespace Satis_Otomasyon_Sistemi
                 // are Tür through Stokkod, 10 to 15 are the amounts, 16 is CariAna, 17 is Ürün and
                 // 18 is Aciklama.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIYAZRENK,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
+            fieldCariAna,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -717,28 +717,28 @@ namespace Satis_Otomasyon_Sistemi
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
                 // Same data fields as report type 3, grouped by İl and İlçe in place of category.
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.RowArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.RowArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.RowArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.RowArea);
+                fieldIl.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.DataArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.DataArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
@@ -748,38 +748,38 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.DataArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Nokta";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.DataArea);
+                fieldCariAna.Caption = "Nokta";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.DataArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.DataArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.DataArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.DataArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -799,24 +799,24 @@ namespace Satis_Otomasyon_Sistemi
                 pivotGridControl1.Fields.Clear();
 
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIYAZRENK,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
+            fieldCariAna,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -868,28 +868,28 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.FilterArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.FilterArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.FilterArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 // Kategori is the column area. Each customer row gets one Net cell per category.
@@ -900,40 +900,40 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.RowArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adı";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.RowArea);
+                fieldCariAna.Caption = "Cari Adı";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.FilterArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.FilterArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.FilterArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.FilterArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.FilterArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.FilterArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
                 // Net is the only data field, so each cell is the customer's net sales in one
                 // category.
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.FilterArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.FilterArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.FilterArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.FilterArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -953,24 +953,24 @@ namespace Satis_Otomasyon_Sistemi
                 pivotGridControl1.Fields.Clear();
 
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIYAZRENK,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
+            fieldCariAna,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -1022,30 +1022,30 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.FilterArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.FilterArea);
+                fieldAy.Caption = "Ay";
 
                 // Rows nest by slip type, date, customer name and slip number, so each sales slip
                 // gets its own row with its Koli, Net, KdvTut and GenelTut.
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.RowArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.RowArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.RowArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.RowArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.RowArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.RowArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
@@ -1055,38 +1055,38 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.RowArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adı";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.RowArea);
+                fieldCariAna.Caption = "Cari Adı";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.FilterArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.FilterArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.FilterArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.FilterArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.DataArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.DataArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -1109,24 +1109,24 @@ namespace Satis_Otomasyon_Sistemi
                 // indexes 4 to 10. Adet through GenelTut move to 11 to 16, Ürün to 17 and Aciklama
                 // to 18.
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldCariAna,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
-            fieldBEIYAZRENK,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
@@ -1177,30 +1177,30 @@ namespace Satis_Otomasyon_Sistemi
                 }
                 catch (Exception hata) { messageboxlarım.hata_mesaj("Bağlantı Yok!       Hata Detayı:" + hata.Message, "Bağlantı Sorunu!"); return; }
 
-                PivotGridField fieldNufus = new PivotGridField("İlçe", PivotArea.FilterArea);
-                fieldNufus.Caption = "İlçe";
+                PivotGridField fieldIlce = new PivotGridField("İlçe", PivotArea.FilterArea);
+                fieldIlce.Caption = "İlçe";
 
-                PivotGridField field = new PivotGridField("İl", PivotArea.FilterArea);
-                field.Caption = "İl";
+                PivotGridField fieldIl = new PivotGridField("İl", PivotArea.FilterArea);
+                fieldIl.Caption = "İl";
 
-                PivotGridField fieldBEIYAZRENK = new PivotGridField("Ürün", PivotArea.FilterArea);
-                fieldBEIYAZRENK.Caption = "Ürün Çeş.";
+                PivotGridField fieldUrun = new PivotGridField("Ürün", PivotArea.FilterArea);
+                fieldUrun.Caption = "Ürün Çeş.";
 
                 // Ay and Tarih are the row fields, and Tür is the column area. Each cell holds the
                 // Koli, Net or GenelTut total of one slip type on one day.
-                PivotGridField fieldBEHLAST = new PivotGridField("Ay", PivotArea.RowArea);
-                fieldBEHLAST.Caption = "Ay";
+                PivotGridField fieldAy = new PivotGridField("Ay", PivotArea.RowArea);
+                fieldAy.Caption = "Ay";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU = new PivotGridField("Tür", PivotArea.ColumnArea);
-                fieldBEOTOYUZEYPOZISYONU.Caption = "Fiş Türü";
+                PivotGridField fieldTur = new PivotGridField("Tür", PivotArea.ColumnArea);
+                fieldTur.Caption = "Fiş Türü";
 
-                PivotGridField fieldBEIBOY = new PivotGridField("Fisno", PivotArea.FilterArea);
-                fieldBEIBOY.Caption = "Fiş No";
+                PivotGridField fieldFisno = new PivotGridField("Fisno", PivotArea.FilterArea);
+                fieldFisno.Caption = "Fiş No";
 
-                PivotGridField fieldBETBOY = new PivotGridField("Tarih", PivotArea.RowArea);
-                fieldBETBOY.Caption = "Tarih";
-                fieldBETBOY.CellFormat.FormatString = "d";
-                fieldBETBOY.ValueFormat.FormatString = "dd-MM-yyyy";
+                PivotGridField fieldTarih = new PivotGridField("Tarih", PivotArea.RowArea);
+                fieldTarih.Caption = "Tarih";
+                fieldTarih.CellFormat.FormatString = "d";
+                fieldTarih.ValueFormat.FormatString = "dd-MM-yyyy";
 
 
                 PivotGridField fieldKategori = new PivotGridField("Kategori", PivotArea.FilterArea);
@@ -1210,38 +1210,38 @@ namespace Satis_Otomasyon_Sistemi
                 fieldAltKategori.Caption = "AltKategori";
 
 
-                PivotGridField fieldBEARKAYUZEYPOZISYONU = new PivotGridField("CariAna", PivotArea.FilterArea);
-                fieldBEARKAYUZEYPOZISYONU.Caption = "Cari Adı";
+                PivotGridField fieldCariAna = new PivotGridField("CariAna", PivotArea.FilterArea);
+                fieldCariAna.Caption = "Cari Adı";
 
-                PivotGridField fieldBEOTOYUZEYPOZISYONU2 = new PivotGridField("CariKodu", PivotArea.FilterArea);
-                fieldBEOTOYUZEYPOZISYONU2.Caption = "Cari Kodu";
+                PivotGridField fieldCariKodu = new PivotGridField("CariKodu", PivotArea.FilterArea);
+                fieldCariKodu.Caption = "Cari Kodu";
 
 
-                PivotGridField fieldTCKIMLIKONO = new PivotGridField("Adet", PivotArea.FilterArea);
-                fieldTCKIMLIKONO.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                fieldTCKIMLIKONO.CellFormat.FormatString = "N0";
+                PivotGridField fieldAdet = new PivotGridField("Adet", PivotArea.FilterArea);
+                fieldAdet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldAdet.CellFormat.FormatString = "N0";
 
-                PivotGridField field2 = new PivotGridField("Koli", PivotArea.DataArea);
-                field2.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field2.CellFormat.FormatString = "N1";
+                PivotGridField fieldKoli = new PivotGridField("Koli", PivotArea.DataArea);
+                fieldKoli.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKoli.CellFormat.FormatString = "N1";
 
-                PivotGridField field3 = new PivotGridField("Brüt", PivotArea.FilterArea);
-                field3.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field3.CellFormat.FormatString = "C";
+                PivotGridField fieldBrut = new PivotGridField("Brüt", PivotArea.FilterArea);
+                fieldBrut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldBrut.CellFormat.FormatString = "C";
 
-                PivotGridField field4 = new PivotGridField("Net", PivotArea.DataArea);
-                field4.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field4.CellFormat.FormatString = "C";
+                PivotGridField fieldNet = new PivotGridField("Net", PivotArea.DataArea);
+                fieldNet.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldNet.CellFormat.FormatString = "C";
 
-                PivotGridField field5 = new PivotGridField("KdvTut", PivotArea.FilterArea);
-                field5.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field5.CellFormat.FormatString = "C";
-                field5.Caption = "Kdv Tutarı";
+                PivotGridField fieldKdvTut = new PivotGridField("KdvTut", PivotArea.FilterArea);
+                fieldKdvTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldKdvTut.CellFormat.FormatString = "C";
+                fieldKdvTut.Caption = "Kdv Tutarı";
 
-                PivotGridField field6 = new PivotGridField("GenelTut", PivotArea.DataArea);
-                field6.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                field6.CellFormat.FormatString = "C";
-                field6.Caption = "Genel Toplam";
+                PivotGridField fieldGenelTut = new PivotGridField("GenelTut", PivotArea.DataArea);
+                fieldGenelTut.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                fieldGenelTut.CellFormat.FormatString = "C";
+                fieldGenelTut.Caption = "Genel Toplam";
 
                 PivotGridField fieldStokkod = new PivotGridField("Stokkod", PivotArea.FilterArea);
                 fieldStokkod.Caption = "Ürün Kodu";
@@ -1261,24 +1261,24 @@ namespace Satis_Otomasyon_Sistemi
                 pivotGridControl1.Fields.Clear();
 
                 pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-            fieldBEOTOYUZEYPOZISYONU,
-            fieldBEHLAST,
-            fieldBETBOY,
-            fieldBEARKAYUZEYPOZISYONU,
-            fieldBEIBOY,
-            field,
-            fieldNufus,
-            fieldBEOTOYUZEYPOZISYONU2,
+            fieldTur,
+            fieldAy,
+            fieldTarih,
+            fieldCariAna,
+            fieldFisno,
+            fieldIl,
+            fieldIlce,
+            fieldCariKodu,
             fieldKategori,
             fieldAltKategori,
             fieldStokkod,
-            fieldTCKIMLIKONO,
-            field2,
-            field3,
-            field4,
-            field5,
-            field6,
-            fieldBEIYAZRENK,
+            fieldAdet,
+            fieldKoli,
+            fieldBrut,
+            fieldNet,
+            fieldKdvTut,
+            fieldGenelTut,
+            fieldUrun,
             fieldAciklama,
             fieldPlasiyer,
             fieldYil});
