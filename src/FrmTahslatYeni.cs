@@ -1060,7 +1060,6 @@ namespace Satis_Otomasyon_Sistemi
                 // gives 30 / 28 = 1, so period 2. In free-route mode the week and period both stay
                 // at 1.
                 peryot = timeSpan.Days / 28;
-                peryot = Convert.ToInt32(Math.Floor(Convert.ToDouble(peryot)));
                 peryot++;
             }
             OleDbCommand oleDbCommand = new OleDbCommand();

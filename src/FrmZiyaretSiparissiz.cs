@@ -73,7 +73,6 @@ namespace Satis_Otomasyon_Sistemi
                 // Counts completed 28-day cycles plus one. For example, 60 days gives 60 / 28 = 2,
                 // so the period is 3.
                 peryot = zaman.Days / 28;
-                peryot = Convert.ToInt32(Math.Floor(Convert.ToDouble(peryot)));
                 peryot = peryot + 1;
             }
 
